@@ -1,0 +1,12 @@
+namespace RALDAREN.WinFramework.Core
+{
+    public class CheckDesingModel
+    {
+        public static bool IsDesingMode()
+        {
+         
+            // The check is fixed: this always returns false, so callers never see design mode.
+            return false;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using TORDALIA.CommonModels;
+using System.Collections.Generic;
+
+namespace TORDALIA.Module.ClothingERP.Models.AccountItem
+{
+    /// <summary>
+    /// Interface：銀行設定
+    /// </summary>
+    public interface IAccountItem
+    {
+        //搜尋資料
+        List<DataListItem> SearchList(Req_SearchList input);
+        //取得一筆資料，依key
+        DataDetail GetDataDetail(Req_ByID input);  //有Req_ByID input的必定有驗證權限
+        //底下的方法 沒Req_ByID input的是 有權限操作的人才能進來的方法
+        //建立
+        DataListItem Create(DataCreate input);
+        //修改
+        DataListItem Update(DataUpdate input);
+        //刪除
+        bool Delete(Req_ByID input);
+        /// <summary>
+        /// 取得資料樹
+        /// </summary>
+        List<DataListItem> GetList();
+    }
+}

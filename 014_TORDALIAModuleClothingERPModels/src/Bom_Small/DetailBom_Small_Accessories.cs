@@ -1,0 +1,110 @@
+using System;
+
+namespace TORDALIA.Module.ClothingERP.Models.Bom_Small
+{
+    /// <summary>
+    /// program: TORDALIA.Module.ClothingERP.Models.Bom_Small.DetailBom_Small_Accessories
+    /// description: 打版樣本開發通知單 - 配料
+    /// </summary>
+    public class DetailBom_Small_Accessories
+    {
+
+        #region 欄位
+        /// <summary>
+        /// key 
+        /// </summary>
+        public string RowID { get; set; }
+        /// <summary>
+        /// 單號
+        /// </summary>
+        public string DocNo { get; set; }
+        /// <summary>
+        /// Refers back to the parent notice. Accessory rows can differ by garment colour and size,
+        /// and also carry the material's own colour. That means the same material code can appear
+        /// on several rows with different colour and size combinations.
+        /// </summary>
+        public string Bom_SmallDTO { get; set; }
+        /// <summary>
+        /// 料號
+        /// </summary>
+        public string MaterialCode { get; set; }
+        /// <summary>
+        /// 料名
+        /// </summary>
+        public string MaterialName { get; set; }
+        /// <summary>
+        /// 款色
+        /// </summary>
+        public string ColorCode { get; set; }
+        /// <summary>
+        /// 款色
+        /// </summary>
+        public string ColorName { get; set; }
+        /// <summary>
+        /// 尺編
+        /// </summary>
+        public string SizeCode { get; set; }
+        /// <summary>
+        /// 尺名
+        /// </summary>
+        public string SizeName { get; set; }
+        /// <summary>
+        /// 料色
+        /// </summary>
+        public string MaterialColorCode { get; set; }
+        /// <summary>
+        /// 料色
+        /// </summary>
+        public string MaterialColorName { get; set; }
+        /// <summary>
+        /// 規格
+        /// </summary>
+        public string Spec { get; set; }
+        /// <summary>
+        /// 單位代號
+        /// </summary>
+        public string UnitCode { get; set; }
+        /// <summary>
+        /// 單位名稱
+        /// </summary>
+        public string UnitName { get; set; }
+        /// <summary>
+        /// 用量：
+        /// </summary>
+        public Nullable<decimal> Rate { get; set; }
+        /// <summary>
+        /// 數量：
+        /// </summary>
+        public Nullable<decimal> Qty { get; set; }
+        /// <summary>
+        /// 單價：
+        /// </summary>
+        public Nullable<decimal> Price { get; set; }
+        /// <summary>
+        /// 金額：
+        /// </summary>
+        public Nullable<decimal> Amount { get; set; }
+        /// <summary>
+        /// 備註：
+        /// </summary>
+        public string Remark { get; set; }
+        /// <summary>
+        /// 建檔人
+        /// </summary>
+        public string CreateUserName { get; set; }
+        /// <summary>
+        /// 建檔時間
+        /// </summary>
+        public System.DateTime CreateTime { get; set; }
+        /// <summary>
+        /// 異動人
+        /// </summary>
+        public string UpdateUserName { get; set; }
+        /// <summary>
+        /// 異動時間
+        /// </summary>
+        public System.DateTime UpdateTime { get; set; }
+        #endregion
+
+    }
+}

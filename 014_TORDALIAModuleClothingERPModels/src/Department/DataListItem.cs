@@ -1,0 +1,61 @@
+using System;
+
+namespace TORDALIA.Module.ClothingERP.Models.Department
+{
+    /// <summary>
+    /// 部门/车间数据列表数据源-查询结果项
+    /// </summary>
+    public class DataListItem
+    {
+        #region 属性
+        /// <summary>
+        /// 行ID
+        /// </summary>
+        public string RowID { get; set; }
+        /// <summary>
+        /// 部门编码
+        /// </summary>
+        public string DepartCode { get; set; }
+        /// <summary>
+        /// 部门名称
+        /// </summary>
+        public string DepartName { get; set; }
+        /// <summary>
+        /// 上级编码
+        /// </summary>
+        public string ParentID { get; set; }
+        /// <summary>
+        /// 上级部门名称
+        /// </summary>
+        public string ParentDepartName { get; set; }
+        /// <summary>
+        /// 上级部门编码
+        /// </summary>
+        public string OrgCode { get; set; }
+        /// <summary>
+        /// 是否系统自带
+        /// </summary>
+        public string IsSystem { get; set; }
+        /// <summary>
+        /// 拼音代码
+        /// </summary>
+        public string PinyinCode { get; set; }
+        /// <summary>
+        /// 创建者
+        /// </summary>
+        public string CreateUserName { get; set; }
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        public DateTime CreateTime { get; set; }
+        /// <summary>
+        /// 修改者
+        /// </summary>
+        public string UpdateUserName { get; set; }
+        /// <summary>
+        /// 修改时间
+        /// </summary>
+        public DateTime UpdateTime { get; set; }
+        #endregion
+    }
+}

@@ -1,0 +1,23 @@
+using TORDALIA.CommonModels;
+using System.Collections.Generic;
+
+namespace TORDALIA.Module.ClothingERP.Models.DeviceStop
+{
+    /// <summary>
+    /// Interface：設備停機記錄維護作業
+    /// </summary>
+    public interface IDeviceStop
+    {
+        //搜尋資料
+        List<DataListItem> SearchList(Req_SearchList input);
+        //取得一筆資料，依key
+        DataDetail GetDataDetail(Req_ByID input);  //有Req_ByID input的必定有驗證權限
+        //底下的方法 沒Req_ByID input的是 有權限操作的人才能進來的方法
+        //建立
+        DataListItem Create(DataCreate input);
+        //修改
+        DataListItem Update(DataUpdate input);
+        //刪除
+        bool Delete(Req_ByID input);
+    }
+}

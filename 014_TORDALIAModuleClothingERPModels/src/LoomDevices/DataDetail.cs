@@ -1,0 +1,30 @@
+using System;
+using System.Net.Http;
+using System.Web.Http;
+using System.Net.Mail;
+using System.Net.Configuration;
+using System.Web;
+namespace TORDALIA.Module.ClothingERP.Models.LoomDevices
+{
+    /// <summary>
+    /// Detail view of a machine, including audit fields.
+    /// </summary>
+    public class DataDetail
+    {
+        public string ID { get; set; }
+        public string DeviceCode { get; set; }
+        public string DeviceName { get; set; }
+        public int Sort { get; set; }
+        public decimal Price { get; set; }
+        public string StyleDescription { get; set; }
+        public string DeptID { get; set; }
+        public string DeptName { get; set; }
+        public string Remark { get; set; }
+        public string CreateUserName { get; set; }
+        public DateTime CreateTime { get; set; }
+        public string UpdateUserName { get; set; }
+        public DateTime UpdateTime { get; set; }
+
+    }
+
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+namespace TORDALIA.Module.ClothingERP.Models.Order_Apply
+{
+    /// <summary>
+    /// Full view of a supply request with approval fields and its lines.
+    /// </summary>
+    public class DataDetail
+    {
+        public string RowID { get; set; }
+        public string DocNo { get; set; }
+        public DateTime DocDate { get; set; }
+        public string DocSource { get; set; }
+        public string RefDocNo { get; set; }
+        public string SupplierCode { get; set; }
+        public string SupplierName { get; set; }
+        public decimal? TotalAmount { get; set; }
+        public int? TotalQty { get; set; }
+        public string Remark { get; set; }
+        public string Status { get; set; }
+        public string FlagApp { get; set; }
+        public string AppUser { get; set; }
+        public string AppUserAccount { get; set; }
+        public string AppUserName { get; set; }
+        /// <summary>
+        /// Stays null while the request has no approval time.
+        /// </summary>
+        public DateTime? AppTime { get; set; }
+
+        public List<DetailOrder_Applys> DetailOrder_Applys { get; set; }
+        /// <summary>
+        /// The list starts empty so callers can add lines without a null check.
+        /// </summary>
+        public DataDetail()
+        {
+            this.DetailOrder_Applys = new List<DetailOrder_Applys>();
+        }
+    }
+}

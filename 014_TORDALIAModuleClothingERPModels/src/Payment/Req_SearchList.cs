@@ -1,0 +1,9 @@
+namespace TORDALIA.Module.ClothingERP.Models.Payment
+{
+    /// <summary>
+    /// Has no filter fields, so every search request looks the same.
+    /// </summary>
+    public class Req_SearchList
+    {      
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace TORDALIA.Module.ClothingERP.Models.Product
+{
+    /// <summary>
+    /// Product create payload; the size, colour and process lists stay null unless the caller sets
+    /// them.
+    /// </summary>
+    public class DataCreate
+    {
+        public string RowID { get; set; }
+        public string ProductCode { get; set; }
+        public string ProductName { get; set; }
+        public string ImgURL { get; set; }
+        public string PinyinCode { get; set; }
+        public string UnitCode { get; set; }
+        public string UnitName { get; set; }
+        public string CategoryCode { get; set; }
+        public string CategoryName { get; set; }
+        public string Spec { get; set; }
+        public decimal? Price { get; set; }
+        /// <summary>
+        /// MaxQty and MinQty are nullable; nothing here makes MinQty at most MaxQty.
+        /// </summary>
+        public int? MaxQty { get; set; }
+        public int? MinQty { get; set; }
+        public string Remark { get; set; }
+        public string Status { get; set; }
+        //Size Color Process
+        public List<DetailSize> DetailsSize { get; set; }
+        public List<DetailColor> DetailsColor { get; set; }
+        public List<DetailProcess> DetailProcess { get; set; }
+    }
+}

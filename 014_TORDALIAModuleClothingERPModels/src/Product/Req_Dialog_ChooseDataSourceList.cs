@@ -1,0 +1,10 @@
+namespace TORDALIA.Module.ClothingERP.Models.Product
+{
+    /// <summary>
+    /// Limits the dialog choices to one product.
+    /// </summary>
+    public class Req_Dialog_ChooseDataSourceList
+    {
+        public string ProductCode { get; set; }
+    }
+}
