@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using TORDALIA.Module.ClothingERP.Models;
 using TORDALIA.Module.ClothingERP.Models.Employee;
-using WELVEVIA.SDK.Common;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.Produce;
 using RALDAREN.WinFramework.Core.BusinessBase;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using TORDALIA.Module.ClothingERP.Models;
 using TORDALIA.Module.ClothingERP.Models.Int_Order;
-using WELVEVIA.SDK.Common;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.Produce;
 using RALDAREN.WinFramework.Core.BusinessBase;

@@ -1,5 +1,4 @@
 using RALDAREN.WinFramework.Core.BusinessBase;
-using RALDAREN.WinFramework.Core.Helper;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.Material_Order_Apply;
 using TORDALIA.Module.Winform.Models.CommonData;

@@ -91,7 +91,7 @@ namespace WELVEVIA.SDK
                 // signed headers.
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.POST);
+                var request = new RestRequest(uri, Method.Post);
                 request.AddFile("file", fileFullName);
 
                 //接口安全标准 开始
@@ -165,7 +165,7 @@ namespace WELVEVIA.SDK
             {
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.POST);
+                var request = new RestRequest(uri, Method.Post);
                 // The file is read from disk by path when the request is built and sent.
                 request.AddFile("file", fileFullName);
                 // 带JSON请求
@@ -230,7 +230,7 @@ namespace WELVEVIA.SDK
             {
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.POST);
+                var request = new RestRequest(uri, Method.Post);
                 // The whole stream is read into memory from position 0, so the stream must support
                 // Length and Seek. Length is cast to int, so streams of 2 GB or more do not fit.
                 // Read may return fewer bytes than asked and its result is not checked.
@@ -297,7 +297,7 @@ namespace WELVEVIA.SDK
             {
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.GET);
+                var request = new RestRequest(uri, Method.Get);
 
                 //接口安全标准 开始
 
@@ -349,7 +349,7 @@ namespace WELVEVIA.SDK
 
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.POST);
+                var request = new RestRequest(uri, Method.Post);
                 // The JSON string is sent as the request body and is also the value signed as
                 // postdata.
                 request.AddJsonBody(jsonStr, "application/json");
@@ -466,7 +466,7 @@ namespace WELVEVIA.SDK
 
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.POST);
+                var request = new RestRequest(uri, Method.Post);
                 request.AddJsonBody(jsonStr, "application/json");
 
                 //接口安全标准 开始
@@ -566,7 +566,7 @@ namespace WELVEVIA.SDK
             {
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.GET);
+                var request = new RestRequest(uri, Method.Get);
 
                 //接口安全标准 开始
 
@@ -640,7 +640,7 @@ namespace WELVEVIA.SDK
             {
                 client.Authenticator = new JwtAuthenticator(tokenData.Token);
                 var uri = new Uri(fullUrl);
-                var request = new RestRequest(uri, Method.GET);
+                var request = new RestRequest(uri, Method.Get);
 
                 //接口安全标准 开始
 

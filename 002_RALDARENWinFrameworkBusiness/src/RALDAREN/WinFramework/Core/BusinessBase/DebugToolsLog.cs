@@ -1,4 +1,4 @@
-using Logs;
+using static RALDAREN.WinFramework.Core.Logs;
 using System.Net;
 using WELVEVIA.SDK;
 using WELVEVIA.SDK.Models;
