@@ -84,6 +84,18 @@ namespace TORDALIA.Module.ClothingERP.Models.PrOrder
         public DateTime UpdateTime { get; set; }
         public string RefDocNo { get; set; }
         public string Status { get; set; }
+        /// <summary>
+        /// 来源销售订单号
+        /// </summary>
+        public string OrderDocNo { get; set; }
+        /// <summary>
+        /// 来源订单明细的产品颜色
+        /// </summary>
+        public string OrderDocNoProductColor { get; set; }
+        /// <summary>
+        /// 来源订单明细的产品尺码
+        /// </summary>
+        public string OrderDocNoProductSize { get; set; }
     }
 
     /// <summary>
@@ -128,6 +140,14 @@ namespace TORDALIA.Module.ClothingERP.Models.PrOrder
     {
         public string RowID { get; set; }
         public string Pr_OrdersDTO { get; set; }
+        /// <summary>
+        /// 所属明细的颜色（工序按颜色尺码区分）
+        /// </summary>
+        public string ColorCode { get; set; }
+        /// <summary>
+        /// 所属明细的尺码
+        /// </summary>
+        public string SizeCode { get; set; }
         public string ProcessCode { get; set; }
         public string ProcessName { get; set; }
         public int Sort { get; set; }

@@ -1,0 +1,21 @@
+namespace TORDALIA.Module.ClothingERP.Models.Material_Order_Apply
+{
+    /// <summary>
+    /// 原料申购单搜索，需输入的参数
+    /// </summary>
+    public class Req_SearchList
+    {
+        /// <summary>
+        /// 单号
+        /// </summary>
+        public string DocNo { get; set; }
+        /// <summary>
+        /// 起始日期
+        /// </summary>
+        public System.Nullable<System.DateTime> StartDate { get; set; }
+        /// <summary>
+        /// 结束日期
+        /// </summary>
+        public System.Nullable<System.DateTime> EndDate { get; set; }
+    }
+}

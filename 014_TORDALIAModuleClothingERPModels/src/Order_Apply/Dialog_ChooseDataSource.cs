@@ -1,0 +1,49 @@
+namespace TORDALIA.Module.ClothingERP.Models.Order_Apply
+{
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// 选择采购申请单的数据源（含尚未转采购的明细）
+    /// </summary>
+    public class Dialog_ChooseDataSource
+    {
+        public string RowID { get; set; }
+        public string DocNo { get; set; }
+        public DateTime DocDate { get; set; }
+        public string SupplierCode { get; set; }
+        public string SupplierName { get; set; }
+        public string Status { get; set; }
+        /// <summary>
+        /// 明细，未赋值时为 null
+        /// </summary>
+        public List<OrdersModel> Orders { get; set; }
+        /// <summary>
+        /// 可选明细
+        /// </summary>
+        public class OrdersModel
+        {
+            public string DocNo { get; set; }
+            public string ProductCode { get; set; }
+            public string ProductName { get; set; }
+            public string Spec { get; set; }
+            public string ColorCode { get; set; }
+            public string ColorName { get; set; }
+            public string SizeCode { get; set; }
+            public string SizeName { get; set; }
+            public string UnitCode { get; set; }
+            public string UnitName { get; set; }
+            public int? Qty { get; set; }
+            public decimal? Price { get; set; }
+            public decimal? Amount { get; set; }
+            /// <summary>
+            /// 未转采购数量
+            /// </summary>
+            public int? Balance { get; set; }
+            /// <summary>
+            /// 已转采购数量
+            /// </summary>
+            public int? Sync_Pro_Qty { get; set; }
+        }
+    }
+}

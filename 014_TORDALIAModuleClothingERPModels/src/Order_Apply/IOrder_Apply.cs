@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using TORDALIA.CommonModels;
+
+namespace TORDALIA.Module.ClothingERP.Models.Order_Apply
+{
+    /// <summary>
+    /// Interface：采购申请单
+    /// </summary>
+    public interface IOrder_Apply
+    {
+        //搜索数据
+        List<DataListItem> SearchList(Req_SearchList input);
+        //取得一笔数据，依key
+        DataDetail GetDataDetail(Req_ByID input);
+        //建立
+        DataListItem Create(DataCreate input);
+        //修改
+        DataListItem Update(DataUpdate input);
+        //删除
+        bool Delete(Req_ByID input);
+        //审核
+        AppResult Approval(Req_AppData input);
+        //反审核
+        AppResult UnApproval(Req_UnAppData input);
+        //选择对话框数据源
+        List<Dialog_ChooseDataSource> Get_ChooseDataSources(Req_Dialog_ChooseDataSource input);
+        //报表
+        List<Report_Order_Apply> Get_Report_OrderApply(Req_Report_Order_Apply input);
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+
+namespace TORDALIA.Module.ClothingERP.Models.Pro_Order
+{
+    /// <summary>
+    /// 成品采购报表-查询入参
+    /// </summary>
+    public class Req_Report_Pro_Order
+    {
+        /// <summary>
+        /// 单号
+        /// </summary>
+        public string DocNo { get; set; }
+        /// <summary>
+        /// 起始日期
+        /// </summary>
+        public DateTime? StartDate { get; set; }
+        /// <summary>
+        /// 结束日期
+        /// </summary>
+        public DateTime? EndDate { get; set; }
+        /// <summary>
+        /// 供应商代号
+        /// </summary>
+        public string SupplierCode { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace TORDALIA.Module.Winform.Models.GridViewLayout
+{
+    /// <summary>
+    /// 表格布局（含布局内容）
+    /// </summary>
+    public class LayoutDataGetDataDetail : LayoutData
+    {
+        /// <summary>
+        /// 布局内容（GridView 保存的布局）
+        /// </summary>
+        public string LayoutContent { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using TORDALIA.CommonModels;
+
+namespace TORDALIA.Module.ClothingERP.Models.WorkPrice
+{
+    /// <summary>
+    /// Interface：工价单
+    /// </summary>
+    public interface IWorkPrice
+    {
+        //搜索数据
+        List<DataListItem> SearchList(Req_SearchList input);
+        //取得一笔数据，依key
+        DataDetail GetDataDetail(Req_ByID input);
+        //建立
+        DataListItem Create(DataCreate input);
+        //修改
+        DataListItem Update(DataUpdate input);
+        //删除
+        bool Delete(Req_ByID input);
+        //选择对话框数据源
+        List<DialogChooseOrderData> GetDialogChooseOrder(Req_GetDialogChooseOrder input);
+        //取产品工序（按尺码）
+        List<ProductProcessSize> GetProcessList(Req_GetProcessList input);
+        //选择对话框数据源
+        List<DialogChooseOrderDataColorSize> GetDialogChooseOrderColorSize(Req_GetDialogChooseOrder input);
+        //审核
+        AppResult Approval(Req_AppData input);
+        //反审核
+        AppResult UnApproval(Req_UnAppData input);
+    }
+}
