@@ -191,6 +191,9 @@ namespace ErpServer
                         foreach (JProperty p in body.Properties().Where(p => !Eq(p.Name, "Id")))
                             rec[p.Name] = p.Value.DeepClone();
                     }
+                    // A null field is left out, so a read model's non-nullable member keeps its default.
+                    foreach (JProperty p in rec.Properties().Where(p => p.Value.Type == JTokenType.Null).ToList())
+                        p.Remove();
                     rec[key] = NewId();
                     Stamp(rec, who.User, "Create", false);
                     Stamp(rec, who.User, "Update", true);
@@ -204,7 +207,12 @@ namespace ErpServer
                     if (rec == null)
                         rows.Add(rec = new JObject());
                     foreach (JProperty p in body.Properties())
-                        rec[p.Name] = p.Value.DeepClone();
+                    {
+                        if (p.Value.Type == JTokenType.Null)
+                            rec.Remove(p.Name);
+                        else
+                            rec[p.Name] = p.Value.DeepClone();
+                    }
                     if (Str(rec[key]) == null)
                         rec[key] = NewId();
                     Stamp(rec, who.User, "Update", true);
