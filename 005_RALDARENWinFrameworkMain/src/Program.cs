@@ -1,0 +1,32 @@
+using RALDAREN.WinFramework.Common;
+using RALDAREN.WinFramework.Library;
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+
+namespace RALDAREN.WinFramework.Main
+{
+    static class Program
+    {
+        /// <summary>
+        /// 程序入口: login first, then the main window.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Globals.ServerHost = ConfigurationManager.AppSettings["ServerHost"];
+            using (frmLogin login = new frmLogin())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+            frmMain main = new frmMain();
+            MainHelper.MainInstance = main;
+            Application.Run(main);
+        }
+    }
+}
