@@ -24,6 +24,17 @@ namespace RALDAREN.WinFramework.Core
         /// <summary>
         /// 修改状态
         /// </summary>
-        Edit = 0x08
+        Edit = 0x08,
+        // The forms read these states under other names too; each is the same state as above.
+        Browse = View,
+        Browsed = View,
+        Browsing = View,
+        Browser_Edit = View,
+        AddNew = Add,
+        Adding = Add,
+        Editing = Edit,
+        Edited = Edit,
+        Modify = Edit,
+        Browser_Edit_Edit = Edit
     }
 }
