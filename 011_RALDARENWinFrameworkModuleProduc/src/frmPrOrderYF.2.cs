@@ -10,7 +10,7 @@ using RALDAREN.WinFramework.Library.Dialogs;
 using RALDAREN.WinFramework.Library.MyClass;
 using RALDAREN.WinFramework.LibDevExpress.Common;
 using RALDAREN.WinFramework.LibDevExpress.LibForm;
-using RALDAREN.WinFramework.LibDevExpress.WaiteServer;
+using RALDAREN.WinFramework.LibDevExpress;
 using RALDAREN.WinFramework.Module.Production.Dialogs;
 using RALDAREN.WinFramework.ReportServer;
 using TORDALIA.CommonModels;

@@ -79,7 +79,24 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => dataSource;
-            set { dataSource = value; (MainView as ColumnView)?.OnDataSourceChanged(); }
+            set
+            {
+                if (dataSource is IBindingList old) old.ListChanged -= DataSource_ListChanged;
+                dataSource = value;
+                if (value is IBindingList list) list.ListChanged += DataSource_ListChanged;
+                (MainView as ColumnView)?.OnDataSourceChanged();
+            }
+        }
+
+        /// <summary>
+        /// A BindingSource that gets its first list (DataSource set, or Add while empty) changes its
+        /// item type; Mono's DataGridView keeps the old (empty) properties, so it is bound anew.
+        /// </summary>
+        private void DataSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.PropertyDescriptorChanged) return;
+            Grid.DataSource = null;
+            (MainView as ColumnView)?.OnDataSourceChanged();
         }
 
         /// <summary>The view shown; a default GridView is created when none was set.</summary>
@@ -756,6 +773,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
             GridControl.Footer.Visible = OptionsView.ShowFooter;
             g.MultiSelect = OptionsSelection.MultiSelect;
+            g.AllowUserToAddRows = OptionsView.NewItemRowPosition != NewItemRowPosition.None && IsEditable;
             if (OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect)
             {
                 var cb = new DataGridViewCheckBoxColumn { HeaderText = "", Width = Math.Max(OptionsSelection.CheckBoxSelectorColumnWidth, 20), SortMode = DataGridViewColumnSortMode.NotSortable };

@@ -212,6 +212,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public enum GridMenuType { User, Summary, Column, Group, Row }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum NewItemRowPosition { None, Top, Bottom }
 
     public class GridViewMenu : DXPopupMenu { }
 
@@ -278,6 +279,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal Action Changed;
         private bool showFooter, columnAutoWidth = true, showIndicator = true;
         public bool ShowGroupPanel { get; set; } = true;
+        private NewItemRowPosition newItemRowPosition;
+        /// <summary>A row for typing a new record (shown at the bottom) while the view is editable.</summary>
+        public NewItemRowPosition NewItemRowPosition { get => newItemRowPosition; set { newItemRowPosition = value; Changed?.Invoke(); } }
         public bool ColumnAutoWidth { get => columnAutoWidth; set { columnAutoWidth = value; Changed?.Invoke(); } }
         public bool ShowFooter { get => showFooter; set { showFooter = value; Changed?.Invoke(); } }
         public bool ShowIndicator { get => showIndicator; set { showIndicator = value; Changed?.Invoke(); } }

@@ -338,7 +338,7 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void InsertItem(int index, BarItem item)
         {
             base.InsertItem(index, item);
-            if (item is BarSubItem && item.MenuItem.Owner == null && item.Links.Count == 0) ((ToolStrip)ribbon).Items.Add(item.MenuItem);
+            if (item.MenuItem.Owner == null && item.Links.Count == 0) ((ToolStrip)ribbon).Items.Insert(Math.Min(index, ((ToolStrip)ribbon).Items.Count), item.MenuItem);
         }
     }
 

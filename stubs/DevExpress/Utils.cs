@@ -106,6 +106,8 @@ namespace DevExpress.Utils.Svg
     public class SvgImage
     {
         public SvgImage() { }
+        /// <summary>An .svg file (a designer resource, ResXFileRef); like any SvgImage here it draws blank.</summary>
+        public SvgImage(System.IO.Stream stream) { }
         internal SvgImage(string id) { Id = id; }
         internal string Id { get; }
         /// <summary>Blank 16x16 bitmap that controls may draw in its place.</summary>

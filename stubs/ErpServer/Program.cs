@@ -167,7 +167,7 @@ namespace ErpServer
             string key = Eq(entity, "LoomDevices") || Eq(entity, "DeviceStop") ? "ID" : "RowID";
             List<JObject> rows = Rows(name);
             JObject body = posted as JObject ?? new JObject();
-            string id = Str(Get(input, key)) ?? Str(Get(input, "Id"));
+            string id = Str(Get(input, key)) ?? Str(Get(input, "Id")) ?? Str(Get(input, "FromRowID"));
             JObject row = id == null ? null : rows.FirstOrDefault(r => Str(r[key]) == id);
 
             if (Eq(name, "winform/System") && Eq(action, "GetUserInfo"))
@@ -188,8 +188,9 @@ namespace ErpServer
                     var rec = (JObject)(kind == "copy" && row != null ? row : body).DeepClone();
                     if (kind == "copy" && row != null)
                     {
-                        foreach (JProperty p in body.Properties().Where(p => !Eq(p.Name, "Id")))
-                            rec[p.Name] = p.Value.DeepClone();
+                        // A copy request names its source (Id / FromRowID) and the changed fields as NewX.
+                        foreach (JProperty p in body.Properties().Where(p => !Eq(p.Name, "Id") && !Eq(p.Name, "FromRowID")))
+                            rec[p.Name.StartsWith("New") ? p.Name.Substring(3) : p.Name] = p.Value.DeepClone();
                     }
                     // A null field is left out, so a read model's non-nullable member keeps its default.
                     foreach (JProperty p in rec.Properties().Where(p => p.Value.Type == JTokenType.Null).ToList())

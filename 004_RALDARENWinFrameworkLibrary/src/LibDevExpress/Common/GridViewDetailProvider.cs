@@ -1,0 +1,84 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace RALDAREN.WinFramework.LibDevExpress.Common
+{
+    /// <summary>
+    /// 明细表格：统一切换可编辑状态；可在底部显示新增行，或在导航栏显示添加/删除按钮
+    /// </summary>
+    public class GridViewDetailProvider
+    {
+        /// <summary>
+        /// 明细表格的选项
+        /// </summary>
+        public class Options
+        {
+            /// <summary>
+            /// 底部显示新增行（可编辑时）
+            /// </summary>
+            public bool ShowBittomNewItemRow { get; set; } = true;
+
+            /// <summary>
+            /// 导航栏显示添加/删除按钮
+            /// </summary>
+            public bool ShowAppend { get; set; }
+        }
+
+        private readonly GridView[] _Views;
+        private readonly Options _Options;
+        private bool _EnableEdit;
+
+        private GridViewDetailProvider(Options options, GridView[] views)
+        {
+            _Options = options;
+            _Views = views;
+        }
+
+        public static GridViewDetailProvider Regeister(params GridView[] views)
+        {
+            return Regeister(new Options(), views);
+        }
+
+        public static GridViewDetailProvider Regeister(Options options, params GridView[] views)
+        {
+            GridViewDetailProvider provider = new GridViewDetailProvider(options, views);
+            foreach (GridView view in views)
+            {
+                view.OptionsView.NewItemRowPosition = options.ShowBittomNewItemRow ? NewItemRowPosition.Bottom : NewItemRowPosition.None;
+                if (options.ShowAppend)
+                {
+                    NavigatorButtons buttons = view.GridControl.EmbeddedNavigator.Buttons;
+                    foreach (NavigatorButton button in new[] { buttons.First, buttons.PrevPage, buttons.Prev, buttons.Next, buttons.NextPage, buttons.Last, buttons.Edit, buttons.EndEdit, buttons.CancelEdit })
+                    {
+                        button.Visible = false;
+                    }
+                }
+            }
+            provider.EnableEdit = false;
+            return provider;
+        }
+
+        /// <summary>
+        /// 明细表格是否可编辑
+        /// </summary>
+        public bool EnableEdit
+        {
+            get { return _EnableEdit; }
+            set
+            {
+                _EnableEdit = value;
+                foreach (GridView view in _Views)
+                {
+                    view.OptionsBehavior.Editable = value;
+                    if (_Options.ShowAppend)
+                    {
+                        view.GridControl.EmbeddedNavigator.Buttons.Append.Enabled = value;
+                        view.GridControl.EmbeddedNavigator.Buttons.Remove.Enabled = value;
+                        // 重新生成导航栏按钮
+                        view.GridControl.UseEmbeddedNavigator = true;
+                    }
+                }
+            }
+        }
+    }
+}

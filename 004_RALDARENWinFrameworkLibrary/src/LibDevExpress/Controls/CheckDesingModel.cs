@@ -1,0 +1,16 @@
+namespace RALDAREN.WinFramework.LibDevExpress.Controls
+{
+    /// <summary>
+    /// 设计模式检查
+    /// </summary>
+    public static class CheckDesingModel
+    {
+        /// <summary>
+        /// 是否在设计器中
+        /// </summary>
+        public static bool IsDesingMode
+        {
+            get { return Core.CheckDesingModel.IsDesingMode(); }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using RALDAREN.WinFramework.Core;
+using RALDAREN.WinFramework.Core.RibbonButton;
+using System;
+
+namespace RALDAREN.WinFramework.LibDevExpress.LibForm
+{
+    /// <summary>
+    /// 需审核的单据窗体基类: adds the approve, unapprove and preview buttons; the subclass does the
+    /// approving. Approve is enabled on a focused row that isn't approved ("Y"), unapprove on one that is.
+    /// </summary>
+    public class frmBaseDataBusinessApproval : frmBaseDataBusiness
+    {
+        public override void InitAuthorize()
+        {
+            base.InitAuthorize();
+            AddCommonAuthority(CommonAppBtnCodeABC.C_Approval | CommonAppBtnCodeABC.C_Preview);
+        }
+
+        protected override Func<bool> OnRefreshButtonStatus(string btnName, Func<bool> defaultFunc)
+        {
+            if (btnName == RibbonCommonButtons.CommonButtons.btnApproval.name)
+            {
+                return () => defaultFunc() && !IsApproved(DataSource.Current);
+            }
+            if (btnName == RibbonCommonButtons.CommonButtons.btnUnApproval.name)
+            {
+                return () => defaultFunc() && IsApproved(DataSource.Current);
+            }
+            return base.OnRefreshButtonStatus(btnName, defaultFunc);
+        }
+
+        private static bool IsApproved(object row)
+        {
+            object flag = row?.GetType().GetProperty("FlagApp")?.GetValue(row);
+            return "Y".Equals(flag as string, StringComparison.CurrentCultureIgnoreCase);
+        }
+    }
+}

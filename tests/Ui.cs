@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ERP.Tests
+{
+    /// <summary>
+    /// One UI thread for all form tests (Mono's WinForms wants a single one), and a way to answer
+    /// the modal windows that the program's code opens, as a user would.
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly Form Host;
+
+        static Ui()
+        {
+            Form host = null;
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Thread thread = new Thread(() =>
+            {
+                host = new Form();
+                IntPtr handle = host.Handle;
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.WaitOne();
+            Host = host;
+        }
+
+        /// <summary>Runs the action on the UI thread and rethrows what it throws.</summary>
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            Host.Invoke((Action)(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+            }));
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
+        /// Runs the action on the UI thread, answering each modal window it opens: a message box
+        /// with its first button (OK / Yes), a dialog through <paramref name="dialog"/> or else its
+        /// AcceptButton. Returns the texts of the message boxes in order.
+        /// </summary>
+        public static List<string> Answering(Action action, Action<Form> dialog = null)
+        {
+            List<string> messages = new List<string>();
+            Run(() =>
+            {
+                HashSet<Form> seen = new HashSet<Form>();
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(f);
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (text != null)
+                        {
+                            messages.Add((string)text.GetValue(f));
+                            f.Controls.OfType<Button>().First().PerformClick();
+                        }
+                        else if (dialog != null)
+                        {
+                            dialog(f);
+                        }
+                        else
+                        {
+                            ((Button)f.AcceptButton).PerformClick();
+                        }
+                    }
+                };
+                timer.Start();
+                try { action(); }
+                finally { timer.Dispose(); }
+            });
+            return messages;
+        }
+
+        /// <summary>A control of the form by its Name, searched through all children.</summary>
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Clicks the ribbon or menu button with that caption, as a user would.</summary>
+        public static void ClickMenu(Control root, string caption)
+        {
+            ToolStripItem item = MenuItem(root, caption);
+            if (!item.Enabled) throw new InvalidOperationException(caption + " is disabled");
+            item.PerformClick();
+        }
+
+        /// <summary>Whether the ribbon button with that caption is enabled.</summary>
+        public static bool MenuEnabled(Control root, string caption)
+        {
+            return MenuItem(root, caption).Enabled;
+        }
+
+        private static ToolStripItem MenuItem(Control root, string caption)
+        {
+            return new[] { root }.Concat(AllControls(root)).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Text == caption);
+        }
+
+        public static IEnumerable<Control> AllControls(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in AllControls(c)) yield return d;
+            }
+        }
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                yield return i;
+                if (i is ToolStripDropDownItem dd)
+                    foreach (ToolStripItem j in Items(dd.DropDownItems)) yield return j;
+            }
+        }
+    }
+}
