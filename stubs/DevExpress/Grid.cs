@@ -88,13 +88,18 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        private bool itemTypeChanged;
+
         /// <summary>
         /// A BindingSource that gets its first list (DataSource set, or Add while empty) changes its
-        /// item type; Mono's DataGridView keeps the old (empty) properties, so it is bound anew.
+        /// item type; Mono's DataGridView keeps the old (empty) properties, so it is bound anew on the
+        /// Reset that follows (during PropertyDescriptorChanged the source isn't settled yet).
         /// </summary>
         private void DataSource_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType != ListChangedType.PropertyDescriptorChanged) return;
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged) { itemTypeChanged = true; return; }
+            if (!itemTypeChanged || e.ListChangedType != ListChangedType.Reset) return;
+            itemTypeChanged = false;
             Grid.DataSource = null;
             (MainView as ColumnView)?.OnDataSourceChanged();
         }

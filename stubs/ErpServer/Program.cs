@@ -177,6 +177,18 @@ namespace ErpServer
                 info["BusinessName"] = who.Business["BusinessName"];
                 return info;
             }
+            if (Eq(name, "winform/CommonDict") && Eq(action, "Update"))
+            {
+                // A dictionary update posts one type with all its items: they replace that type's items.
+                string type = Str(Get(body, "DictType"));
+                rows.RemoveAll(r => Str(r["DictType"]) == type);
+                foreach (JObject item in (Get(body, "Items") as JArray ?? new JArray()).OfType<JObject>())
+                {
+                    item["DictType"] = type;
+                    rows.Add(item);
+                }
+                return true;
+            }
             if (!Kinds.TryGetValue(action, out string kind))
                 kind = action.IndexOf("Report", IgnoreCase) >= 0 || Eq(entity, "ReportCenter") ? "empty" : "list";
 
@@ -196,6 +208,9 @@ namespace ErpServer
                     foreach (JProperty p in rec.Properties().Where(p => p.Value.Type == JTokenType.Null).ToList())
                         p.Remove();
                     rec[key] = NewId();
+                    // A new document is not approved: a blank FlagApp, as UnApproval leaves it.
+                    if (rec["FlagApp"] == null)
+                        rec["FlagApp"] = "";
                     Stamp(rec, who.User, "Create", false);
                     Stamp(rec, who.User, "Update", true);
                     rows.Add(rec);

@@ -259,7 +259,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.LibForm
             {
                 return () => IsAddOrEdit;
             }
-            return () => !IsAddOrEdit && DataSource.Current != null;
+            return () => !IsAddOrEdit && DataSource.Position >= 0 && DataSource.Position < DataSource.Count;
         }
 
         protected void AddButton(RibbonItemButton button, int authority, ItemClickEventHandler onClick, Func<bool> enableRule, bool beginGroup)

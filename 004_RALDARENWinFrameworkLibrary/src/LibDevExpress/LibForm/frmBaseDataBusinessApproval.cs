@@ -20,11 +20,11 @@ namespace RALDAREN.WinFramework.LibDevExpress.LibForm
         {
             if (btnName == RibbonCommonButtons.CommonButtons.btnApproval.name)
             {
-                return () => defaultFunc() && !IsApproved(DataSource.Current);
+                return () => defaultFunc() && !IsApproved(_SummaryView?.GetFocusedRow());
             }
             if (btnName == RibbonCommonButtons.CommonButtons.btnUnApproval.name)
             {
-                return () => defaultFunc() && IsApproved(DataSource.Current);
+                return () => defaultFunc() && IsApproved(_SummaryView?.GetFocusedRow());
             }
             return base.OnRefreshButtonStatus(btnName, defaultFunc);
         }

@@ -1,0 +1,138 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using RALDAREN.WinFramework.Business;
+using RALDAREN.WinFramework.Library;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using TORDALIA.CommonModels;
+using Xunit;
+using Dict = TORDALIA.Module.Winform.Models.CommonDict;
+using Inventory = TORDALIA.Module.ClothingERP.Models.Inventory;
+using Loom = TORDALIA.Module.ClothingERP.Models.LoomDevices;
+
+namespace ERP.Tests
+{
+    /// <summary>
+    /// The data pages: the Databasic forms as the main window opens them, and the approval rules of the base.
+    /// </summary>
+    [Collection("server")]
+    public class DataPageTests
+    {
+        const string Databasic = "RALDAREN.WinFramework.Module.Databasic";
+
+        public DataPageTests(ServerFixture server)
+        {
+            new bllDepartment().Create(new TORDALIA.Module.ClothingERP.Models.Department.DataCreate { DepartCode = "D01", DepartName = "织造车间" });
+            new bllCommonDicData().Update(new Dict.UpdateData
+            {
+                DictType = ((int)EnumCommonDicData.LoomTypeList).ToString(),
+                Items = new List<Dict.DataItem> { new Dict.DataItem { DataID = "1", DictDescription = "剑杆织机" } }
+            });
+            DataCache.Cache.RefreshCacheAll();
+        }
+
+        /// <summary>The function's form, made as the main window's ShowChildForm makes it.</summary>
+        private static Form OpenFunction(string formName)
+        {
+            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Databasic, Databasic + "." + formName);
+            Form form = (Form)Activator.CreateInstance(fun.FormType);
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void Looms_are_added_changed_and_deleted_and_an_empty_required_field_is_refused()
+        {
+            bllLoomDevices bll = new bllLoomDevices();
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction("frmLoomDevices"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.Find<TextEdit>(form, "txtDeviceCode").Text = "L-100";
+                    Ui.Find<TextEdit>(form, "txtDeviceName").Text = "测试织机";
+                    Ui.Find<BaseEdit>(form, "txtStyleDescription").EditValue = "1";
+                    Ui.Find<BaseEdit>(form, "txtDeptID").EditValue = "D01";
+                    Ui.ClickMenu(form, "保存");
+                    Loom.DataListItem saved = bll.SearchList(new Loom.Req_SearchList { DeviceCode = "L-100" }).Single();
+                    Assert.Equal("测试织机", saved.DeviceName);
+                    Assert.Equal("D01", saved.DeptID);
+                    Assert.False(Ui.MenuEnabled(form, "保存"));
+
+                    Ui.ClickMenu(form, "修改");
+                    Ui.Find<TextEdit>(form, "txtDeviceName").Text = "二号织机";
+                    Ui.ClickMenu(form, "保存");
+                    Assert.Equal("二号织机", bll.GetDataDetail(new Req_ByID { Id = saved.ID }).DeviceName);
+
+                    Ui.ClickMenu(form, "修改");
+                    Ui.Find<TextEdit>(form, "txtDeviceName").Text = "";
+                    Ui.ClickMenu(form, "保存");
+                    Assert.True(Ui.MenuEnabled(form, "保存"));
+                    Assert.Equal("二号织机", bll.GetDataDetail(new Req_ByID { Id = saved.ID }).DeviceName);
+                    Ui.ClickMenu(form, "取消");
+
+                    Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
+                    Ui.ClickMenu(form, "删除");
+                    Assert.Empty(bll.SearchList(new Loom.Req_SearchList { DeviceCode = "L-100" }));
+                }
+            });
+            Assert.Contains(messages, m => m.Contains("必填"));
+            Assert.Equal("删除成功！", messages.Last());
+        }
+
+        /// <summary>A page over stock-takes on the approval base, as frmInventory joins it.</summary>
+        private class StockTakePage : frmBaseDataBusinessApprovalEx
+        {
+            private readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
+            private readonly GridView view = new GridView();
+
+            public StockTakePage()
+            {
+                grid.MainView = view;
+                view.Columns.Add(new GridColumn { FieldName = "DocNo", Caption = "单号", Visible = true });
+                panelControl1.Controls.Add(grid);
+            }
+
+            protected override void InitializeForm()
+            {
+                _bus = new bllInventory();
+                _SummaryGrid = grid;
+                _SummaryView = view;
+            }
+
+            public void Show(List<Inventory.DataListItem> rows) => DataSource.DataSource = rows;
+        }
+
+        [Fact]
+        public void Approval_base_approves_and_unapproves_the_focused_record_and_switches_the_two_buttons()
+        {
+            bllInventory bll = new bllInventory();
+            Inventory.DataListItem doc = bll.Create(new Inventory.DataCreate { DocNo = "PD-1", DocDate = DateTime.Today });
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (StockTakePage page = new StockTakePage())
+                {
+                    page.Show();
+                    page.Show(bll.SearchList(new Inventory.Req_SearchList { DocNo = "PD-1" }));
+                    Assert.True(Ui.MenuEnabled(page, "审核"));
+                    Assert.False(Ui.MenuEnabled(page, "反审核"));
+
+                    Ui.ClickMenu(page, "审核");
+                    Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = doc.RowID }).FlagApp);
+                    Assert.False(Ui.MenuEnabled(page, "审核"));
+                    Assert.True(Ui.MenuEnabled(page, "反审核"));
+
+                    Ui.ClickMenu(page, "反审核");
+                    Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = doc.RowID }).FlagApp));
+                    Assert.True(Ui.MenuEnabled(page, "审核"));
+                    Assert.False(Ui.MenuEnabled(page, "反审核"));
+                }
+            });
+            Assert.Empty(messages);
+        }
+    }
+}
