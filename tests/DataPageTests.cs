@@ -13,6 +13,7 @@ using Xunit;
 using Dict = TORDALIA.Module.Winform.Models.CommonDict;
 using Inventory = TORDALIA.Module.ClothingERP.Models.Inventory;
 using Loom = TORDALIA.Module.ClothingERP.Models.LoomDevices;
+using Product = TORDALIA.Module.ClothingERP.Models.Product;
 
 namespace ERP.Tests
 {
@@ -80,6 +81,41 @@ namespace ERP.Tests
                     Assert.Empty(bll.SearchList(new Loom.Req_SearchList { DeviceCode = "L-100" }));
                 }
             });
+            Assert.Contains(messages, m => m.Contains("必填"));
+            Assert.Equal("删除成功！", messages.Last());
+        }
+
+        [Fact]
+        public void Products_are_added_changed_copied_and_deleted()
+        {
+            bllProduct bll = new bllProduct();
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction("frmProduct"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.ClickMenu(form, "保存");
+                    Assert.True(Ui.MenuEnabled(form, "保存"));
+                    Ui.Find<TextEdit>(form, "txtProductName").Text = "纯棉衬衫";
+                    Ui.Find<TextEdit>(form, "txtRemark").Text = "夏款";
+                    Ui.ClickMenu(form, "保存");
+                    Product.DataListItem saved = bll.SearchList(new Product.Req_SearchList()).Single(p => p.ProductName == "纯棉衬衫");
+
+                    Ui.ClickMenu(form, "修改");
+                    Ui.Find<TextEdit>(form, "txtProductName").Text = "纯棉衬衫A";
+                    Ui.ClickMenu(form, "保存");
+                    Assert.Equal("纯棉衬衫A", bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).ProductName);
+
+                    Ui.ClickMenu(form, "复制");
+                    Product.DataListItem copy = bll.SearchList(new Product.Req_SearchList()).Single(p => p.ProductName == "纯棉衬衫B");
+                    Assert.NotEqual(saved.RowID, copy.RowID);
+                    Assert.Equal("夏款", bll.GetDataDetail(new Req_ByID { Id = copy.RowID }).Remark);
+
+                    Ui.ClickMenu(form, "删除");
+                    Assert.DoesNotContain(bll.SearchList(new Product.Req_SearchList()), p => p.RowID == copy.RowID);
+                    Assert.Contains(bll.SearchList(new Product.Req_SearchList()), p => p.RowID == saved.RowID);
+                }
+            }, dialog => { Ui.Find<TextEdit>(dialog, "txt_ProductName").Text = "纯棉衬衫B"; ((Button)dialog.AcceptButton).PerformClick(); });
             Assert.Contains(messages, m => m.Contains("必填"));
             Assert.Equal("删除成功！", messages.Last());
         }

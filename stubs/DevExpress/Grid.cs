@@ -36,7 +36,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            Grid = new DataGridView
+            Grid = new NewRowAwareGrid
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false, BackgroundColor = SystemColors.Window, RowHeadersWidth = 30,
@@ -67,6 +67,7 @@ namespace DevExpress.XtraGrid
             Grid.Paint += (s, e) => (View as GridView)?.OnGridPaint(e);
             Grid.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right) (View as GridView)?.OnRightClick(e.Location); };
             Grid.MouseDown += (s, e) => View?.OnMouseDown(e);
+            ((NewRowAwareGrid)Grid).NewRowButtonDown = e => (View as ColumnView)?.OnNewRowButton(e) ?? false;
             Grid.Click += (s, e) => View?.RaiseClick(e);
             Grid.DoubleClick += (s, e) => View?.RaiseDoubleClick(e);
             Grid.KeyDown += (s, e) => View?.RaiseKeyDown(e);
@@ -439,6 +440,15 @@ namespace DevExpress.XtraGrid.Views.Base
                 try { g.DataSource = null; g.DataSource = ds; } finally { Rebuilding = false; }
                 if (IsValidRowHandle(focused)) FocusedRowHandle = focused;
             }
+            // A BindingSource over a plain list doesn't see rows added to or removed from that list.
+            else if (ds is BindingSource bs)
+            {
+                // Mono's grid would enter (and add) its new row while the list resets, so that row is
+                // off meanwhile.
+                bool newRow = g.AllowUserToAddRows;
+                g.AllowUserToAddRows = false;
+                try { bs.ResetBindings(false); } finally { g.AllowUserToAddRows = newRow; }
+            }
             g.Invalidate();
             UpdateTotalSummary();
         }
@@ -704,6 +714,32 @@ namespace DevExpress.XtraGrid.Views.Base
                 editor.Dispose();
             }
             OnRowClick(e);
+        }
+
+        /// <summary>
+        /// A click on the cell button of the new-item row: the handler gets an empty editor, and
+        /// only a value it sets becomes a new row. The grid never enters the new row for it, so no
+        /// blank item is added to the list.
+        /// </summary>
+        internal bool OnNewRowButton(MouseEventArgs e)
+        {
+            var g = Grid;
+            if (g == null || !g.AllowUserToAddRows) return false;
+            var hit = g.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.Cell || hit.RowIndex != g.NewRowIndex) return false;
+            var col = ColumnOf(g, hit.ColumnIndex);
+            if (!(col?.ColumnEdit is RepositoryItemButtonEdit be) || be is RepositoryItemLookUpEditBase || !CanEdit(col)) return false;
+            if (e.X < g.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false).Right - CellButtonWidth - 2) return false;
+            var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
+            be.RaiseButtonClick(editor, new ButtonPressedEventArgs(be.Buttons.Count > 0 ? be.Buttons[0] : new EditorButton()));
+            if (editor.EditValue != null && DataSource is BindingSource bs)
+            {
+                var row = bs.AddNew();
+                DataHelper.SetMember(row, col.FieldName, editor.EditValue);
+                bs.EndEdit();
+            }
+            editor.Dispose();
+            return true;
         }
 
         internal virtual void OnRowClick(DataGridViewCellMouseEventArgs e) { }
@@ -995,3 +1031,17 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 namespace DevExpress.XtraGrid.Views.Base.ViewInfo { internal static class NamespaceHolder { } }
 namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceHolder { } }
 namespace DevExpress.XtraGrid.Repository { internal static class NamespaceHolder { } }
+
+namespace DevExpress.XtraGrid
+{
+    /// <summary>The grid's DataGridView; a mouse press that the view handles itself goes no further.</summary>
+    internal class NewRowAwareGrid : DataGridView
+    {
+        internal Func<MouseEventArgs, bool> NewRowButtonDown;
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (NewRowButtonDown != null && NewRowButtonDown(e)) return;
+            base.OnMouseDown(e);
+        }
+    }
+}

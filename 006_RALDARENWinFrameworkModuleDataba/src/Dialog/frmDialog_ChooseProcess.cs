@@ -70,6 +70,8 @@ namespace RALDAREN.WinFramework.Module.Databasic.Dialog
 
         private void btn_OK_Click(object sender, EventArgs e)
         {
+            // A check still pending in the grid (Enter right after ticking) is written first.
+            gvMainData.UpdateCurrentRow();
             DialogResult = DialogResult.OK;
         }
 
