@@ -77,6 +77,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
             btnOK.Click += (s, e) => Confirm();
             bottom.Controls.AddRange(new Control[] { btnCancel, btnOK });
             CancelButton = btnCancel;
+            AcceptButton = btnOK;
 
             Controls.Add(gcData);
             Controls.Add(bottom);

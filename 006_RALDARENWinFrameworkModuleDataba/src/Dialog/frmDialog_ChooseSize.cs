@@ -1,222 +1,39 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.Common;
-using RALDAREN.WinFramework.LibDevExpress.LibForm;
+using RALDAREN.WinFramework.Library.Dialogs;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace RALDAREN.WinFramework.Module.Databasic.Dialog
 {
     /// <summary>
-    /// 选择尺码: lists every size with a check column; the product's sizes come in checked.
+    /// 选择尺码: every size with a check column; the product's sizes come in checked.
     /// </summary>
-    public class frmDialog_ChooseSize : frmBaseDialog
+    public class frmDialog_ChooseSize : frmDialog_ChooseBase<frmDialog_ChooseSize.SizeItem>
     {
-        /// <summary>
-        /// A size row; IsCheck is the grid's CheckBoxSelectorField.
-        /// </summary>
-        public class SizeItem : TORDALIA.Module.ClothingERP.Models.Size.DataListItem
+        public class SizeItem : TORDALIA.Module.ClothingERP.Models.Size.DataListItem, ICheckItem
         {
             public bool IsCheck { get; set; }
         }
 
-        private List<SizeItem> _DataSource;
-        private readonly List<string> _SizeCodes;
-
-        private System.ComponentModel.IContainer components = null;
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.PanelControl panelControl2;
-        private DevExpress.XtraGrid.GridControl gcMainData;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvMainData;
-        private DevExpress.XtraGrid.Columns.GridColumn gc_SizeCode;
-        private DevExpress.XtraGrid.Columns.GridColumn gc_SizeName;
-        private DevExpress.XtraEditors.SimpleButton btn_OK;
-        private DevExpress.XtraEditors.SimpleButton btn_Cancel;
-
-        private frmDialog_ChooseSize(List<string> sizeCodes)
+        private frmDialog_ChooseSize(List<string> sizeCodes) : base("选择尺码", false, true,
+            filter => new bllSize().GetList().Select(s =>
+            {
+                SizeItem item = s.ConvertObject<TORDALIA.Module.ClothingERP.Models.Size.DataListItem, SizeItem>();
+                item.IsCheck = sizeCodes.Contains(s.SizeCode);
+                return item;
+            }).ToList(),
+            "SizeCode|尺码编号", "SizeName|尺码名称")
         {
-            InitializeComponent();
-            _SizeCodes = sizeCodes ?? new List<string>();
-            this.Load += frmDialog_ChooseSize_Load;
         }
 
         /// <summary>
-        /// The checked sizes when confirmed. When cancelled, the sizes passed in, so the caller
-        /// keeps what it has.
+        /// The checked sizes when confirmed; when cancelled, the sizes passed in.
         /// </summary>
         public static List<SizeItem> Executte(List<string> sizeCodes)
         {
-            using (frmDialog_ChooseSize frm = new frmDialog_ChooseSize(sizeCodes))
-            {
-                if (frm.ShowDialog() == DialogResult.OK)
-                {
-                    return frm._DataSource.Where(w => w.IsCheck).ToList();
-                }
-                return frm._SizeCodes.Select(s => new SizeItem { SizeCode = s, IsCheck = true }).ToList();
-            }
-        }
-
-        private void frmDialog_ChooseSize_Load(object sender, EventArgs e)
-        {
-            var list = new bllSize().GetList() ?? new List<TORDALIA.Module.ClothingERP.Models.Size.DataListItem>();
-            _DataSource = ExectionsConvertObject.ConvertArray<TORDALIA.Module.ClothingERP.Models.Size.DataListItem, SizeItem>(list);
-            foreach (var item in _DataSource)
-            {
-                item.IsCheck = _SizeCodes.Contains(item.SizeCode);
-            }
-            gcMainData.DataSource = new BindingSource(_DataSource, null);
-        }
-
-        private void btn_OK_Click(object sender, EventArgs e)
-        {
-            // A check still pending in the grid (Enter right after ticking) is written first.
-            gvMainData.UpdateCurrentRow();
-            DialogResult = DialogResult.OK;
-        }
-
-        /// <summary>
-        /// Enter confirms also while the grid has the focus.
-        /// </summary>
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            if (keyData == Keys.Enter)
-            {
-                btn_OK.PerformClick();
-                return true;
-            }
-            return base.ProcessCmdKey(ref msg, keyData);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
-            this.gcMainData = new DevExpress.XtraGrid.GridControl();
-            this.gvMainData = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gc_SizeCode = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gc_SizeName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.btn_OK = new DevExpress.XtraEditors.SimpleButton();
-            this.btn_Cancel = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
-            this.panelControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
-            this.panelControl2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcMainData)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvMainData)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // panelControl1
-            // 
-            this.panelControl1.Controls.Add(this.btn_OK);
-            this.panelControl1.Controls.Add(this.btn_Cancel);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelControl1.Location = new System.Drawing.Point(0, 391);
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(434, 50);
-            this.panelControl1.TabIndex = 0;
-            // 
-            // panelControl2
-            // 
-            this.panelControl2.Controls.Add(this.gcMainData);
-            this.panelControl2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelControl2.Location = new System.Drawing.Point(0, 0);
-            this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(434, 391);
-            this.panelControl2.TabIndex = 1;
-            // 
-            // gcMainData
-            // 
-            this.gcMainData.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcMainData.Location = new System.Drawing.Point(2, 2);
-            this.gcMainData.MainView = this.gvMainData;
-            this.gcMainData.Name = "gcMainData";
-            this.gcMainData.Size = new System.Drawing.Size(430, 387);
-            this.gcMainData.TabIndex = 0;
-            this.gcMainData.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvMainData});
-            // 
-            // gvMainData
-            // 
-            this.gvMainData.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.gc_SizeCode,
-            this.gc_SizeName});
-            this.gvMainData.GridControl = this.gcMainData;
-            this.gvMainData.Name = "gvMainData";
-            this.gvMainData.OptionsSelection.CheckBoxSelectorColumnWidth = 25;
-            this.gvMainData.OptionsSelection.CheckBoxSelectorField = "IsCheck";
-            this.gvMainData.OptionsSelection.MultiSelect = true;
-            this.gvMainData.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
-            this.gvMainData.OptionsView.ShowGroupPanel = false;
-            // 
-            // gc_SizeCode
-            // 
-            this.gc_SizeCode.Caption = "尺码编码";
-            this.gc_SizeCode.FieldName = "SizeCode";
-            this.gc_SizeCode.Name = "gc_SizeCode";
-            this.gc_SizeCode.OptionsColumn.AllowEdit = false;
-            this.gc_SizeCode.Visible = true;
-            this.gc_SizeCode.VisibleIndex = 1;
-            this.gc_SizeCode.Width = 150;
-            // 
-            // gc_SizeName
-            // 
-            this.gc_SizeName.Caption = "尺码名称";
-            this.gc_SizeName.FieldName = "SizeName";
-            this.gc_SizeName.Name = "gc_SizeName";
-            this.gc_SizeName.OptionsColumn.AllowEdit = false;
-            this.gc_SizeName.Visible = true;
-            this.gc_SizeName.VisibleIndex = 2;
-            this.gc_SizeName.Width = 200;
-            // 
-            // btn_OK
-            // 
-            this.btn_OK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_OK.Location = new System.Drawing.Point(226, 10);
-            this.btn_OK.Name = "btn_OK";
-            this.btn_OK.Size = new System.Drawing.Size(90, 30);
-            this.btn_OK.TabIndex = 0;
-            this.btn_OK.Text = "确定(&K)";
-            this.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);
-            // 
-            // btn_Cancel
-            // 
-            this.btn_Cancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btn_Cancel.Location = new System.Drawing.Point(326, 10);
-            this.btn_Cancel.Name = "btn_Cancel";
-            this.btn_Cancel.Size = new System.Drawing.Size(90, 30);
-            this.btn_Cancel.TabIndex = 1;
-            this.btn_Cancel.Text = "取消(&C)";
-            // 
-            // frmDialog_ChooseSize
-            // 
-            this.AcceptButton = this.btn_OK;
-            this.CancelButton = this.btn_Cancel;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(434, 441);
-            this.Controls.Add(this.panelControl2);
-            this.Controls.Add(this.panelControl1);
-            this.Name = "frmDialog_ChooseSize";
-            this.Text = "选择尺码";
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
-            this.panelControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
-            this.panelControl2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcMainData)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvMainData)).EndInit();
-            this.ResumeLayout(false);
-
+            return Choose(new frmDialog_ChooseSize(sizeCodes), null, null, out bool isOK)
+                ?? sizeCodes.Select(s => new SizeItem { SizeCode = s, IsCheck = true }).ToList();
         }
     }
 }
