@@ -13,20 +13,20 @@ namespace RALDAREN.WinFramework.Module.Financial
     public class Management : RALDAREN.WinFramework.Library.Module
     {
         public Management()
-            : base(caption: "财务模块", image: ImageResourceCache.Default.GetSvgImageById("currency"))
+            : base("财务模块", ImageResourceCache.Default.GetSvgImageById("currency"))
         {
             // Every entry passes a form type plus its caption and an icon looked up by DevExpress
             // image id.
-            base.FunctionCollection.AddFunction(type: typeof(frmAccountItem), caption: "账户列表",image:ImageResourceCache.Default.GetSvgImageById("financial"));
-            base.FunctionCollection.AddFunction(type: typeof(frmEmployeeWage), caption: "工资单录入",image:ImageResourceCache.Default.GetSvgImageById("bo_security_permission_model"));
-            base.FunctionCollection.AddFunction(type: typeof(frmWageSettlement), caption: "工资结算",image:ImageResourceCache.Default.GetSvgImageById("currency"));
-            base.FunctionCollection.AddFunction(type: typeof(frmCollection), caption: "收款单", image: ImageResourceCache.Default.GetSvgImageById("currency"));
-            base.FunctionCollection.AddFunction(type: typeof(frmPayment), caption: "付款单", image: ImageResourceCache.Default.GetSvgImageById("donotrepeatitemlabelspivottable"));
+            base.FunctionCollection.AddFunction(typeof(frmAccountItem), "账户列表", ImageResourceCache.Default.GetSvgImageById("financial"));
+            base.FunctionCollection.AddFunction(typeof(frmEmployeeWage), "工资单录入", ImageResourceCache.Default.GetSvgImageById("bo_security_permission_model"));
+            base.FunctionCollection.AddFunction(typeof(frmWageSettlement), "工资结算", ImageResourceCache.Default.GetSvgImageById("currency"));
+            base.FunctionCollection.AddFunction(typeof(frmCollection), "收款单", ImageResourceCache.Default.GetSvgImageById("currency"));
+            base.FunctionCollection.AddFunction(typeof(frmPayment), "付款单", ImageResourceCache.Default.GetSvgImageById("donotrepeatitemlabelspivottable"));
             // The receivable and payable entries call GetImageById with GrayScaled instead of
             // GetSvgImageById, so they get a raster image, not an SVG like the others.
-            base.FunctionCollection.AddFunction(type: typeof(frmStatementReceivable), caption: "应收对账", image: ImageResourceCache.Default.GetImageById("financial", ImageSize.Any, ImageType.GrayScaled));
-            base.FunctionCollection.AddFunction(type: typeof(frmStatementPayable), caption: "应付对账", image: ImageResourceCache.Default.GetImageById("financial", ImageSize.Any, ImageType.GrayScaled));
-            base.FunctionCollection.AddFunction(type: typeof(frmLedgerAccounts), caption: "会计科目", image: ImageResourceCache.Default.GetSvgImageById("financial"));
+            base.FunctionCollection.AddFunction(typeof(frmStatementReceivable), "应收对账", ImageResourceCache.Default.GetImageById("financial", ImageSize.Any, ImageType.GrayScaled));
+            base.FunctionCollection.AddFunction(typeof(frmStatementPayable), "应付对账", ImageResourceCache.Default.GetImageById("financial", ImageSize.Any, ImageType.GrayScaled));
+            base.FunctionCollection.AddFunction(typeof(frmLedgerAccounts), "会计科目", ImageResourceCache.Default.GetSvgImageById("financial"));
         }
     }
 }
