@@ -45,10 +45,10 @@ namespace ErpServer
             "now: GetServerTime",
             "today: GetServerToday GetStatementPayableLastDate GetStatementReceivableLastDate");
 
-        // Entities whose Update answers true instead of the stored object.
+        // Entities whose Update answers true instead of the stored object (CommonDict's has its own branch).
         static readonly HashSet<string> BoolUpdates = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
-            "winform/CommonDict", "winform/ModuleUpdate", "ClothingERP/WorkOrder"
+            "winform/ModuleUpdate", "ClothingERP/WorkOrder"
         };
 
         static void Main(string[] args)
