@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -13,7 +14,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ErpServer
 {
-    static class Program
+    static partial class Program
     {
         const StringComparison IgnoreCase = StringComparison.OrdinalIgnoreCase;
         static readonly object Sync = new object();
@@ -62,6 +63,9 @@ namespace ErpServer
                 row["RowID"] = NewId();
                 Rows("winform/Business").Add(row);
             }
+            // The backend's reference data: entity path ("area/Entity") -> rows.
+            foreach (JProperty entity in (Seed["store"] as JObject ?? new JObject()).Properties())
+                Rows(entity.Name).AddRange(entity.Value.Children<JObject>().Select(r => (JObject)r.DeepClone()));
             string reports = Path.Combine(dir, "reports");
             if (Directory.Exists(reports))
             {
@@ -189,6 +193,10 @@ namespace ErpServer
                 }
                 return true;
             }
+            // An action computed from the stored rows: a method named {Entity}_{Action} in a partial file of this class.
+            MethodInfo computed = typeof(Program).GetMethod(entity + "_" + action, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
+            if (computed != null)
+                return (JToken)computed.Invoke(null, new object[] { input, posted, who.User });
             if (!Kinds.TryGetValue(action, out string kind))
                 kind = action.IndexOf("Report", IgnoreCase) >= 0 || Eq(entity, "ReportCenter") ? "empty" : "list";
 
