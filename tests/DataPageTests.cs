@@ -10,7 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TORDALIA.CommonModels;
 using Xunit;
-using Dict = TORDALIA.Module.Winform.Models.CommonDict;
 using Inventory = TORDALIA.Module.ClothingERP.Models.Inventory;
 using Loom = TORDALIA.Module.ClothingERP.Models.LoomDevices;
 using Product = TORDALIA.Module.ClothingERP.Models.Product;
@@ -27,13 +26,6 @@ namespace ERP.Tests
 
         public DataPageTests(ServerFixture server)
         {
-            new bllDepartment().Create(new TORDALIA.Module.ClothingERP.Models.Department.DataCreate { DepartCode = "D01", DepartName = "织造车间" });
-            new bllCommonDicData().Update(new Dict.UpdateData
-            {
-                DictType = ((int)EnumCommonDicData.LoomTypeList).ToString(),
-                Items = new List<Dict.DataItem> { new Dict.DataItem { DataID = "1", DictDescription = "剑杆织机" } }
-            });
-            DataCache.Cache.RefreshCacheAll();
         }
 
         /// <summary>The function's form, made as the main window's ShowChildForm makes it.</summary>

@@ -52,6 +52,13 @@ namespace ErpServer
             "winform/ModuleUpdate", "ClothingERP/WorkOrder"
         };
 
+        // Actions that list another entity's rows: the roles that the seed holds beside the entity asked.
+        static readonly Dictionary<string, string> ReadsOf = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["ClothingERP/Employee/GetRoleData"] = "ClothingERP/EmployeeRole",
+            ["winform/CommonData/GeyRoleList"] = "winform/Role",
+        };
+
         static void Main(string[] args)
         {
             int port = int.Parse(args[0]);
@@ -168,6 +175,8 @@ namespace ErpServer
         static JToken Dispatch(string area, string entity, string action, JObject input, JToken posted, (JObject User, JObject Business) who)
         {
             string name = area + "/" + entity;
+            if (ReadsOf.TryGetValue(name + "/" + action, out string other))
+                return new JArray(Filter(Rows(other), input).Select(r => r.DeepClone()));
             string key = Eq(entity, "LoomDevices") || Eq(entity, "DeviceStop") ? "ID" : "RowID";
             List<JObject> rows = Rows(name);
             JObject body = posted as JObject ?? new JObject();
