@@ -10,19 +10,14 @@ using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.Inventory;
 using RALDAREN.WinFramework.Library.Dialogs;
 using DevExpress.XtraEditors;
-using RALDAREN.WinFramework.Library.StockMgr;
 using RALDAREN.WinFramework.LibDevExpress;
 using RALDAREN.WinFramework.LibDevExpress.Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using RALDAREN.WinFramework.LibDevExpress.AuthorizeExtensions;
 using RALDAREN.WinFramework.LibDevExpress.LibForm;
 using DevExpress.XtraEditors.Controls;
-using RALDAREN.WinFramework.Library.ProductFilter;
 using DevExpress.XtraEditors.Repository;
 using RALDAREN.WinFramework.LibDevExpress.GridControlEmbeddedNavigator;
-using RALDAREN.WinFramework.Module.Inventory.Models;
-using RALDAREN.WinFramework.ReportServer;
 
 namespace RALDAREN.WinFramework.Module.Inventory
 {
