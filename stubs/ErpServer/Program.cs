@@ -224,6 +224,13 @@ namespace ErpServer
                     // A null field is left out, so a read model's non-nullable member keeps its default.
                     foreach (JProperty p in rec.Properties().Where(p => p.Value.Type == JTokenType.Null).ToList())
                         p.Remove();
+                    // A code or document number that the client leaves empty (or copies) is the server's to give.
+                    foreach (string field in new[] { "DocNo", entity + "Code" })
+                    {
+                        JProperty given = body.Property(field, IgnoreCase);
+                        if (kind == "create" ? given != null && Str(given.Value) == null : rec.Property(field, IgnoreCase) != null && given == null)
+                            rec[given?.Name ?? rec.Property(field, IgnoreCase).Name] = NextNumber(rows, field, entity);
+                    }
                     rec[key] = NewId();
                     // A new document is not approved: a blank FlagApp, as UnApproval leaves it.
                     if (rec["FlagApp"] == null)
@@ -280,7 +287,7 @@ namespace ErpServer
                     return result;
                 }
                 case "last":
-                    return Filter(rows, input).LastOrDefault() ?? new JObject();
+                    return Filter(rows, input, entity).LastOrDefault() ?? new JObject();
                 case "object":
                     return new JObject();
                 case "empty":
@@ -301,21 +308,53 @@ namespace ErpServer
                 case "today":
                     return DateTime.Today.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
                 default:
-                    return new JArray(Filter(rows, input).Select(r => r.DeepClone()));
+                    return new JArray(Filter(rows, input, entity).Select(r => r.DeepClone()));
             }
         }
 
         // Rows whose fields contain each non-empty string field of the request (case-insensitive), and whose
-        // DocDate lies between StartDate and EndDate. Request fields the rows don't have are ignored.
-        static IEnumerable<JObject> Filter(List<JObject> rows, JObject input)
+        // DocDate lies between StartDate and EndDate. A request's `code` that the rows don't hold is the
+        // entity's keyword: its code, name or pinyin. Other request fields the rows don't have are ignored.
+        static IEnumerable<JObject> Filter(List<JObject> rows, JObject input, string entity = null)
         {
             DateTime? from = Date(Get(input, "StartDate")), to = Date(Get(input, "EndDate"));
             var terms = input.Properties()
                 .Where(p => p.Value.Type == JTokenType.String && Str(p.Value) != null && !Eq(p.Name, "StartDate") && !Eq(p.Name, "EndDate"))
                 .ToList();
             return rows.Where(r =>
-                terms.All(t => !(Get(r, t.Name) is JValue v) || (Str(v) ?? "").IndexOf(Str(t.Value), IgnoreCase) >= 0)
+                terms.All(t => Get(r, t.Name) is JValue v ? Contains(v, Str(t.Value))
+                    : entity == null || !Eq(t.Name, "code") || new[] { entity + "Code", entity + "Name", "PinyinCode" }.Any(f => Get(r, f) is JValue w && Contains(w, Str(t.Value))))
                 && (!(Date(Get(r, "DocDate")) is DateTime d) || ((from == null || d.Date >= from.Value.Date) && (to == null || d.Date <= to.Value.Date))));
+        }
+
+        static bool Contains(JValue field, string term) => (Str(field) ?? "").IndexOf(term, IgnoreCase) >= 0;
+
+        // The next document number (today's date and a sequence: 20261213001), or the next code after the
+        // highest one stored, with its prefix and width (M005 -> M006; the first is the entity's initial and 0001).
+        static string NextNumber(List<JObject> rows, string field, string entity)
+        {
+            bool doc = Eq(field, "DocNo");
+            string prefix = doc ? DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture) : entity.Substring(0, 1).ToUpperInvariant();
+            int width = doc ? 3 : 4;
+            long last = 0;
+            foreach (string code in rows.Select(r => Str(Get(r, field))).Where(c => c != null))
+            {
+                Match m = Regex.Match(code, @"^(.*?)(\d+)$");
+                if (m.Success && (!doc || m.Groups[1].Value == "" && code.StartsWith(prefix) && code.Length == prefix.Length + width))
+                {
+                    long n = long.Parse(doc ? code.Substring(prefix.Length) : m.Groups[2].Value, CultureInfo.InvariantCulture);
+                    if (n > last)
+                    {
+                        last = n;
+                        if (!doc)
+                        {
+                            prefix = m.Groups[1].Value;
+                            width = m.Groups[2].Value.Length;
+                        }
+                    }
+                }
+            }
+            return prefix + (last + 1).ToString(new string('0', width), CultureInfo.InvariantCulture);
         }
 
         static void FileServer(HttpListenerContext ctx, string[] seg, JObject input, byte[] body)
