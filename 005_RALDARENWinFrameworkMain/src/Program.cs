@@ -1,4 +1,5 @@
 using RALDAREN.WinFramework.Common;
+using RALDAREN.WinFramework.LibDevExpress.Common;
 using RALDAREN.WinFramework.Library;
 using System;
 using System.Configuration;
@@ -16,6 +17,8 @@ namespace RALDAREN.WinFramework.Main
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // A request the server refuses (an error envelope) is shown with the server's message.
+            Application.ThreadException += (s, e) => Msg.ShowError((e.Exception as WELVEVIA.SDK.AjaxErrorException)?.Resposne?.msg ?? e.Exception.Message);
             Globals.ServerHost = ConfigurationManager.AppSettings["ServerHost"];
             using (frmLogin login = new frmLogin())
             {

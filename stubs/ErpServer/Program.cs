@@ -144,7 +144,16 @@ namespace ErpServer
                     lock (Sync)
                     {
                         if (auth.StartsWith("Bearer ", IgnoreCase) && Tokens.TryGetValue(auth.Substring(7).Trim(), out var who))
-                            json = Envelope(0, "", Dispatch(seg[1], seg[2], seg[3], input, posted, who));
+                        {
+                            try
+                            {
+                                json = Envelope(0, "", Dispatch(seg[1], seg[2], seg[3], input, posted, who));
+                            }
+                            catch (Refusal refusal)
+                            {
+                                json = Envelope(1, refusal.Message, null);
+                            }
+                        }
                     }
                     if (json == null)
                         Reply(ctx, 401, Envelope(401, "Missing or unknown token.", null));
@@ -156,6 +165,12 @@ namespace ErpServer
             {
                 try { Reply(ctx, 500, Envelope(500, ex.Message, null)); } catch { }
             }
+        }
+
+        // A request the backend refuses: answered with an error envelope carrying the message.
+        class Refusal : Exception
+        {
+            public Refusal(string message) : base(message) { }
         }
 
         static JToken Login(JObject input)
@@ -202,10 +217,22 @@ namespace ErpServer
                 }
                 return true;
             }
+            // An approved document is neither changed nor deleted until it is unapproved.
+            if (row != null && Str(row["FlagApp"]) == "Y" && Kinds.TryGetValue(action, out string change) && (change == "update" || change == "delete"))
+                throw new Refusal(change == "update" ? "单据已审核，无法执行修改！" : "单据已审核，无法执行删除！");
             // An action computed from the stored rows: a method named {Entity}_{Action} in a partial file of this class.
             MethodInfo computed = typeof(Program).GetMethod(entity + "_" + action, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
             if (computed != null)
-                return (JToken)computed.Invoke(null, new object[] { input, posted, who.User });
+            {
+                try
+                {
+                    return (JToken)computed.Invoke(null, new object[] { input, posted, who.User });
+                }
+                catch (TargetInvocationException ex) when (ex.InnerException is Refusal)
+                {
+                    throw ex.InnerException;
+                }
+            }
             if (!Kinds.TryGetValue(action, out string kind))
                 kind = action.IndexOf("Report", IgnoreCase) >= 0 || Eq(entity, "ReportCenter") ? "empty" : "list";
 
