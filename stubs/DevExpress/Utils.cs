@@ -87,14 +87,26 @@ namespace DevExpress.Utils
         }
     }
 
-    /// <summary>Images kept by key; ImageStream (designer resource) is accepted and ignored.</summary>
-    public class ImageCollection : Component
+    /// <summary>Images kept by key; ImageStream (designer resource) is accepted and ignored, so an image
+    /// that a key names is a blank placeholder.</summary>
+    public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public ImageList.ImageCollection Images => list.Images;
-        private readonly ImageList list = new ImageList();
+        public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public ImageCollectionStreamer ImageStream { get; set; }
+    }
+
+    public class ImageCollectionImages : System.Collections.ObjectModel.Collection<Image>
+    {
+        private readonly System.Collections.Generic.Dictionary<int, string> keys = new System.Collections.Generic.Dictionary<int, string>();
+        public void SetKeyName(int index, string name)
+        {
+            while (Count <= index) Add(new Bitmap(16, 16));
+            keys[index] = name;
+        }
     }
 
     public class ImageCollectionStreamer { }
