@@ -15,6 +15,8 @@ using RALDAREN.WinFramework.ReportServer;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Model.Customer;
 using TORDALIA.Module.ClothingERP.Models.Collection;
+using DataDetail = TORDALIA.Module.ClothingERP.Models.Collection.DataDetail;
+using DataUpdate = TORDALIA.Module.ClothingERP.Models.Collection.DataUpdate;
 using TORDALIA.Module.ClothingERP.Models.ReportCenter;
 using System;
 using System.Collections.Generic;

@@ -10,6 +10,9 @@ namespace TORDALIA.Module.ClothingERP.Models.LedgerAccounts
     {
         public string ItemCode { get; set; }
         public string ItemName { get; set; }
+        // The parent tree keys by ItemID and links by ParentID (frmLedgerAccounts).
+        public string ItemID { get; set; }
+        public string ParentID { get; set; }
     }
 
 }

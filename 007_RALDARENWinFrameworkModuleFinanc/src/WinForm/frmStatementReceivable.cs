@@ -1,0 +1,4 @@
+namespace RALDAREN.WinFramework.Module.Financial.WinForm
+{
+    public partial class frmStatementReceivable : System.Windows.Forms.Form { }
+}
