@@ -1,13 +1,31 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.Library;
+using RALDAREN.WinFramework.Library.Dialogs;
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using TORDALIA.CommonModels;
+using WELVEVIA.SDK;
 using Xunit;
+using Inventory = TORDALIA.Module.ClothingERP.Models.Inventory;
+using Product = TORDALIA.Module.ClothingERP.Models.Product;
+using Report = TORDALIA.Module.ClothingERP.Models.Pro_Order.Report_Pro_Order;
 
 namespace ERP.Tests
 {
+    /// <summary>
+    /// The Inventory and Procurement modules as the main window opens them, against the seeded reference data,
+    /// purchase orders and stock documents.
+    /// </summary>
     [Collection("server")]
     public class InventoryTests
     {
+        const string InventoryModule = "RALDAREN.WinFramework.Module.Inventory";
+
         public InventoryTests(ServerFixture server) { }
 
         private static Form OpenFunction(string module, string formName)
@@ -18,12 +36,61 @@ namespace ERP.Tests
             return form;
         }
 
+        /// <summary>The rows a dialog's (or form's) grid shows.</summary>
+        private static List<T> Rows<T>(Control root, string name = null)
+        {
+            GridControl grid = name == null ? Ui.AllControls(root).OfType<GridControl>().First() : Ui.Find<GridControl>(root, name);
+            return ((System.Collections.IEnumerable)ListBindingHelper.GetList(grid.DataSource)).Cast<T>().ToList();
+        }
+
+        /// <summary>Types a counted quantity into a line of the stocktake grid, as the user does.</summary>
+        private static void Count(Form form, int line, decimal qty)
+        {
+            GridView view = (GridView)Ui.Find<GridControl>(form, "gcDetail_Inventorys").MainView;
+            view.FocusedRowHandle = line;
+            view.SetRowCellValue(line, view.Columns["Qty"], qty);
+        }
+
         [Fact]
-        public void Diag()
+        public void A_material_stocktake_takes_the_ticked_materials_with_their_book_stock_and_is_saved()
+        {
+            bllInventoryMaterial bll = new bllInventoryMaterial();
+            Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(InventoryModule, "frmInventoryByMaterial"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.Find<BaseEdit>(form, "txtStorageCode").EditValue = "02";
+                    Ui.ClickMenu(Ui.Find<GridControl>(form, "gcDetail_Inventorys"), "+");
+                    Count(form, 0, 480);
+                    Ui.ClickMenu(form, "保存");
+                }
+            }, dialog =>
+            {
+                foreach (frmDialog_ChooseMaterial.CheckItem item in Rows<frmDialog_ChooseMaterial.CheckItem>(dialog).Where(m => m.MaterialCode == "M001" || m.MaterialCode == "M002"))
+                    item.IsCheck = true;
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
+            Inventory.DataListItem saved = bll.SearchList(new Inventory.Req_SearchList()).Single();
+            Inventory.DataDetail detail = bll.GetDataDetail(new Req_ByID { Id = saved.RowID });
+            Assert.Equal("原料仓", detail.StorageName);
+            // The book stock is what the seeded, approved material receipt brought into that storage.
+            Assert.Equal(new[] { ("M001", 500m, -20m), ("M002", 300m, 0m) }, detail.DetailInventorys.Select(d => (d.StockCode, d.Ivn_Qty, d.Balance)));
+        }
+
+        [Fact]
+        public void The_purchase_report_shows_ordered_received_and_pending_quantities_of_the_chosen_order()
         {
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("RALDAREN.WinFramework.Module.Inventory", "frmInventoryByMaterial")) { }
+                using (Form form = OpenFunction("RALDAREN.WinFramework.Module.Procurement", "frmReport_Pro_Order"))
+                {
+                    Ui.Find<SimpleButton>(form, "btn_Clear").PerformClick();
+                    Ui.Find<TextEdit>(form, "txts_DocNo").Text = "CG20261201001";
+                    Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
+                    Assert.Equal(new[] { (200, 120, 80), (150, 0, 150), (100, 100, 0) },
+                        Rows<Report>(form, "gcSummary").Select(r => (r.Qty.Value, r.Sync_Int_Qty.Value, r.Balance.Value)));
+                }
             });
         }
     }

@@ -18,6 +18,7 @@ using RALDAREN.WinFramework.LibDevExpress.LibForm;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using RALDAREN.WinFramework.LibDevExpress.GridControlEmbeddedNavigator;
+using RALDAREN.WinFramework.ReportServer;
 
 namespace RALDAREN.WinFramework.Module.Inventory
 {
