@@ -464,7 +464,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null) return;
-            if (g.IsCurrentCellInEditMode) g.EndEdit();
+            // Called from a CellValueChanged handler the grid is already committing that cell: ending its edit again would raise the event again.
+            if (g.IsCurrentCellInEditMode && !inCellValueChanged) g.EndEdit();
             if (DataSource is BindingSource bs) bs.EndEdit();
             else if (DataSource != null && g.BindingContext != null)
                 try { g.BindingContext[DataSource].EndCurrentEdit(); } catch (ArgumentException) { }
@@ -652,9 +653,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (g == null || Rebuilding || e.RowIndex < 0) return;
             var col = ColumnOf(g, e.ColumnIndex);
             if (col == null) return;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+            inCellValueChanged = true;
+            try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col))); }
+            finally { inCellValueChanged = false; }
             UpdateTotalSummary();
         }
+        private bool inCellValueChanged;
 
         internal void OnCurrentCellChanged()
         {
