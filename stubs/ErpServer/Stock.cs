@@ -40,6 +40,17 @@ namespace ErpServer
             return new JObject { ["ItemCode"] = item, ["Qty"] = qty };
         }
 
+        // The material chooser: the stored materials (code and category as the request gives them), with the spec as 'Sepc'.
+        static JToken Material_GetDialogProductChooseData(JObject input, JToken posted, JObject user)
+            => new JArray(Filter(Rows("ClothingERP/Material"), input).Select(m =>
+            {
+                var row = new JObject();
+                foreach (string f in new[] { "MaterialCode", "MaterialName", "UnitCode", "UnitName", "CategoryCode", "CategoryName", "ColorCode", "ColorName", "SupplierCode", "SupplierName", "Costs", "ItemNo" })
+                    row[f] = m[f]?.DeepClone();
+                row["Sepc"] = m["Spec"]?.DeepClone();
+                return row;
+            }));
+
         // The stock of one item in one storage: the approved moves' quantities plus the approved stocktakes' balances.
         static decimal BookStock((string Entity, int Sign)[] moves, string stocktakes, string storage, System.Func<JObject, bool> isItem)
         {
