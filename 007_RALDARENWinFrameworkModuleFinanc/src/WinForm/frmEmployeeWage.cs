@@ -1,4 +1,412 @@
+using DevExpress.XtraEditors;
+using RALDAREN.WinFramework.Business;
+using RALDAREN.WinFramework.Common;
+using RALDAREN.WinFramework.Core;
+using RALDAREN.WinFramework.Library;
+using RALDAREN.WinFramework.Library.DataBinderTools;
+using RALDAREN.WinFramework.Library.Dialogs;
+using RALDAREN.WinFramework.Library.MyClass;
+using RALDAREN.WinFramework.LibDevExpress;
+using RALDAREN.WinFramework.LibDevExpress.Common;
+using RALDAREN.WinFramework.LibDevExpress.GridControlEmbeddedNavigator;
+using RALDAREN.WinFramework.LibDevExpress.LibForm;
+using TORDALIA.CommonModels;
+using TORDALIA.Module.ClothingERP.Models.EmployeeWage;
+using System;
+using System.Windows.Forms;
+
 namespace RALDAREN.WinFramework.Module.Financial.WinForm
 {
-    public partial class frmEmployeeWage : System.Windows.Forms.Form { }
+	/// <summary>
+	/// 工资单录入
+	/// </summary>
+	public partial class frmEmployeeWage : frmBaseDataBusinessApproval
+	{
+		/// <summary>
+		/// 业务库
+		/// </summary>
+		private bllEmployeeWage bll;
+		private DateTime serverTime;
+		private DataDetail EditData;
+		private BindingSource _bindingSourceEmployeeWages;
+
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		public frmEmployeeWage()
+		{
+			InitializeComponent();
+		}
+
+		#region 窗体通用操作
+
+		/// <summary>
+		/// 初始化窗体（初次加载）
+		/// </summary>
+		protected override void InitializeForm()
+		{
+			serverTime = new BllCommonData().GetServerTime();
+			bll = new bllEmployeeWage();
+
+			// Lines are added one employee at a time through the employee chooser.
+			GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_EmployeeWages, Options =>
+			{
+				Options.BtnInsert.Visible = false;
+				Options.BtnAppend.Visible = false;
+				Options.CustomerButtons.Add(new ButtonOptions(true, "choose", "选择员工", -1) { BeforeBtnTag = "append" });
+			}).OnEmbeddedNavigatorButtonClick += NavigatorHelper_OnEmbeddedNavigatorButtonClick;
+
+			_SummaryGrid = this.gcMainData;
+			_SummaryView = this.gvMainData;
+
+			this.AddControlsOnAddKey();
+			this.AddControlsOnlyRead(this.txtDocNo);
+
+			#region 绑定下拉数据
+
+			this.txtDepartCode.Properties.BoundDepartByTree();
+			this.txts_DepartCode.Properties.BoundDepartByTree();
+			Bound.BoundCheckEdit(repM_FlagApp);
+
+			#endregion
+
+			// The search covers the current month on the server clock.
+			this.txts_StartDate.DateTime = new DateTime(serverTime.Year, serverTime.Month, 1);
+			this.txts_EndDate.DateTime = new DateTime(serverTime.Year, serverTime.Month, 1).AddMonths(1).AddDays(-1);
+			btn_Search_Click(null, null);
+		}
+
+		/// <summary>
+		/// 内嵌按钮事件
+		/// </summary>
+		void NavigatorHelper_OnEmbeddedNavigatorButtonClick(object sender, NavigatorButtonClickEventArgs e)
+		{
+			string tag = e.Button.Tag.ToStringEx();
+			if (tag == "remove")
+			{
+				if (this.gvDetail_EmployeeWages.IsValidRowHandle(this.gvDetail_EmployeeWages.FocusedRowHandle) && Msg.AskQuestion("是否确定要删除选中行？"))
+				{
+					this.gvDetail_EmployeeWages.DeleteRow(this.gvDetail_EmployeeWages.FocusedRowHandle);
+				}
+				e.Handled = true;
+			}
+			else if (tag == "choose")
+			{
+				e.Handled = true;
+				var emp = frmDialog_ChooseEmp.Executte("", out bool isOK);
+				if (!isOK || emp == null)
+				{
+					return;
+				}
+				if (EditData.DetailEmployeeWages.Exists(w => w.EmployeeCode == emp.EmptyCode))
+				{
+					Msg.Warning("该员工已在工资单中！");
+					return;
+				}
+				// The employee's standing wages and attendance days are the line's starting values.
+				_bindingSourceEmployeeWages.Add(new DetailEmployeeWages()
+				{
+					EmployeeCode = emp.EmptyCode,
+					EmployeeName = emp.EmptyName,
+					Days_Attendance = emp.AttendDays,
+					Actual_Days_Attendance = emp.AttendDays,
+					Base_Salary = emp.BaseWages,
+					Meal_Allowance = emp.Subsidies_Meal,
+					Accommodation_Allowance = emp.Subsidies_Housing
+				});
+				gvDetail_EmployeeWages.RefreshData();
+			}
+		}
+
+		/// <summary>
+		/// 当界面编辑状态改变时触发
+		/// </summary>
+		protected override void DataStateChanged(FormDataState NewState)
+		{
+			base.DataStateChanged(NewState);
+			picFlagApp.Visible = !IsAddOrEdit;
+		}
+
+		/// <summary>
+		/// 查询
+		/// </summary>
+		private void btn_Search_Click(object sender, EventArgs e)
+		{
+			Req_SearchList req_SearchList = new Req_SearchList()
+			{
+				DocNo = txts_DocNo.Text,
+				DepartCode = txts_DepartCode.EditValue.ToStringEx()
+			};
+			if (this.txts_StartDate.DateTime > DateTime.MinValue)
+			{
+				req_SearchList.StartDate = txts_StartDate.DateTime;
+			}
+			if (this.txts_EndDate.DateTime > DateTime.MinValue)
+			{
+				req_SearchList.EndDate = txts_EndDate.DateTime;
+			}
+			DataSource.DataSource = bll.SearchList(req_SearchList);
+		}
+
+		private void btn_Clear_Click(object sender, EventArgs e)
+		{
+			LibraryTools.DoClearPanel(this.layoutControl2);
+		}
+
+		/// <summary>
+		/// 保存之前做检测
+		/// </summary>
+		protected override bool ValidateBeforSave()
+		{
+			return
+				this.txtDocDate.IsNotEmpBaseEdit("必填！")
+				&
+				this.txtDepartCode.IsNotEmpBaseEdit("必填！")
+				&
+				this.txtCurrentYears.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Greater0)
+				&
+				this.txtCurrentMonth.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Greater0)
+				;
+		}
+
+		/// <summary>
+		/// 数据绑定
+		/// </summary>
+		public void DoBoundEditData()
+		{
+			this.pan_Summary.DoBindingEditorPanel<DataDetail>(EditData, "txt");
+			if (_bindingSourceEmployeeWages == null)
+			{
+				_bindingSourceEmployeeWages = new BindingSource();
+			}
+			_bindingSourceEmployeeWages.DataSource = EditData.DetailEmployeeWages;
+			this.gcDetail_EmployeeWages.DataSource = _bindingSourceEmployeeWages;
+
+			//加载图片
+			var currentData = DataSource.Current as DataListItem;
+			if (currentData != null)
+			{
+				picFlagApp.LoadAsync(LoadUIImage.LoadFlagApp(currentData.FlagApp == "Y" ? "已审核.png" : "未审核-灰色1.png"));
+			}
+		}
+
+		private void txtDepartCode_EditValueChanged(object sender, EventArgs e)
+		{
+			//部门名称
+			if (IsAddOrEdit)
+			{
+				var selectItem = txtDepartCode.GetSelectedDataRow() as TORDALIA.Module.ClothingERP.Models.Department.TreeListLookUpDataSource;
+				EditData.DepartName = selectItem?.DepartName;
+			}
+		}
+
+		#endregion
+
+		#region 通用按钮
+
+		public override void InitAuthorize()
+		{
+			this.AddCommonAuthority(FormCommonAuthority | CommonAppBtnCodeABC.C_Approval);
+			base.InitAuthorize();
+		}
+
+		#region 审核
+
+		protected override void DoApproval(object sender)
+		{
+			var data = DataSource.Current as DataListItem;
+			if (data == null)
+			{
+				Msg.Warning("没有选择数据！");
+				return;
+			}
+			if (!String.IsNullOrWhiteSpace(data.FlagApp))
+			{
+				Msg.Warning("单据已审核，无需重复操作！");
+				return;
+			}
+			if (!frmDialog_AppSure.Execute(out string _message))
+			{
+				return;
+			}
+			AppResult _result = bll.Approval(new Req_AppData
+			{
+				Id = data.RowID,
+				FlagApp = _message,
+				Message = ""
+			});
+			AfterApproval(data, _result);
+		}
+
+		protected override void DoUnApproval(object sender)
+		{
+			var data = DataSource.Current as DataListItem;
+			if (data == null)
+			{
+				Msg.Warning("没有选择数据！");
+				return;
+			}
+			if (String.IsNullOrWhiteSpace(data.FlagApp))
+			{
+				Msg.Warning("单据未审核！");
+				return;
+			}
+			if (frmDialog_AppUnDo.Execute())
+			{
+				AfterApproval(data, bll.UnApproval(new Req_UnAppData
+				{
+					Id = data.RowID,
+					Message = ""
+				}));
+			}
+		}
+
+		/// <summary>
+		/// The server's result is copied onto the list row (and the open document), then the stamp and
+		/// buttons follow it.
+		/// </summary>
+		private void AfterApproval(DataListItem data, AppResult _result)
+		{
+			data.FlagApp = _result.FlagApp;
+			data.AppUser = _result.AppUser;
+			data.AppUserAccount = _result.AppUserAccount;
+			data.AppUserName = _result.AppUserName;
+			data.AppTime = _result.AppTime;
+			picFlagApp.LoadAsync(LoadUIImage.LoadFlagApp(data.FlagApp == "Y" ? "已审核.png" : "未审核-灰色1.png"));
+			gvMainData.RefreshData();
+			if (CurrentDataState == FormDataState.Browse && EditData != null)
+			{
+				EditData.FlagApp = _result.FlagApp;
+				EditData.AppUser = _result.AppUser;
+				EditData.AppUserAccount = _result.AppUserAccount;
+				EditData.AppUserName = _result.AppUserName;
+				EditData.AppTime = _result.AppTime;
+			}
+			this.UpdateButtonEnable(EnumUpdateButtonMode.ApprovedChange);
+		}
+		#endregion
+
+		#region 查看
+
+		protected override void DoView(object sender)
+		{
+			var data = DataSource.Current as DataListItem;
+			if (data == null)
+			{
+				Msg.Warning("没有选择数据！");
+				return;
+			}
+			this.CurrentDataState = FormDataState.Browse;
+			this.EditData = bll.GetDataDetail(new Req_ByID() { Id = data.RowID });
+			this.DoBoundEditData();
+		}
+
+		#endregion
+
+		#region 新增
+
+		protected override void DoAdd(object sender)
+		{
+			this.CurrentDataState = FormDataState.AddNew;
+			// A new sheet is for the current month.
+			this.EditData = new DataDetail()
+			{
+				DocDate = serverTime.Date,
+				CurrentYears = serverTime.Year,
+				CurrentMonth = serverTime.Month
+			};
+			this.DoBoundEditData();
+		}
+
+		#endregion
+
+		#region 删除
+		protected override void DoDelete(object sender)
+		{
+			var data = DataSource.Current as DataListItem;
+			if (data == null)
+			{
+				Msg.Warning("没有选择数据！");
+				return;
+			}
+			if (data.FlagApp == "Y")
+			{
+				Msg.Warning("单据已审核，无法执行删除！");
+				return;
+			}
+			if (!Msg.AskQuestion("确定要删除数据吗?"))
+			{
+				return;
+			}
+			if (bll.Delete(new Req_ByID() { Id = data.RowID }))
+			{
+				DataSource.RemoveCurrent();
+				if (CurrentDataState == FormDataState.Browse)
+				{
+					DoView(null);
+				}
+				else
+				{
+					tp_Edit.PageEnabled = false;
+				}
+				Msg.ShowInformation("删除成功！");
+			}
+		}
+
+		#endregion
+
+		#region 修改
+		protected override void DoEdit(object sender)
+		{
+			var data = DataSource.Current as DataListItem;
+			if (data == null)
+			{
+				Msg.Warning("没有选择数据！");
+				return;
+			}
+			if (data.FlagApp == "Y")
+			{
+				Msg.Warning("单据已审核，无法执行修改！");
+				return;
+			}
+			this.CurrentDataState = FormDataState.Edit;
+			this.EditData = bll.GetDataDetail(new Req_ByID() { Id = data.RowID });
+			this.DoBoundEditData();
+		}
+		#endregion
+
+		#region 保存
+
+		protected override void DoSave(object sender)
+		{
+			this.DoValidate();
+			if (!this.ValidateBeforSave())
+			{
+				return;
+			}
+			WaiteServer.ShowWaite(this);
+			try
+			{
+				if (this.IsAdd)
+				{
+					var line = bll.Create(this.EditData.ConvertObject<DataDetail, DataCreate>());
+					this.DataSource.Add(line);
+					this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+				}
+				else
+				{
+					this.UpdateCurrentItem(bll.Update(this.EditData.ConvertObject<DataDetail, DataUpdate>()));
+				}
+				this.DoView(null);
+			}
+			finally
+			{
+				WaiteServer.CloseWaite();
+			}
+		}
+
+		#endregion
+
+		#endregion
+	}
 }
