@@ -61,20 +61,28 @@ namespace ErpServer
             return bills;
         }
 
-        // A new statement, keyed by ID and numbered DZ + date + sequence.
-        static JObject NewStatement(string entity, JObject input, JObject user)
+        // A new row keyed by `key`, with the next number after the highest stored one of the form prefix + `width` digits in `field`.
+        static JObject AddRow(string entity, string key, JObject input, JObject user, string field, string prefix, int width)
         {
             List<JObject> rows = Rows("ClothingERP/" + entity);
             var rec = (JObject)input.DeepClone();
             foreach (JProperty p in rec.Properties().Where(p => p.Value.Type == JTokenType.Null).ToList())
                 p.Remove();
-            rec["ID"] = NewId();
-            string day = "DZ" + DateTime.Today.ToString("yyyyMMdd");
-            rec["DocNo"] = day + (rows.Count(r => (Str(r["DocNo"]) ?? "").StartsWith(day)) + 1).ToString("000");
+            rec[key] = NewId();
+            int last = rows.Select(r => Str(r[field]) ?? "").Where(n => n.Length == prefix.Length + width && n.StartsWith(prefix))
+                .Select(n => int.TryParse(n.Substring(prefix.Length), out int i) ? i : 0).DefaultIfEmpty(0).Max();
+            rec[field] = prefix + (last + 1).ToString(new string('0', width));
             Stamp(rec, user, "Create", false);
             Stamp(rec, user, "Update", true);
             rows.Add(rec);
             return rec;
+        }
+
+        // An account's code: a first-level one is its category and three digits (1001), a lower one its parent's code and two (100101).
+        static JToken LedgerAccounts_Create(JObject input, JToken posted, JObject user)
+        {
+            bool first = (int)Dec(Get(input, "LevelID")) <= 1;
+            return AddRow("LedgerAccounts", "RowID", input, user, "ItemID", first ? Str(Get(input, "Account_Type")) ?? "" : Str(Get(input, "ParentID")) ?? "", first ? 3 : 2);
         }
 
         static JToken ReportCenter_GetDialogChooseUnitsBalance(JObject input, JToken posted, JObject user)
@@ -164,7 +172,7 @@ namespace ErpServer
             switch (action)
             {
                 case "Create":
-                    return NewStatement(entity, input, user);
+                    return AddRow(entity, "ID", input, user, "DocNo", "DZ" + DateTime.Today.ToString("yyyyMMdd"), 3);
                 case "Update":
                     if (row == null)
                         return null;
