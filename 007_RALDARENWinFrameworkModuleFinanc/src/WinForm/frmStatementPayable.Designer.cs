@@ -194,6 +194,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			this.layoutControlGroup1.TextVisible = false;
 			this.layoutControl2.Dock = System.Windows.Forms.DockStyle.None;
 			this.layoutControl2.Location = new System.Drawing.Point(6, 6);
+			this.layoutControl2.Size = new System.Drawing.Size(700, 66);
 			// 
 			// gcMainData
 			// 
