@@ -71,7 +71,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.txtDeliveryDate = new DevExpress.XtraEditors.DateEdit();
             this.txtSupplierCode = new RALDAREN.WinFramework.Library.UserControls.SupplierEditor();
             this.txtSupplierName = new DevExpress.XtraEditors.TextEdit();
-            this.txtProcessList = new DevExpress.XtraEditors.TextEdit();
             this.txtStatus = new DevExpress.XtraEditors.TextEdit();
             this.txtTotalQty = new DevExpress.XtraEditors.TextEdit();
             this.txtTotalAmount = new DevExpress.XtraEditors.TextEdit();
@@ -81,7 +80,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.layitemDeliveryDate = new DevExpress.XtraLayout.LayoutControlItem();
             this.layitemSupplierCode = new DevExpress.XtraLayout.LayoutControlItem();
             this.layitemSupplierName = new DevExpress.XtraLayout.LayoutControlItem();
-            this.layitemProcessList = new DevExpress.XtraLayout.LayoutControlItem();
             this.layitemStatus = new DevExpress.XtraLayout.LayoutControlItem();
             this.layitemTotalQty = new DevExpress.XtraLayout.LayoutControlItem();
             this.layitemTotalAmount = new DevExpress.XtraLayout.LayoutControlItem();
@@ -126,7 +124,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             ((System.ComponentModel.ISupportInitialize)(this.txtDeliveryDate.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSupplierCode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSupplierName.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtProcessList.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtStatus.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalQty.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalAmount.Properties)).BeginInit();
@@ -136,7 +133,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             ((System.ComponentModel.ISupportInitialize)(this.layitemDeliveryDate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemSupplierCode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemSupplierName)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layitemProcessList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemStatus)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemTotalQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemTotalAmount)).BeginInit();
@@ -575,21 +571,13 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.txtSupplierName.StyleController = this.layoutControl1;
             this.txtSupplierName.TabIndex = 43;
             // 
-            // txtProcessList
-            // 
-            this.txtProcessList.Location = new System.Drawing.Point(62, 54);
-            this.txtProcessList.Name = "txtProcessList";
-            this.txtProcessList.Size = new System.Drawing.Size(376, 20);
-            this.txtProcessList.StyleController = this.layoutControl1;
-            this.txtProcessList.TabIndex = 44;
-            // 
             // txtStatus
             // 
-            this.txtStatus.Location = new System.Drawing.Point(502, 54);
+            this.txtStatus.Location = new System.Drawing.Point(62, 54);
             this.txtStatus.Name = "txtStatus";
             this.txtStatus.Size = new System.Drawing.Size(156, 20);
             this.txtStatus.StyleController = this.layoutControl1;
-            this.txtStatus.TabIndex = 45;
+            this.txtStatus.TabIndex = 44;
             // 
             // txtTotalQty
             // 
@@ -597,7 +585,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.txtTotalQty.Name = "txtTotalQty";
             this.txtTotalQty.Size = new System.Drawing.Size(156, 20);
             this.txtTotalQty.StyleController = this.layoutControl1;
-            this.txtTotalQty.TabIndex = 46;
+            this.txtTotalQty.TabIndex = 45;
             // 
             // txtTotalAmount
             // 
@@ -605,7 +593,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.txtTotalAmount.Name = "txtTotalAmount";
             this.txtTotalAmount.Size = new System.Drawing.Size(156, 20);
             this.txtTotalAmount.StyleController = this.layoutControl1;
-            this.txtTotalAmount.TabIndex = 47;
+            this.txtTotalAmount.TabIndex = 46;
             // 
             // txtRemark
             // 
@@ -613,7 +601,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.txtRemark.Name = "txtRemark";
             this.txtRemark.Size = new System.Drawing.Size(596, 40);
             this.txtRemark.StyleController = this.layoutControl1;
-            this.txtRemark.TabIndex = 48;
+            this.txtRemark.TabIndex = 47;
             // 
             // layoutControl1
             // 
@@ -622,7 +610,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.layoutControl1.Controls.Add(this.txtDeliveryDate);
             this.layoutControl1.Controls.Add(this.txtSupplierCode);
             this.layoutControl1.Controls.Add(this.txtSupplierName);
-            this.layoutControl1.Controls.Add(this.txtProcessList);
             this.layoutControl1.Controls.Add(this.txtStatus);
             this.layoutControl1.Controls.Add(this.txtTotalQty);
             this.layoutControl1.Controls.Add(this.txtTotalAmount);
@@ -644,7 +631,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.layitemDeliveryDate,
             this.layitemSupplierCode,
             this.layitemSupplierName,
-            this.layitemProcessList,
             this.layitemStatus,
             this.layitemTotalQty,
             this.layitemTotalAmount,
@@ -698,19 +684,10 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             this.layitemSupplierName.Text = "供应商名称";
             this.layitemSupplierName.TextSize = new System.Drawing.Size(48, 14);
             // 
-            // layitemProcessList
-            // 
-            this.layitemProcessList.Control = this.txtProcessList;
-            this.layitemProcessList.Location = new System.Drawing.Point(0, 52);
-            this.layitemProcessList.Name = "layitemProcessList";
-            this.layitemProcessList.Size = new System.Drawing.Size(440, 24);
-            this.layitemProcessList.Text = "加工工序";
-            this.layitemProcessList.TextSize = new System.Drawing.Size(48, 14);
-            // 
             // layitemStatus
             // 
             this.layitemStatus.Control = this.txtStatus;
-            this.layitemStatus.Location = new System.Drawing.Point(440, 52);
+            this.layitemStatus.Location = new System.Drawing.Point(0, 52);
             this.layitemStatus.Name = "layitemStatus";
             this.layitemStatus.Size = new System.Drawing.Size(220, 24);
             this.layitemStatus.Text = "状态";
@@ -940,7 +917,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             ((System.ComponentModel.ISupportInitialize)(this.txtDeliveryDate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSupplierCode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSupplierName.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtProcessList.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtStatus.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalQty.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTotalAmount.Properties)).EndInit();
@@ -950,7 +926,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             ((System.ComponentModel.ISupportInitialize)(this.layitemDeliveryDate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemSupplierCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemSupplierName)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.layitemProcessList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemStatus)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemTotalQty)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layitemTotalAmount)).EndInit();
@@ -1007,7 +982,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
         private DevExpress.XtraEditors.DateEdit txtDeliveryDate;
         private RALDAREN.WinFramework.Library.UserControls.SupplierEditor txtSupplierCode;
         private DevExpress.XtraEditors.TextEdit txtSupplierName;
-        private DevExpress.XtraEditors.TextEdit txtProcessList;
         private DevExpress.XtraEditors.TextEdit txtStatus;
         private DevExpress.XtraEditors.TextEdit txtTotalQty;
         private DevExpress.XtraEditors.TextEdit txtTotalAmount;
@@ -1017,7 +991,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
         private DevExpress.XtraLayout.LayoutControlItem layitemDeliveryDate;
         private DevExpress.XtraLayout.LayoutControlItem layitemSupplierCode;
         private DevExpress.XtraLayout.LayoutControlItem layitemSupplierName;
-        private DevExpress.XtraLayout.LayoutControlItem layitemProcessList;
         private DevExpress.XtraLayout.LayoutControlItem layitemStatus;
         private DevExpress.XtraLayout.LayoutControlItem layitemTotalQty;
         private DevExpress.XtraLayout.LayoutControlItem layitemTotalAmount;
