@@ -404,7 +404,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
                 // 差异 = 外发未回数量 - 本次回货数量
                 var row = _bindingSourceOutSourced_Returns.Current as DetailOutSourced_Returns;
                 row.DiffQty = row.RefQty - row.Qty;
-                this.gvDetail_OutSourced_Returns.UpdateCurrentRow();
                 DoUpdateTotalData();
             }
         }

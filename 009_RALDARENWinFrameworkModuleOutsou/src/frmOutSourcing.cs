@@ -392,7 +392,15 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
                 return;
             if (bll.UpdateStatus(new Req_UpdateStatus { Status = status, RowIDs = rows.Select(s => s.RowID).ToList() }))
             {
-                DoSearch();
+                // 重新读取本单，列表行和浏览中的单据显示新状态
+                DataDetail detail = bll.GetDataDetail(new Req_ByID { Id = current.RowID });
+                current.Status = detail.Status;
+                gvMainData.RefreshData();
+                if (this.CurrentDataState == FormDataState.Browsing)
+                {
+                    this.EditData = detail;
+                    this.DoBoundEditData();
+                }
                 Msg.ShowInformation("状态已更新！");
             }
         }
@@ -412,7 +420,6 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
         {
             if (e.Column == colD_OutSourcings_Qty)
             {
-                this.gvDetail_OutSourcings.UpdateCurrentRow();
                 DoUpdateTotalData();
             }
         }

@@ -24,6 +24,8 @@ namespace RALDAREN.WinFramework.Module.Outsourcing.Dialogs
                 PanelControl pnlStatus = new PanelControl { Dock = DockStyle.Bottom, Height = 40 };
                 pnlStatus.Controls.AddRange(new Control[] { new LabelControl { Text = "新状态", Location = new Point(10, 12) }, txtStatus });
                 Controls.Add(pnlStatus);
+                // 排在确定/取消按钮之上
+                Controls.SetChildIndex(pnlStatus, 1);
             }
         }
 
