@@ -19,12 +19,12 @@ namespace ERP.Tests
 {
     /// <summary>
     /// 委外管理 (009): its six functions as the main window opens them, over production and customer orders
-    /// stored through the program's own business classes, and the processor W001 of the seed.
+    /// stored through the program's own business classes, and the garment factory G003 of the seed.
     /// </summary>
     [Collection("server")]
     public class OutsourcingTests
     {
-        const string Module = "RALDAREN.WinFramework.Module.Outsourcing", Supplier = "W001";
+        const string Module = "RALDAREN.WinFramework.Module.Outsourcing", Supplier = "G003";
         private readonly bllOutSourcing bll = new bllOutSourcing();
 
         public OutsourcingTests(ServerFixture server) { }
@@ -58,7 +58,7 @@ namespace ERP.Tests
             var lines = bll.GetDialogChooseDataSource(new Out.Req_DialogChooseDataSource { DocNo = prDocNo }).Single().Orders;
             Out.DataListItem doc = bll.Create(new Out.DataCreate
             {
-                DocDate = DateTime.Today, SupplierCode = Supplier, SupplierName = "佛山顺德制衣加工厂",
+                DocDate = DateTime.Today, SupplierCode = Supplier, SupplierName = "深圳美衣成衣厂",
                 DetailOutSourcings = lines.Select(l => new Out.DetailOutSourcings { Pr_OrderDTO = l.Pr_OrderDTO, Pr_DocNo = l.DocNo, ProductCode = l.ProductCode, ColorCode = l.ColorCode, SizeCode = l.SizeCode, SizeName = l.SizeName, BaskNo = l.BaskNo, Qty = l.Balance }).ToList()
             });
             bll.Approval(new Req_AppData { Id = doc.RowID, FlagApp = "Y" });

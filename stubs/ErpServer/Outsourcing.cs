@@ -25,8 +25,10 @@ namespace ErpServer
         static JToken OutSourcing_GetDataDetail(JObject input, JToken posted, JObject user) => SendOutDetail("OutSourcing", input);
         static JToken OutSourcingCut_GetDataDetail(JObject input, JToken posted, JObject user) => SendOutDetail("OutSourcingCut", input);
 
-        // Saves a document with its lines: a new one gets its id, number (prefix + date + sequence) and blank
-        // approval; each line gets an id and the link to its document; the total quantity is summed from the lines.
+        // Saves a document with its lines: a new one gets its id, a blank approval and its number: the kind's prefix
+        // (WF, WC, WH), the date and a sequence, so that the two kinds of send-out, which share the return chooser
+        // and the completion report, never share a number. Each line gets an id and the link to its document; the
+        // total quantity is summed from the lines.
         static JObject SaveDocument(string entity, string lines, string link, string prefix, JToken posted, JObject user, bool create)
         {
             List<JObject> rows = Rows("ClothingERP/" + entity);
