@@ -367,7 +367,7 @@ namespace ErpServer
             foreach (string code in rows.Select(r => Str(Get(r, field))).Where(c => c != null))
             {
                 Match m = Regex.Match(code, @"^(.*?)(\d+)$");
-                if (m.Success && (!doc || m.Groups[1].Value == "" && code.StartsWith(prefix) && code.Length == prefix.Length + width))
+                if (m.Success && m.Groups[2].Length <= 18 && (!doc || m.Groups[1].Value == "" && code.StartsWith(prefix) && code.Length == prefix.Length + width))
                 {
                     long n = long.Parse(doc ? code.Substring(prefix.Length) : m.Groups[2].Value, CultureInfo.InvariantCulture);
                     if (n > last)
