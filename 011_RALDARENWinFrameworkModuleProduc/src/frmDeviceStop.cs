@@ -20,7 +20,7 @@ using RALDAREN.WinFramework.LibDevExpress.LibForm;
 using RALDAREN.WinFramework.Module.Production.Dialogs;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.DeviceStop;
-using TORDALIA.Module.ClothingERP.Models.Employee;
+using DialogChooseDataSource = TORDALIA.Module.ClothingERP.Models.Employee.DialogChooseDataSource;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -9,7 +9,7 @@ using RALDAREN.WinFramework.Library.Dialogs;
 using RALDAREN.WinFramework.LibDevExpress;
 using RALDAREN.WinFramework.LibDevExpress.Common;
 using RALDAREN.WinFramework.LibDevExpress.LibForm;
-using TORDALIA.Module.ClothingERP.Models.Department;
+using TreeListLookUpDataSource = TORDALIA.Module.ClothingERP.Models.Department.TreeListLookUpDataSource;
 using TORDALIA.Module.ClothingERP.Models.Employee;
 using System;
 using System.ComponentModel;

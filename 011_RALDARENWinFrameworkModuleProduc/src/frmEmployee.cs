@@ -8,7 +8,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using RALDAREN.Utils;
 using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.Common;
 using RALDAREN.WinFramework.Core;
@@ -18,13 +17,6 @@ using RALDAREN.WinFramework.Library;
 using RALDAREN.WinFramework.Library.Config.RibbonButtons;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.Employee;
-using TORDALIA.Module.ClothingERP.Models.EmployeeAttached;
-using TORDALIA.Module.ClothingERP.Models.EmployeeEducation;
-using TORDALIA.Module.ClothingERP.Models.EmployeeFamily;
-using TORDALIA.Module.ClothingERP.Models.EmployeeJob;
-using TORDALIA.Module.ClothingERP.Models.EmployeeWages;
-using TORDALIA.Module.ClothingERP.Models.MyRole;
-using TORDALIA.Module.ClothingERP.Models.Process;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -171,7 +163,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // the dialog unchanged.
             var qrCodeStr = new bllMyUser().GetBindQRCodeStr(new Req_ByID() { Id = current.EmptyCode });
           
-            Dialogs.frmDialogQRCodeBindUser.Excute(qrCodeStr);
+            SystemManagement.Dialogs.frmDialogQRCodeBindUser.Excute(qrCodeStr);
         }
 
         private void RefreshDepart()

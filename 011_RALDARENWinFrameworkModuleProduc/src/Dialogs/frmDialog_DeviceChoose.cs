@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RALDAREN.Utils.Msg;
 using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.Common;
 using RALDAREN.WinFramework.LibDevExpress.LibForm;
@@ -12,6 +11,7 @@ using RALDAREN.WinFramework.LibDevExpress.Common;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using Msg = RALDAREN.WinFramework.LibDevExpress.Common.Msg;
 using TORDALIA.Module.ClothingERP.Models;
+using LoomDevices = TORDALIA.Module.ClothingERP.Models.LoomDevices;
 using System.ComponentModel;
 
 namespace RALDAREN.WinFramework.Module.Production.Dialogs
