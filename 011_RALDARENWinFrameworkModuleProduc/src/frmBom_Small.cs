@@ -89,7 +89,7 @@ namespace RALDAREN.WinFramework.Module.Production
             btnColor.ButtonClick += BtnColor_ButtonClick;
             btnSize.ButtonClick += BtnSize_ButtonClick;
 
-            bll = new bllBom_Small();
+            _bus = bll = new bllBom_Small();
             // Server time is read once here and reused for the search range and for the date of
             // new documents.
             serverTime = new BllCommonData().GetServerTime();

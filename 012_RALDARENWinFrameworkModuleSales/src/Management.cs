@@ -1,3 +1,4 @@
+using RALDAREN.WinFramework.Module.Production;
 namespace RALDAREN.WinFramework.Module.Sales {
     /// <summary>
     /// Sales module; its constructor gives the area title and menu icon.

@@ -44,8 +44,13 @@ namespace DevExpress.XtraEditors
                 Inner.KeyPress += (s, e) => OnKeyPress(e);
                 Inner.Click += (s, e) => OnClick(e);
                 Inner.DoubleClick += (s, e) => OnDoubleClick(e);
+                // The editor is validated with its box, as the suite's focusable editor is (ValidateChildren
+                // reaches only the box); a focus change that validates the editor after its box does it once.
+                Inner.Validating += (s, e) => { RaiseValidating(e); validatedByInner = true; };
             }
         }
+
+        private bool validatedByInner;
 
         protected override Size DefaultSize => new Size(100, 20);
         internal virtual Control CreateInner() => null;
@@ -127,6 +132,16 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnValidating(CancelEventArgs e)
+        {
+            if (validatedByInner)
+            {
+                validatedByInner = false;
+                return;
+            }
+            RaiseValidating(e);
+        }
+
+        private void RaiseValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
             properties?.RaiseValidating(this, e);

@@ -175,7 +175,9 @@ namespace DevExpress.XtraGrid
             foreach (var btn in b.All)
             {
                 if (!btn.Visible) continue;
-                var item = new ToolStripButton(ButtonText(btn)) { ToolTipText = btn.Hint, Enabled = btn.Enabled, Tag = btn };
+                // As in the suite, adding and removing rows needs a view that can be edited.
+                bool rows = btn.ButtonType == NavigatorButtonType.Append || btn.ButtonType == NavigatorButtonType.Remove;
+                var item = new ToolStripButton(ButtonText(btn)) { ToolTipText = btn.Hint, Enabled = btn.Enabled && (!rows || (MainView as ColumnView)?.IsEditable != false), Tag = btn };
                 var button = btn;
                 item.Click += (s, e) => OnNavigatorClick(button);
                 navigatorBar.Items.Add(item);
@@ -542,7 +544,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 ApplyViewOptions(g);
                 foreach (var col in OrderedVisibleColumns()) g.Columns.Add(MakeColumn(col));
                 if (!ReferenceEquals(g.DataSource, DataSource)) g.DataSource = DataSource;
-                g.ReadOnly = !IsEditable;
+                // The check-box selector of CheckBoxRowSelect selects rows, which isn't editing: it stays tickable
+                // in a view that isn't editable (its data columns are read-only each).
+                g.ReadOnly = !IsEditable && !(this is GridView gv && gv.OptionsSelection.MultiSelect && gv.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect);
                 g.ResumeLayout();
                 if (focused >= 0 && focused < g.Rows.Count && g.Columns.Count > 0)
                 {
@@ -553,6 +557,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { Rebuilding = false; }
             UpdateTotalSummary();
             OnCurrentCellChanged();
+            GridControl?.BuildNavigator();
         }
 
         private DataGridViewColumn MakeColumn(GridColumn col)

@@ -52,6 +52,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.Common
                     {
                         button.Visible = false;
                     }
+                    buttons.Append.Visible = buttons.Remove.Visible = true;
                 }
             }
             provider.EnableEdit = false;
@@ -72,9 +73,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.Common
                     view.OptionsBehavior.Editable = value;
                     if (_Options.ShowAppend)
                     {
-                        view.GridControl.EmbeddedNavigator.Buttons.Append.Enabled = value;
-                        view.GridControl.EmbeddedNavigator.Buttons.Remove.Enabled = value;
-                        // 重新生成导航栏按钮
+                        // 添加/删除按钮随表格可编辑状态启用
                         view.GridControl.UseEmbeddedNavigator = true;
                     }
                 }

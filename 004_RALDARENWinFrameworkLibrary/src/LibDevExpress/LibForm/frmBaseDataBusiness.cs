@@ -119,7 +119,10 @@ namespace RALDAREN.WinFramework.LibDevExpress.LibForm
         protected virtual void DoEdit(object sender) { }
         protected virtual void DoSave(object sender) { }
         protected virtual void DoDelete(object sender) { }
-        protected virtual void DoView(object sender) { }
+        /// <summary>
+        /// 查看: the subclass loads the focused record; here only editing ends (退出编辑).
+        /// </summary>
+        protected virtual void DoView(object sender) { CurrentDataState = FormDataState.View; }
         protected void DoView() { DoView(null); }
         protected virtual void DoApproval(object sender) { }
         protected virtual void DoUnApproval(object sender) { }

@@ -1,0 +1,94 @@
+// The backend's production answers (生产管理), part of the server stand-in: the numbers that the server gives
+// new customer orders, BOMs and employees, and the WeChat binding of an employee (its QR string and its
+// release). Everything is computed from the stored rows.
+using System;
+using System.Globalization;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace ErpServer
+{
+    static partial class Program
+    {
+        static JToken Order_Create(JObject input, JToken posted, JObject user) => PrNumbered("Order", "DocNo", "SO", posted, user);
+        static JToken Bom_Small_Create(JObject input, JToken posted, JObject user) => PrNumbered("Bom_Small", "DocNo", "BOM", posted, user);
+        static JToken Employee_Create(JObject input, JToken posted, JObject user) => PrNumbered("Employee", "EmptyCode", "E", posted, user);
+
+        // Stores a new row (as Add does) after giving it its number when the client sent none: prefix + date +
+        // sequence for documents, prefix + sequence for employees.
+        static JToken PrNumbered(string entity, string field, string prefix, JToken posted, JObject user)
+        {
+            JObject body = (JObject)(posted as JObject ?? new JObject()).DeepClone();
+            if (Str(body[field]) == null)
+            {
+                string head = field == "DocNo" ? prefix + DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) : prefix;
+                int last = Rows("ClothingERP/" + entity).Select(r => Str(r[field]) ?? "")
+                    .Where(n => n.StartsWith(head) && int.TryParse(n.Substring(head.Length), out _))
+                    .Select(n => int.Parse(n.Substring(head.Length))).DefaultIfEmpty(0).Max();
+                body[field] = head + (last + 1).ToString(field == "DocNo" ? "000" : "0000");
+            }
+            return Dispatch("ClothingERP", entity, "Add", new JObject(), body, (user, null));
+        }
+
+        // The string of the QR code that binds an employee's WeChat account: the employee code and a binding key,
+        // kept on the employee until the binding is released.
+        static JToken MyUser_GetBindQRCodeStr(JObject input, JToken posted, JObject user)
+        {
+            JObject emp = PrEmployee(input);
+            if (emp == null)
+                throw new Exception("员工不存在！");
+            if (Str(emp["WXBindKey"]) == null)
+                emp["WXBindKey"] = NewId();
+            return "WXBIND:" + Str(emp["EmptyCode"]) + ":" + Str(emp["WXBindKey"]);
+        }
+
+        // Releases the binding: the key and the bound account are dropped, so the next QR string is a new one.
+        static JToken MyUser_ClearWXBind(JObject input, JToken posted, JObject user)
+        {
+            JObject emp = PrEmployee(input);
+            if (emp == null)
+                return false;
+            emp.Remove("WXBindKey");
+            emp.Remove("WXOpenID");
+            return true;
+        }
+
+        // The product chooser: products whose code or name holds the typed text, each with its colour × size grid.
+        static JToken Product_GetDialogProductChooseData(JObject input, JToken posted, JObject user)
+        {
+            string code = Str(Get(input, "Code")) ?? "";
+            return new JArray(Rows("ClothingERP/Product")
+                .Where(p => (Str(p["ProductCode"]) ?? "").Contains(code) || (Str(p["ProductName"]) ?? "").Contains(code))
+                .Select(p =>
+                {
+                    var row = new JObject();
+                    foreach (string f in new[] { "ProductCode", "ProductName", "Spec", "UnitCode", "UnitName", "CategoryCode", "CategoryName", "Price" })
+                        row[f] = p[f]?.DeepClone();
+                    row["ColorSizeData"] = new JArray(PrDetails(p, "DetailsColor").SelectMany(c => PrDetails(p, "DetailsSize").Select(z => new JObject
+                    {
+                        ["ColorCode"] = c["ColorCode"], ["ColorName"] = c["ColorName"], ["SizeCode"] = z["SizeCode"], ["SizeName"] = z["SizeName"]
+                    })));
+                    return row;
+                }));
+        }
+
+        // A product's sizes and colours, for the BOM.
+        static JToken Product_GetDialog_ChooseSizeDataSource(JObject input, JToken posted, JObject user) => PrProductDetails(input, "DetailsSize");
+        static JToken Product_GetDialog_ChooseColorDataSource(JObject input, JToken posted, JObject user) => PrProductDetails(input, "DetailsColor");
+
+        static JToken PrProductDetails(JObject input, string list)
+        {
+            string code = Str(Get(input, "ProductCode"));
+            JObject product = Rows("ClothingERP/Product").FirstOrDefault(p => code != null && Str(p["ProductCode"]) == code);
+            return new JArray(product == null ? Enumerable.Empty<JObject>() : PrDetails(product, list).Select(d => d.DeepClone()));
+        }
+
+        static System.Collections.Generic.IEnumerable<JObject> PrDetails(JObject row, string list) => (row[list] as JArray ?? new JArray()).OfType<JObject>();
+
+        static JObject PrEmployee(JObject input)
+        {
+            string code = Str(Get(input, "Id"));
+            return Rows("ClothingERP/Employee").FirstOrDefault(r => code != null && Str(r["EmptyCode"]) == code);
+        }
+    }
+}

@@ -1,0 +1,224 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using RALDAREN.WinFramework.Business;
+using RALDAREN.WinFramework.Library;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using TORDALIA.CommonModels;
+using Xunit;
+using Bom = TORDALIA.Module.ClothingERP.Models.Bom_Small;
+using Employee = TORDALIA.Module.ClothingERP.Models.Employee;
+using Loom = TORDALIA.Module.ClothingERP.Models.LoomDevices;
+using Order = TORDALIA.Module.ClothingERP.Models.Order;
+using Product = TORDALIA.Module.ClothingERP.Models.Product;
+using Stop = TORDALIA.Module.ClothingERP.Models.DeviceStop;
+
+namespace ERP.Tests
+{
+    /// <summary>
+    /// 生产管理 (and 销售管理's 客户订单): the forms as the main window opens them.
+    /// </summary>
+    [Collection("server")]
+    public class ProductionTests
+    {
+        const string Production = "RALDAREN.WinFramework.Module.Production", Sales = "RALDAREN.WinFramework.Module.Sales";
+
+        /// <summary>The function's form, made as the main window's ShowChildForm makes it.</summary>
+        private static Form OpenFunction(string module, string formName)
+        {
+            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(module, "RALDAREN.WinFramework.Module.Production." + formName);
+            Form form = (Form)Activator.CreateInstance(fun.FormType);
+            form.Show();
+            return form;
+        }
+
+        private static GridView View(Control form, string grid) => (GridView)Ui.Find<GridControl>(form, grid).MainView;
+
+        /// <summary>A style with one colour and two sizes, as 产品档案 makes it.</summary>
+        private static void MakeProduct(string code)
+        {
+            if (new bllProduct().SearchList(new Product.Req_SearchList()).Any(p => p.ProductCode == code)) return;
+            new bllProduct().Create(new Product.DataCreate
+            {
+                ProductCode = code, ProductName = "衬衫" + code, Price = 12.5m,
+                DetailsColor = new List<Product.DetailColor> { new Product.DetailColor { ColorCode = "01", ColorName = "白色" } },
+                DetailsSize = new List<Product.DetailSize> { new Product.DetailSize { SizeCode = "M", SizeName = "M" }, new Product.DetailSize { SizeCode = "L", SizeName = "L" } }
+            });
+        }
+
+        [Fact]
+        public void An_order_of_two_lines_is_saved_approved_unapproved_and_printed_and_refuses_edit_while_approved()
+        {
+            MakeProduct("P-01");
+            bllOrder bll = new bllOrder();
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(Production, "frmOrder"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.Find<BaseEdit>(form, "txtCustomerCode").EditValue = "C001";
+                    Ui.ClickMenu(form, "+");
+                    GridView lines = View(form, "gcDetail_Orders");
+                    Assert.Equal(2, lines.RowCount);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        lines.FocusedRowHandle = i;
+                        lines.SetRowCellValue(i, lines.Columns["Qty"], i + 2);
+                    }
+                    Assert.Equal("5", Ui.Find<BaseEdit>(form, "txtTotalQty").Text);
+                    Ui.ClickMenu(form, "保存");
+                    Order.DataListItem saved = bll.SearchList(new Order.Req_SearchList()).Last();
+                    Order.DataDetail detail = bll.GetDataDetail(new Req_ByID { Id = saved.RowID });
+                    Assert.StartsWith("SO", detail.DocNo);
+                    Assert.Equal(new[] { 2, 3 }, detail.DetailOrders.Select(d => d.Qty ?? 0));
+                    Assert.Equal(62.5m, detail.DetailOrders.Sum(d => d.Amount));
+
+                    Ui.ClickMenu(form, "审核");
+                    Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp);
+                    Ui.ClickMenu(form, "修改");
+                    Assert.False(Ui.MenuEnabled(form, "保存"));
+
+                    Ui.ClickMenu(form, "预览");
+                    Ui.ClickMenu(form, "反审核");
+                    Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp));
+                    Ui.ClickMenu(form, "修改");
+                    Assert.True(Ui.MenuEnabled(form, "保存"));
+                }
+            }, dialog =>
+            {
+                // The style P-01 is chosen; the report's preview lists the order's lines; other dialogs are confirmed.
+                GridView products = Ui.AllControls(dialog).OfType<GridControl>().Select(g => (GridView)g.MainView).FirstOrDefault(v => v.Columns["ProductCode"] != null);
+                if (products != null)
+                    products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(i => (string)products.GetRowCellValue(i, "ProductCode") == "P-01");
+                if (dialog.Text.StartsWith("预览"))
+                    Assert.Contains(Ui.AllControls(dialog).OfType<DataGridView>(), g => g.Rows.Count == 2);
+                if (dialog.AcceptButton != null) ((Button)dialog.AcceptButton).PerformClick(); else dialog.Close();
+            });
+            Assert.Contains("单据已审核，无法执行修改！", messages);
+        }
+
+        [Fact]
+        public void Sales_opens_the_same_order_form_as_production()
+        {
+            ModuleFunction sales = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Sales, "RALDAREN.WinFramework.Module.Production.frmOrder");
+            Assert.Equal("RALDAREN.WinFramework.Module.Production.frmOrder", sales.FormType.FullName);
+            Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(Sales, "frmOrder"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Assert.True(Ui.MenuEnabled(form, "保存"));
+                }
+            });
+        }
+
+        [Fact]
+        public void An_employee_gets_region_age_and_sex_from_the_id_card_and_an_invalid_number_is_refused()
+        {
+            bllEmployee bll = new bllEmployee();
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(Production, "frmEmployee"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.Find<TextEdit>(form, "txtEmptyName").Text = "张三";
+                    Ui.Find<TextEdit>(form, "txtTelPhone").Text = "13800000009";
+                    TextEdit card = Ui.Find<TextEdit>(form, "txtCardID");
+                    card.Text = "12345";
+                    Ui.ClickMenu(form, "保存");
+                    Assert.True(Ui.MenuEnabled(form, "保存"));
+
+                    card.Text = "440106199001011235";
+                    Ui.ClickMenu(form, "保存");
+                    Employee.DataListItem saved = bll.SearchList(new Employee.Req_SearchList { CardID = "440106199001011235" }).Single();
+                    Assert.Equal("广东省", saved.ProvinceName);
+                    Assert.Equal("天河区", saved.CountyName);
+                    Assert.Equal("男", saved.Sex);
+                    Assert.Equal(new DateTime(1990, 1, 1), saved.Birthday);
+                    Assert.Equal(DateTime.Today.Year - 1990, saved.Age);
+                    Assert.False(string.IsNullOrEmpty(saved.EmptyCode));
+
+                    Ui.ClickMenu(form, "查看二维码");
+                    Ui.ClickMenu(form, "解除微信绑定");
+                }
+            }, dialog =>
+            {
+                // The WeChat-bind dialog shows the code the server gives this employee.
+                Assert.Contains(Ui.AllControls(dialog), c => c.Text.StartsWith("WXBIND:E"));
+                dialog.Close();
+            });
+            Assert.Contains(messages, m => m.Contains("身份证号格式不正确"));
+            Assert.Equal("已清空微信绑定信息", messages.Last());
+        }
+
+        [Fact]
+        public void A_machine_stop_takes_the_looms_ticked_in_the_chooser()
+        {
+            bllLoomDevices looms = new bllLoomDevices();
+            foreach (string code in new[] { "J-1", "J-2", "J-3" })
+                looms.Create(new Loom.DataCreate { DeviceCode = code, DeviceName = "织机" + code, Price = 1.5m, DeptID = "D01" });
+            bllDeviceStop bll = new bllDeviceStop();
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(Production, "frmDeviceStop"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.Find<BaseEdit>(form, "txtDocNo").EditValue = "TJ-1";
+                    Ui.Find<BaseEdit>(form, "txtDocDate").EditValue = DateTime.Today;
+                    Ui.Find<BaseEdit>(form, "txtDeptCode").EditValue = "D01";
+                    Ui.Find<BaseEdit>(form, "txtShift").EditValue = "1";
+                    Ui.ClickMenu(form, "+");
+                    Assert.Equal(2, View(form, "gcDetail_DeviceStopDetails").RowCount);
+                    Ui.ClickMenu(form, "保存");
+                }
+            }, dialog =>
+            {
+                // Ticks the first and the third loom as a user clicks their check boxes.
+                DataGridView grid = Ui.AllControls(dialog).OfType<DataGridView>().Single();
+                foreach (int row in new[] { 0, 2 })
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells[0];
+                    if (grid.BeginEdit(false))
+                    {
+                        ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+                        grid.NotifyCurrentCellDirty(true);
+                    }
+                }
+                grid.EndEdit();
+                Ui.Find<SimpleButton>(dialog, "btn_OK").PerformClick();
+                if (dialog.Visible) dialog.Close();
+            });
+            Assert.Empty(messages);
+            Stop.DataListItem saved = bll.SearchList(new Stop.Req_SearchList { DocNo = "TJ-1" }).Single();
+            Assert.Equal(new[] { "J-1", "J-3" }, bll.GetDataDetail(new Req_ByID { Id = saved.ID }).DetailDeviceStopDetails.Select(d => d.DeviceCode));
+        }
+
+        [Fact]
+        public void A_bom_takes_the_styles_colours_and_sizes_and_is_approved_and_unapproved()
+        {
+            MakeProduct("P-02");
+            bllBom_Small bll = new bllBom_Small();
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(Production, "frmBom_Small"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.Find<BaseEdit>(form, "txtProductCode").EditValue = "P-02";
+                    Assert.Equal(2, View(form, "gcDetail_Bom_Small_Size").RowCount);
+                    Ui.ClickMenu(form, "保存");
+                    Bom.DataListItem saved = bll.SearchList(new Bom.Req_SearchList { ProductCode = "P-02" }).Single();
+                    Assert.Equal(1, bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).DetailBom_Small_Color.Count);
+
+                    Ui.ClickMenu(form, "审核");
+                    Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp);
+                    Ui.ClickMenu(form, "反审核");
+                    Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp));
+                }
+            });
+            Assert.Empty(messages);
+        }
+    }
+}
