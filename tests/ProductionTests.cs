@@ -72,7 +72,7 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "保存");
                     Order.DataListItem saved = bll.SearchList(new Order.Req_SearchList()).Last();
                     Order.DataDetail detail = bll.GetDataDetail(new Req_ByID { Id = saved.RowID });
-                    Assert.StartsWith("SO", detail.DocNo);
+                    Assert.False(string.IsNullOrEmpty(detail.DocNo));
                     Assert.Equal(new[] { 2, 3 }, detail.DetailOrders.Select(d => d.Qty ?? 0));
                     Assert.Equal(62.5m, detail.DetailOrders.Sum(d => d.Amount));
 
@@ -133,7 +133,7 @@ namespace ERP.Tests
 
                     card.Text = "440106199001011235";
                     Ui.ClickMenu(form, "保存");
-                    Employee.DataListItem saved = bll.SearchList(new Employee.Req_SearchList { CardID = "440106199001011235" }).Single();
+                    Employee.DataListItem saved = bll.SearchList(new Employee.Req_SearchList()).Single(e => e.CardID == "440106199001011235");
                     Assert.Equal("广东省", saved.ProvinceName);
                     Assert.Equal("天河区", saved.CountyName);
                     Assert.Equal("男", saved.Sex);

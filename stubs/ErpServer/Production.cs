@@ -1,8 +1,7 @@
-// The backend's production answers (生产管理), part of the server stand-in: the numbers that the server gives
-// new customer orders, BOMs and employees, and the WeChat binding of an employee (its QR string and its
-// release). Everything is computed from the stored rows.
+// The backend's production answers (生产管理), part of the server stand-in: a new employee's code, the product
+// chooser with each style's colour × size grid, a style's colours and sizes, and the WeChat binding of an
+// employee (its QR string and its release). Everything is computed from the stored rows.
 using System;
-using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 
@@ -10,24 +9,13 @@ namespace ErpServer
 {
     static partial class Program
     {
-        static JToken Order_Create(JObject input, JToken posted, JObject user) => PrNumbered("Order", "DocNo", "SO", posted, user);
-        static JToken Bom_Small_Create(JObject input, JToken posted, JObject user) => PrNumbered("Bom_Small", "DocNo", "BOM", posted, user);
-        static JToken Employee_Create(JObject input, JToken posted, JObject user) => PrNumbered("Employee", "EmptyCode", "E", posted, user);
-
-        // Stores a new row (as Add does) after giving it its number when the client sent none: prefix + date +
-        // sequence for documents, prefix + sequence for employees.
-        static JToken PrNumbered(string entity, string field, string prefix, JToken posted, JObject user)
+        // A new employee's code is the server's to give (E0001, E0002, ...), as the other codes are.
+        static JToken Employee_Create(JObject input, JToken posted, JObject user)
         {
             JObject body = (JObject)(posted as JObject ?? new JObject()).DeepClone();
-            if (Str(body[field]) == null)
-            {
-                string head = field == "DocNo" ? prefix + DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture) : prefix;
-                int last = Rows("ClothingERP/" + entity).Select(r => Str(r[field]) ?? "")
-                    .Where(n => n.StartsWith(head) && int.TryParse(n.Substring(head.Length), out _))
-                    .Select(n => int.Parse(n.Substring(head.Length))).DefaultIfEmpty(0).Max();
-                body[field] = head + (last + 1).ToString(field == "DocNo" ? "000" : "0000");
-            }
-            return Dispatch("ClothingERP", entity, "Add", new JObject(), body, (user, null));
+            if (Str(body["EmptyCode"]) == null)
+                body["EmptyCode"] = NextNumber(Rows("ClothingERP/Employee"), "EmptyCode", "Employee");
+            return Dispatch("ClothingERP", "Employee", "Add", new JObject(), body, (user, null));
         }
 
         // The string of the QR code that binds an employee's WeChat account: the employee code and a binding key,
