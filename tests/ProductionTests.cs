@@ -63,10 +63,14 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "+");
                     GridView lines = View(form, "gcDetail_Orders");
                     Assert.Equal(2, lines.RowCount);
+                    // The quantities are typed into the grid's cells, as a user types them.
+                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Orders")).OfType<DataGridView>().Single();
                     for (int i = 0; i < 2; i++)
                     {
-                        lines.FocusedRowHandle = i;
-                        lines.SetRowCellValue(i, lines.Columns["Qty"], i + 2);
+                        cells.CurrentCell = cells.Rows[i].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Qty");
+                        Assert.True(cells.BeginEdit(true));
+                        cells.EditingControl.Text = (i + 2).ToString();
+                        cells.EndEdit();
                     }
                     Assert.Equal("5", Ui.Find<BaseEdit>(form, "txtTotalQty").Text);
                     Ui.ClickMenu(form, "保存");

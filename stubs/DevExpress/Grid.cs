@@ -656,10 +656,16 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = Grid;
             if (g == null || Rebuilding || e.RowIndex < 0) return;
             var col = ColumnOf(g, e.ColumnIndex);
-            if (col == null) return;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+            if (col == null || raisingCellValueChanged) return;
+            // A handler that commits the row (UpdateCurrentRow) makes Mono's grid report the same change again:
+            // the suite raises it once.
+            raisingCellValueChanged = true;
+            try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col))); }
+            finally { raisingCellValueChanged = false; }
             UpdateTotalSummary();
         }
+
+        private bool raisingCellValueChanged;
 
         internal void OnCurrentCellChanged()
         {
