@@ -272,7 +272,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControl2.Location = new System.Drawing.Point(77, 2);
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControl2.Root = this.layoutControlGroup1;
-            this.layoutControl2.Size = new System.Drawing.Size(740, 69);
+            this.layoutControl2.Size = new System.Drawing.Size(690, 69);
             this.layoutControl2.TabIndex = 16;
             this.layoutControl2.Text = "layoutControl2";
             // 
@@ -345,7 +345,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlGroup1.GroupBordersVisible = false;
             this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {this.layoutControlItem1, this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4, this.layoutControlItem5, this.layoutControlItem6, this.layoutControlItem7, this.layoutControlItem8});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(720, 60);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(680, 60);
             this.layoutControlGroup1.TextVisible = false;
             // 
             // layoutControlItem1
@@ -353,34 +353,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem1.Control = this.txts_EmptyName;
             this.layoutControlItem1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem1.Name = "layoutControlItem1";
-            this.layoutControlItem1.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem1.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem1.Text = "姓名";
             this.layoutControlItem1.TextSize = new System.Drawing.Size(60, 14);
             // 
             // layoutControlItem2
             // 
             this.layoutControlItem2.Control = this.txts_CardID;
-            this.layoutControlItem2.Location = new System.Drawing.Point(180, 0);
+            this.layoutControlItem2.Location = new System.Drawing.Point(170, 0);
             this.layoutControlItem2.Name = "layoutControlItem2";
-            this.layoutControlItem2.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem2.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem2.Text = "身份证号";
             this.layoutControlItem2.TextSize = new System.Drawing.Size(60, 14);
             // 
             // layoutControlItem3
             // 
             this.layoutControlItem3.Control = this.txts_TelPhone;
-            this.layoutControlItem3.Location = new System.Drawing.Point(360, 0);
+            this.layoutControlItem3.Location = new System.Drawing.Point(340, 0);
             this.layoutControlItem3.Name = "layoutControlItem3";
-            this.layoutControlItem3.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem3.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem3.Text = "手机号码";
             this.layoutControlItem3.TextSize = new System.Drawing.Size(60, 14);
             // 
             // layoutControlItem4
             // 
             this.layoutControlItem4.Control = this.txts_Sex;
-            this.layoutControlItem4.Location = new System.Drawing.Point(540, 0);
+            this.layoutControlItem4.Location = new System.Drawing.Point(510, 0);
             this.layoutControlItem4.Name = "layoutControlItem4";
-            this.layoutControlItem4.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem4.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem4.Text = "性别";
             this.layoutControlItem4.TextSize = new System.Drawing.Size(60, 14);
             // 
@@ -389,41 +389,41 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem5.Control = this.txts_Marriage;
             this.layoutControlItem5.Location = new System.Drawing.Point(0, 26);
             this.layoutControlItem5.Name = "layoutControlItem5";
-            this.layoutControlItem5.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem5.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem5.Text = "婚姻状况";
             this.layoutControlItem5.TextSize = new System.Drawing.Size(60, 14);
             // 
             // layoutControlItem6
             // 
             this.layoutControlItem6.Control = this.txts_Province;
-            this.layoutControlItem6.Location = new System.Drawing.Point(180, 26);
+            this.layoutControlItem6.Location = new System.Drawing.Point(170, 26);
             this.layoutControlItem6.Name = "layoutControlItem6";
-            this.layoutControlItem6.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem6.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem6.Text = "省份";
             this.layoutControlItem6.TextSize = new System.Drawing.Size(60, 14);
             // 
             // layoutControlItem7
             // 
             this.layoutControlItem7.Control = this.txts_City;
-            this.layoutControlItem7.Location = new System.Drawing.Point(360, 26);
+            this.layoutControlItem7.Location = new System.Drawing.Point(340, 26);
             this.layoutControlItem7.Name = "layoutControlItem7";
-            this.layoutControlItem7.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem7.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem7.Text = "城市";
             this.layoutControlItem7.TextSize = new System.Drawing.Size(60, 14);
             // 
             // layoutControlItem8
             // 
             this.layoutControlItem8.Control = this.txts_County;
-            this.layoutControlItem8.Location = new System.Drawing.Point(540, 26);
+            this.layoutControlItem8.Location = new System.Drawing.Point(510, 26);
             this.layoutControlItem8.Name = "layoutControlItem8";
-            this.layoutControlItem8.Size = new System.Drawing.Size(180, 26);
+            this.layoutControlItem8.Size = new System.Drawing.Size(170, 26);
             this.layoutControlItem8.Text = "区县";
             this.layoutControlItem8.TextSize = new System.Drawing.Size(60, 14);
             // 
             // btn_Search
             // 
             this.btn_Search.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_Search.Location = new System.Drawing.Point(825, 12);
+            this.btn_Search.Location = new System.Drawing.Point(775, 12);
             this.btn_Search.Name = "btn_Search";
             this.btn_Search.Size = new System.Drawing.Size(110, 50);
             this.btn_Search.TabIndex = 1;
@@ -433,7 +433,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // btn_Clear
             // 
             this.btn_Clear.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_Clear.Location = new System.Drawing.Point(945, 12);
+            this.btn_Clear.Location = new System.Drawing.Point(890, 12);
             this.btn_Clear.Name = "btn_Clear";
             this.btn_Clear.Size = new System.Drawing.Size(110, 50);
             this.btn_Clear.TabIndex = 1;
@@ -1044,16 +1044,16 @@ namespace RALDAREN.WinFramework.Module.Production
             // 
             this.btn_uploadImage.Location = new System.Drawing.Point(0, 0);
             this.btn_uploadImage.Name = "btn_uploadImage";
-            this.btn_uploadImage.Size = new System.Drawing.Size(85, 24);
+            this.btn_uploadImage.Size = new System.Drawing.Size(70, 24);
             this.btn_uploadImage.TabIndex = 0;
             this.btn_uploadImage.Text = "上传照片";
             this.btn_uploadImage.Click += new System.EventHandler(this.btn_uploadImage_Click);
             // 
             // btnImagePreview
             // 
-            this.btnImagePreview.Location = new System.Drawing.Point(90, 0);
+            this.btnImagePreview.Location = new System.Drawing.Point(75, 0);
             this.btnImagePreview.Name = "btnImagePreview";
-            this.btnImagePreview.Size = new System.Drawing.Size(85, 24);
+            this.btnImagePreview.Size = new System.Drawing.Size(70, 24);
             this.btnImagePreview.TabIndex = 0;
             this.btnImagePreview.Text = "预览照片";
             this.btnImagePreview.Click += new System.EventHandler(this.btnImagePreview_Click);
@@ -1079,34 +1079,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemEmptyCode.Control = this.txtEmptyCode;
             this.layitemEmptyCode.Location = new System.Drawing.Point(0, 0);
             this.layitemEmptyCode.Name = "layitemEmptyCode";
-            this.layitemEmptyCode.Size = new System.Drawing.Size(250, 26);
+            this.layitemEmptyCode.Size = new System.Drawing.Size(200, 26);
             this.layitemEmptyCode.Text = "员工编号";
             this.layitemEmptyCode.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemEmptyName
             // 
             this.layitemEmptyName.Control = this.txtEmptyName;
-            this.layitemEmptyName.Location = new System.Drawing.Point(250, 0);
+            this.layitemEmptyName.Location = new System.Drawing.Point(200, 0);
             this.layitemEmptyName.Name = "layitemEmptyName";
-            this.layitemEmptyName.Size = new System.Drawing.Size(250, 26);
+            this.layitemEmptyName.Size = new System.Drawing.Size(200, 26);
             this.layitemEmptyName.Text = "姓名";
             this.layitemEmptyName.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemCardID
             // 
             this.layitemCardID.Control = this.txtCardID;
-            this.layitemCardID.Location = new System.Drawing.Point(500, 0);
+            this.layitemCardID.Location = new System.Drawing.Point(400, 0);
             this.layitemCardID.Name = "layitemCardID";
-            this.layitemCardID.Size = new System.Drawing.Size(250, 26);
+            this.layitemCardID.Size = new System.Drawing.Size(200, 26);
             this.layitemCardID.Text = "身份证号";
             this.layitemCardID.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemSex
             // 
             this.layitemSex.Control = this.txtSex;
-            this.layitemSex.Location = new System.Drawing.Point(750, 0);
+            this.layitemSex.Location = new System.Drawing.Point(600, 0);
             this.layitemSex.Name = "layitemSex";
-            this.layitemSex.Size = new System.Drawing.Size(250, 26);
+            this.layitemSex.Size = new System.Drawing.Size(200, 26);
             this.layitemSex.Text = "性别";
             this.layitemSex.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1115,34 +1115,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemAge.Control = this.txtAge;
             this.layitemAge.Location = new System.Drawing.Point(0, 26);
             this.layitemAge.Name = "layitemAge";
-            this.layitemAge.Size = new System.Drawing.Size(250, 26);
+            this.layitemAge.Size = new System.Drawing.Size(200, 26);
             this.layitemAge.Text = "年龄";
             this.layitemAge.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemBirthday
             // 
             this.layitemBirthday.Control = this.txtBirthday;
-            this.layitemBirthday.Location = new System.Drawing.Point(250, 26);
+            this.layitemBirthday.Location = new System.Drawing.Point(200, 26);
             this.layitemBirthday.Name = "layitemBirthday";
-            this.layitemBirthday.Size = new System.Drawing.Size(250, 26);
+            this.layitemBirthday.Size = new System.Drawing.Size(200, 26);
             this.layitemBirthday.Text = "出生日期";
             this.layitemBirthday.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemNationId
             // 
             this.layitemNationId.Control = this.txtNationId;
-            this.layitemNationId.Location = new System.Drawing.Point(500, 26);
+            this.layitemNationId.Location = new System.Drawing.Point(400, 26);
             this.layitemNationId.Name = "layitemNationId";
-            this.layitemNationId.Size = new System.Drawing.Size(250, 26);
+            this.layitemNationId.Size = new System.Drawing.Size(200, 26);
             this.layitemNationId.Text = "民族";
             this.layitemNationId.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemMarriage
             // 
             this.layitemMarriage.Control = this.txtMarriage;
-            this.layitemMarriage.Location = new System.Drawing.Point(750, 26);
+            this.layitemMarriage.Location = new System.Drawing.Point(600, 26);
             this.layitemMarriage.Name = "layitemMarriage";
-            this.layitemMarriage.Size = new System.Drawing.Size(250, 26);
+            this.layitemMarriage.Size = new System.Drawing.Size(200, 26);
             this.layitemMarriage.Text = "婚姻状况";
             this.layitemMarriage.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1151,34 +1151,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemEducation.Control = this.txtEducation;
             this.layitemEducation.Location = new System.Drawing.Point(0, 52);
             this.layitemEducation.Name = "layitemEducation";
-            this.layitemEducation.Size = new System.Drawing.Size(250, 26);
+            this.layitemEducation.Size = new System.Drawing.Size(200, 26);
             this.layitemEducation.Text = "学历";
             this.layitemEducation.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemProvince
             // 
             this.layitemProvince.Control = this.txtProvince;
-            this.layitemProvince.Location = new System.Drawing.Point(250, 52);
+            this.layitemProvince.Location = new System.Drawing.Point(200, 52);
             this.layitemProvince.Name = "layitemProvince";
-            this.layitemProvince.Size = new System.Drawing.Size(250, 26);
+            this.layitemProvince.Size = new System.Drawing.Size(200, 26);
             this.layitemProvince.Text = "省份";
             this.layitemProvince.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemCity
             // 
             this.layitemCity.Control = this.txtCity;
-            this.layitemCity.Location = new System.Drawing.Point(500, 52);
+            this.layitemCity.Location = new System.Drawing.Point(400, 52);
             this.layitemCity.Name = "layitemCity";
-            this.layitemCity.Size = new System.Drawing.Size(250, 26);
+            this.layitemCity.Size = new System.Drawing.Size(200, 26);
             this.layitemCity.Text = "城市";
             this.layitemCity.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemCounty
             // 
             this.layitemCounty.Control = this.txtCounty;
-            this.layitemCounty.Location = new System.Drawing.Point(750, 52);
+            this.layitemCounty.Location = new System.Drawing.Point(600, 52);
             this.layitemCounty.Name = "layitemCounty";
-            this.layitemCounty.Size = new System.Drawing.Size(250, 26);
+            this.layitemCounty.Size = new System.Drawing.Size(200, 26);
             this.layitemCounty.Text = "区县";
             this.layitemCounty.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1187,34 +1187,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemAddress.Control = this.txtAddress;
             this.layitemAddress.Location = new System.Drawing.Point(0, 78);
             this.layitemAddress.Name = "layitemAddress";
-            this.layitemAddress.Size = new System.Drawing.Size(250, 26);
+            this.layitemAddress.Size = new System.Drawing.Size(200, 26);
             this.layitemAddress.Text = "户籍地址";
             this.layitemAddress.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemNewAddress
             // 
             this.layitemNewAddress.Control = this.txtNewAddress;
-            this.layitemNewAddress.Location = new System.Drawing.Point(250, 78);
+            this.layitemNewAddress.Location = new System.Drawing.Point(200, 78);
             this.layitemNewAddress.Name = "layitemNewAddress";
-            this.layitemNewAddress.Size = new System.Drawing.Size(250, 26);
+            this.layitemNewAddress.Size = new System.Drawing.Size(200, 26);
             this.layitemNewAddress.Text = "现住址";
             this.layitemNewAddress.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemZipCode
             // 
             this.layitemZipCode.Control = this.txtZipCode;
-            this.layitemZipCode.Location = new System.Drawing.Point(500, 78);
+            this.layitemZipCode.Location = new System.Drawing.Point(400, 78);
             this.layitemZipCode.Name = "layitemZipCode";
-            this.layitemZipCode.Size = new System.Drawing.Size(250, 26);
+            this.layitemZipCode.Size = new System.Drawing.Size(200, 26);
             this.layitemZipCode.Text = "邮编";
             this.layitemZipCode.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemTelPhone
             // 
             this.layitemTelPhone.Control = this.txtTelPhone;
-            this.layitemTelPhone.Location = new System.Drawing.Point(750, 78);
+            this.layitemTelPhone.Location = new System.Drawing.Point(600, 78);
             this.layitemTelPhone.Name = "layitemTelPhone";
-            this.layitemTelPhone.Size = new System.Drawing.Size(250, 26);
+            this.layitemTelPhone.Size = new System.Drawing.Size(200, 26);
             this.layitemTelPhone.Text = "手机号码";
             this.layitemTelPhone.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1223,34 +1223,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemContact.Control = this.txtContact;
             this.layitemContact.Location = new System.Drawing.Point(0, 104);
             this.layitemContact.Name = "layitemContact";
-            this.layitemContact.Size = new System.Drawing.Size(250, 26);
+            this.layitemContact.Size = new System.Drawing.Size(200, 26);
             this.layitemContact.Text = "紧急联系人";
             this.layitemContact.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemContactTelPhone
             // 
             this.layitemContactTelPhone.Control = this.txtContactTelPhone;
-            this.layitemContactTelPhone.Location = new System.Drawing.Point(250, 104);
+            this.layitemContactTelPhone.Location = new System.Drawing.Point(200, 104);
             this.layitemContactTelPhone.Name = "layitemContactTelPhone";
-            this.layitemContactTelPhone.Size = new System.Drawing.Size(250, 26);
+            this.layitemContactTelPhone.Size = new System.Drawing.Size(200, 26);
             this.layitemContactTelPhone.Text = "联系人电话";
             this.layitemContactTelPhone.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemIntroducer
             // 
             this.layitemIntroducer.Control = this.txtIntroducer;
-            this.layitemIntroducer.Location = new System.Drawing.Point(500, 104);
+            this.layitemIntroducer.Location = new System.Drawing.Point(400, 104);
             this.layitemIntroducer.Name = "layitemIntroducer";
-            this.layitemIntroducer.Size = new System.Drawing.Size(250, 26);
+            this.layitemIntroducer.Size = new System.Drawing.Size(200, 26);
             this.layitemIntroducer.Text = "介绍人";
             this.layitemIntroducer.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemSkill
             // 
             this.layitemSkill.Control = this.txtSkill;
-            this.layitemSkill.Location = new System.Drawing.Point(750, 104);
+            this.layitemSkill.Location = new System.Drawing.Point(600, 104);
             this.layitemSkill.Name = "layitemSkill";
-            this.layitemSkill.Size = new System.Drawing.Size(250, 26);
+            this.layitemSkill.Size = new System.Drawing.Size(200, 26);
             this.layitemSkill.Text = "技能";
             this.layitemSkill.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1259,34 +1259,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemAwardCertificate.Control = this.txtAwardCertificate;
             this.layitemAwardCertificate.Location = new System.Drawing.Point(0, 130);
             this.layitemAwardCertificate.Name = "layitemAwardCertificate";
-            this.layitemAwardCertificate.Size = new System.Drawing.Size(250, 26);
+            this.layitemAwardCertificate.Size = new System.Drawing.Size(200, 26);
             this.layitemAwardCertificate.Text = "获奖证书";
             this.layitemAwardCertificate.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemCardStartTime
             // 
             this.layitemCardStartTime.Control = this.txtCardStartTime;
-            this.layitemCardStartTime.Location = new System.Drawing.Point(250, 130);
+            this.layitemCardStartTime.Location = new System.Drawing.Point(200, 130);
             this.layitemCardStartTime.Name = "layitemCardStartTime";
-            this.layitemCardStartTime.Size = new System.Drawing.Size(250, 26);
+            this.layitemCardStartTime.Size = new System.Drawing.Size(200, 26);
             this.layitemCardStartTime.Text = "证件生效";
             this.layitemCardStartTime.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemCardEndTime
             // 
             this.layitemCardEndTime.Control = this.txtCardEndTime;
-            this.layitemCardEndTime.Location = new System.Drawing.Point(500, 130);
+            this.layitemCardEndTime.Location = new System.Drawing.Point(400, 130);
             this.layitemCardEndTime.Name = "layitemCardEndTime";
-            this.layitemCardEndTime.Size = new System.Drawing.Size(250, 26);
+            this.layitemCardEndTime.Size = new System.Drawing.Size(200, 26);
             this.layitemCardEndTime.Text = "证件失效";
             this.layitemCardEndTime.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemDepartCode
             // 
             this.layitemDepartCode.Control = this.txtDepartCode;
-            this.layitemDepartCode.Location = new System.Drawing.Point(750, 130);
+            this.layitemDepartCode.Location = new System.Drawing.Point(600, 130);
             this.layitemDepartCode.Name = "layitemDepartCode";
-            this.layitemDepartCode.Size = new System.Drawing.Size(250, 26);
+            this.layitemDepartCode.Size = new System.Drawing.Size(200, 26);
             this.layitemDepartCode.Text = "部门";
             this.layitemDepartCode.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1295,34 +1295,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemPositionId.Control = this.txtPositionId;
             this.layitemPositionId.Location = new System.Drawing.Point(0, 156);
             this.layitemPositionId.Name = "layitemPositionId";
-            this.layitemPositionId.Size = new System.Drawing.Size(250, 26);
+            this.layitemPositionId.Size = new System.Drawing.Size(200, 26);
             this.layitemPositionId.Text = "职位";
             this.layitemPositionId.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemJobId
             // 
             this.layitemJobId.Control = this.txtJobId;
-            this.layitemJobId.Location = new System.Drawing.Point(250, 156);
+            this.layitemJobId.Location = new System.Drawing.Point(200, 156);
             this.layitemJobId.Name = "layitemJobId";
-            this.layitemJobId.Size = new System.Drawing.Size(250, 26);
+            this.layitemJobId.Size = new System.Drawing.Size(200, 26);
             this.layitemJobId.Text = "岗位";
             this.layitemJobId.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemSalaryType
             // 
             this.layitemSalaryType.Control = this.txtSalaryType;
-            this.layitemSalaryType.Location = new System.Drawing.Point(500, 156);
+            this.layitemSalaryType.Location = new System.Drawing.Point(400, 156);
             this.layitemSalaryType.Name = "layitemSalaryType";
-            this.layitemSalaryType.Size = new System.Drawing.Size(250, 26);
+            this.layitemSalaryType.Size = new System.Drawing.Size(200, 26);
             this.layitemSalaryType.Text = "计薪方式";
             this.layitemSalaryType.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemWorking
             // 
             this.layitemWorking.Control = this.txtWorking;
-            this.layitemWorking.Location = new System.Drawing.Point(750, 156);
+            this.layitemWorking.Location = new System.Drawing.Point(600, 156);
             this.layitemWorking.Name = "layitemWorking";
-            this.layitemWorking.Size = new System.Drawing.Size(250, 26);
+            this.layitemWorking.Size = new System.Drawing.Size(200, 26);
             this.layitemWorking.Text = "工龄";
             this.layitemWorking.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1331,34 +1331,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemInDate.Control = this.txtInDate;
             this.layitemInDate.Location = new System.Drawing.Point(0, 182);
             this.layitemInDate.Name = "layitemInDate";
-            this.layitemInDate.Size = new System.Drawing.Size(250, 26);
+            this.layitemInDate.Size = new System.Drawing.Size(200, 26);
             this.layitemInDate.Text = "入职日期";
             this.layitemInDate.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemResign
             // 
             this.layitemResign.Control = this.txtResign;
-            this.layitemResign.Location = new System.Drawing.Point(250, 182);
+            this.layitemResign.Location = new System.Drawing.Point(200, 182);
             this.layitemResign.Name = "layitemResign";
-            this.layitemResign.Size = new System.Drawing.Size(250, 26);
+            this.layitemResign.Size = new System.Drawing.Size(200, 26);
             this.layitemResign.Text = "离职";
             this.layitemResign.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemOutDate
             // 
             this.layitemOutDate.Control = this.txtOutDate;
-            this.layitemOutDate.Location = new System.Drawing.Point(500, 182);
+            this.layitemOutDate.Location = new System.Drawing.Point(400, 182);
             this.layitemOutDate.Name = "layitemOutDate";
-            this.layitemOutDate.Size = new System.Drawing.Size(250, 26);
+            this.layitemOutDate.Size = new System.Drawing.Size(200, 26);
             this.layitemOutDate.Text = "离职日期";
             this.layitemOutDate.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemDorm
             // 
             this.layitemDorm.Control = this.txtDorm;
-            this.layitemDorm.Location = new System.Drawing.Point(750, 182);
+            this.layitemDorm.Location = new System.Drawing.Point(600, 182);
             this.layitemDorm.Name = "layitemDorm";
-            this.layitemDorm.Size = new System.Drawing.Size(250, 26);
+            this.layitemDorm.Size = new System.Drawing.Size(200, 26);
             this.layitemDorm.Text = "宿舍";
             this.layitemDorm.TextSize = new System.Drawing.Size(70, 14);
             // 
@@ -1367,34 +1367,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem9.Control = this.txtRoleIDs;
             this.layoutControlItem9.Location = new System.Drawing.Point(0, 208);
             this.layoutControlItem9.Name = "layoutControlItem9";
-            this.layoutControlItem9.Size = new System.Drawing.Size(250, 26);
+            this.layoutControlItem9.Size = new System.Drawing.Size(200, 26);
             this.layoutControlItem9.Text = "角色";
             this.layoutControlItem9.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layoutControlItem11
             // 
             this.layoutControlItem11.Control = this.txtProcesses;
-            this.layoutControlItem11.Location = new System.Drawing.Point(250, 208);
+            this.layoutControlItem11.Location = new System.Drawing.Point(200, 208);
             this.layoutControlItem11.Name = "layoutControlItem11";
-            this.layoutControlItem11.Size = new System.Drawing.Size(250, 26);
+            this.layoutControlItem11.Size = new System.Drawing.Size(200, 26);
             this.layoutControlItem11.Text = "工序";
             this.layoutControlItem11.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layitemImgURL
             // 
             this.layitemImgURL.Control = this.txtImgURL;
-            this.layitemImgURL.Location = new System.Drawing.Point(1000, 0);
+            this.layitemImgURL.Location = new System.Drawing.Point(800, 0);
             this.layitemImgURL.Name = "layitemImgURL";
-            this.layitemImgURL.Size = new System.Drawing.Size(200, 208);
+            this.layitemImgURL.Size = new System.Drawing.Size(150, 208);
             this.layitemImgURL.Text = "照片";
             this.layitemImgURL.TextSize = new System.Drawing.Size(70, 14);
             // 
             // layoutControlItem10
             // 
             this.layoutControlItem10.Control = this.panel1;
-            this.layoutControlItem10.Location = new System.Drawing.Point(1000, 208);
+            this.layoutControlItem10.Location = new System.Drawing.Point(800, 208);
             this.layoutControlItem10.Name = "layoutControlItem10";
-            this.layoutControlItem10.Size = new System.Drawing.Size(200, 26);
+            this.layoutControlItem10.Size = new System.Drawing.Size(150, 26);
             this.layoutControlItem10.TextVisible = false;
             // 
             // layitemRemark
@@ -1402,7 +1402,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemRemark.Control = this.txtRemark;
             this.layitemRemark.Location = new System.Drawing.Point(0, 234);
             this.layitemRemark.Name = "layitemRemark";
-            this.layitemRemark.Size = new System.Drawing.Size(1000, 52);
+            this.layitemRemark.Size = new System.Drawing.Size(800, 52);
             this.layitemRemark.Text = "备注";
             this.layitemRemark.TextSize = new System.Drawing.Size(70, 14);
             // 
