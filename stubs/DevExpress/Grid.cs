@@ -465,13 +465,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UpdateCurrentRow()
         {
             var g = Grid;
-            if (g == null) return;
-            if (g.IsCurrentCellInEditMode) g.EndEdit();
+            // A CellValueChanged handler that commits the row again is not re-entered (EndEdit raises it).
+            if (g == null || updatingRow) return;
+            updatingRow = true;
+            try { if (g.IsCurrentCellInEditMode) g.EndEdit(); }
+            finally { updatingRow = false; }
             if (DataSource is BindingSource bs) bs.EndEdit();
             else if (DataSource != null && g.BindingContext != null)
                 try { g.BindingContext[DataSource].EndCurrentEdit(); } catch (ArgumentException) { }
             UpdateTotalSummary();
         }
+
+        private bool updatingRow;
 
         /// <summary>Recomputes the footer totals.</summary>
         public void UpdateTotalSummary()
@@ -656,16 +661,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = Grid;
             if (g == null || Rebuilding || e.RowIndex < 0) return;
             var col = ColumnOf(g, e.ColumnIndex);
-            if (col == null || raisingCellValueChanged) return;
-            // A handler that commits the row (UpdateCurrentRow) makes Mono's grid report the same change again:
-            // the suite raises it once.
-            raisingCellValueChanged = true;
-            try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col))); }
-            finally { raisingCellValueChanged = false; }
+            if (col == null) return;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
             UpdateTotalSummary();
         }
-
-        private bool raisingCellValueChanged;
 
         internal void OnCurrentCellChanged()
         {
