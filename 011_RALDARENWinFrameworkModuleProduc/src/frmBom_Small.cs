@@ -12,6 +12,11 @@ using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.Bom_Small;
 using TORDALIA.Module.ClothingERP.Models.Material;
 using TORDALIA.Module.ClothingERP.Models.Product;
+using DataDetail = TORDALIA.Module.ClothingERP.Models.Bom_Small.DataDetail;
+using DataListItem = TORDALIA.Module.ClothingERP.Models.Bom_Small.DataListItem;
+using DataCreate = TORDALIA.Module.ClothingERP.Models.Bom_Small.DataCreate;
+using DataUpdate = TORDALIA.Module.ClothingERP.Models.Bom_Small.DataUpdate;
+using Req_SearchList = TORDALIA.Module.ClothingERP.Models.Bom_Small.Req_SearchList;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -84,7 +89,7 @@ namespace RALDAREN.WinFramework.Module.Production
             btnColor.ButtonClick += BtnColor_ButtonClick;
             btnSize.ButtonClick += BtnSize_ButtonClick;
 
-            bll = new bllBom_Small();
+            _bus = bll = new bllBom_Small();
             // Server time is read once here and reused for the search range and for the date of
             // new documents.
             serverTime = new BllCommonData().GetServerTime();
