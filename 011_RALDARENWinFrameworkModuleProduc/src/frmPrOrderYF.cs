@@ -26,6 +26,8 @@ using RALDAREN.WinFramework.Module.Production.Dialogs;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.ClothingERP.Models.PrOrder;
 using TORDALIA.Module.ClothingERP.Models.Product;
+using DataDetail = TORDALIA.Module.ClothingERP.Models.PrOrder.DataDetail;
+using Req_SearchList = TORDALIA.Module.ClothingERP.Models.PrOrder.Req_SearchList;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -72,6 +72,8 @@ namespace DevExpress.XtraGrid
             Grid.DoubleClick += (s, e) => View?.RaiseDoubleClick(e);
             Grid.KeyDown += (s, e) => View?.RaiseKeyDown(e);
             Grid.DataBindingComplete += (s, e) => { View?.UpdateTotalSummary(); };
+            Grid.RowsAdded += (s, e) => (View as GridView)?.RaiseRowCountChanged();
+            Grid.RowsRemoved += (s, e) => (View as GridView)?.RaiseRowCountChanged();
         }
 
         private ColumnView View => mainView as ColumnView;
@@ -786,6 +788,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomDrawEventHandler CustomDrawEmptyForeground;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event RowClickEventHandler RowClick;
+        /// <summary>Raised when rows are added to or removed from the grid.</summary>
+        public event EventHandler RowCountChanged;
+        internal void RaiseRowCountChanged() => RowCountChanged?.Invoke(this, EventArgs.Empty);
 
         /// <summary>What is under a point of the grid control.</summary>
         public GridHitInfo CalcHitInfo(Point pt)

@@ -2,10 +2,9 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using RALDAREN.Utils.Msg;
 using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.LibDevExpress.LibForm;
-using TORDALIA.Module.ClothingERP.Models;
+using PrOrder = TORDALIA.Module.ClothingERP.Models.PrOrder;
 
 namespace RALDAREN.WinFramework.Module.Production.Dialogs
 {
