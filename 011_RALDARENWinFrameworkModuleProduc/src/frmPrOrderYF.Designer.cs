@@ -178,12 +178,12 @@ namespace RALDAREN.WinFramework.Module.Production
             this.panelControl2.Controls.Add(this.btn_Search);
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(1068, 82);
+            this.panelControl2.Size = new System.Drawing.Size(1068, 90);
             // 
             // btn_Search
             // 
             this.btn_Search.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_Search.Location = new System.Drawing.Point(850, 14);
+            this.btn_Search.Location = new System.Drawing.Point(690, 14);
             this.btn_Search.Name = "btn_Search";
             this.btn_Search.Size = new System.Drawing.Size(110, 50);
             this.btn_Search.Text = "查找";
@@ -192,7 +192,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // btn_Clear
             // 
             this.btn_Clear.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_Clear.Location = new System.Drawing.Point(966, 14);
+            this.btn_Clear.Location = new System.Drawing.Point(806, 14);
             this.btn_Clear.Name = "btn_Clear";
             this.btn_Clear.Size = new System.Drawing.Size(110, 50);
             this.btn_Clear.Text = "清空";
@@ -214,15 +214,15 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControl2.Controls.Add(this.txts_CustomerCode);
             this.layoutControl2.Controls.Add(this.txts_CustomerName);
             this.layoutControl2.Controls.Add(this.txts_ProductCode);
-            this.layoutControl2.Location = new System.Drawing.Point(78, 9);
+            this.layoutControl2.Location = new System.Drawing.Point(78, 5);
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControl2.Root = this.layoutControlGroup1;
-            this.layoutControl2.Size = new System.Drawing.Size(760, 60);
+            this.layoutControl2.Size = new System.Drawing.Size(600, 75);
             // 
             // txts_DocNo
             // 
             this.txts_DocNo.Name = "txts_DocNo";
-            this.txts_DocNo.Size = new System.Drawing.Size(110, 20);
+            this.txts_DocNo.Size = new System.Drawing.Size(70, 20);
             this.txts_DocNo.StyleController = this.layoutControl2;
             this.txts_DocNo.TabIndex = 0;
             this.txts_DocNo.EditValueChanged += new System.EventHandler(this.txts_DocNo_EditValueChanged);
@@ -233,7 +233,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.txts_StartDate.Name = "txts_StartDate";
             this.txts_StartDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txts_StartDate.Size = new System.Drawing.Size(110, 20);
+            this.txts_StartDate.Size = new System.Drawing.Size(70, 20);
             this.txts_StartDate.StyleController = this.layoutControl2;
             this.txts_StartDate.TabIndex = 1;
             // 
@@ -243,14 +243,14 @@ namespace RALDAREN.WinFramework.Module.Production
             this.txts_EndDate.Name = "txts_EndDate";
             this.txts_EndDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txts_EndDate.Size = new System.Drawing.Size(110, 20);
+            this.txts_EndDate.Size = new System.Drawing.Size(70, 20);
             this.txts_EndDate.StyleController = this.layoutControl2;
             this.txts_EndDate.TabIndex = 2;
             // 
             // txts_BatchNo
             // 
             this.txts_BatchNo.Name = "txts_BatchNo";
-            this.txts_BatchNo.Size = new System.Drawing.Size(110, 20);
+            this.txts_BatchNo.Size = new System.Drawing.Size(70, 20);
             this.txts_BatchNo.StyleController = this.layoutControl2;
             this.txts_BatchNo.TabIndex = 3;
             // 
@@ -259,7 +259,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.txts_CustomerCode.Name = "txts_CustomerCode";
             this.txts_CustomerCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.txts_CustomerCode.Size = new System.Drawing.Size(110, 20);
+            this.txts_CustomerCode.Size = new System.Drawing.Size(70, 20);
             this.txts_CustomerCode.StyleController = this.layoutControl2;
             this.txts_CustomerCode.TabIndex = 4;
             this.txts_CustomerCode.OnSelectChanged += new System.Action<TORDALIA.Module.ClothingERP.Model.Customer.SearchListItem>(this.txts_CustomerCode_OnSelectChanged);
@@ -267,14 +267,14 @@ namespace RALDAREN.WinFramework.Module.Production
             // txts_CustomerName
             // 
             this.txts_CustomerName.Name = "txts_CustomerName";
-            this.txts_CustomerName.Size = new System.Drawing.Size(110, 20);
+            this.txts_CustomerName.Size = new System.Drawing.Size(70, 20);
             this.txts_CustomerName.StyleController = this.layoutControl2;
             this.txts_CustomerName.TabIndex = 5;
             // 
             // txts_ProductCode
             // 
             this.txts_ProductCode.Name = "txts_ProductCode";
-            this.txts_ProductCode.Size = new System.Drawing.Size(110, 20);
+            this.txts_ProductCode.Size = new System.Drawing.Size(70, 20);
             this.txts_ProductCode.StyleController = this.layoutControl2;
             this.txts_ProductCode.TabIndex = 6;
             // 
@@ -290,7 +290,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem1,
             this.layoutControlItem10});
             this.layoutControlGroup1.Name = "Root";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(760, 60);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(600, 75);
             this.layoutControlGroup1.TextVisible = false;
             // 
             // layoutControlItem2
@@ -298,34 +298,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem2.Control = this.txts_DocNo;
             this.layoutControlItem2.Location = new System.Drawing.Point(0, 0);
             this.layoutControlItem2.Name = "layoutControlItem2";
-            this.layoutControlItem2.Size = new System.Drawing.Size(190, 30);
+            this.layoutControlItem2.Size = new System.Drawing.Size(150, 30);
             this.layoutControlItem2.Text = "单号";
             this.layoutControlItem2.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem7
             // 
             this.layoutControlItem7.Control = this.txts_StartDate;
-            this.layoutControlItem7.Location = new System.Drawing.Point(190, 0);
+            this.layoutControlItem7.Location = new System.Drawing.Point(150, 0);
             this.layoutControlItem7.Name = "layoutControlItem7";
-            this.layoutControlItem7.Size = new System.Drawing.Size(190, 30);
+            this.layoutControlItem7.Size = new System.Drawing.Size(150, 30);
             this.layoutControlItem7.Text = "单据日期";
             this.layoutControlItem7.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem8
             // 
             this.layoutControlItem8.Control = this.txts_EndDate;
-            this.layoutControlItem8.Location = new System.Drawing.Point(380, 0);
+            this.layoutControlItem8.Location = new System.Drawing.Point(300, 0);
             this.layoutControlItem8.Name = "layoutControlItem8";
-            this.layoutControlItem8.Size = new System.Drawing.Size(190, 30);
+            this.layoutControlItem8.Size = new System.Drawing.Size(150, 30);
             this.layoutControlItem8.Text = "截止日期";
             this.layoutControlItem8.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem4
             // 
             this.layoutControlItem4.Control = this.txts_BatchNo;
-            this.layoutControlItem4.Location = new System.Drawing.Point(570, 0);
+            this.layoutControlItem4.Location = new System.Drawing.Point(450, 0);
             this.layoutControlItem4.Name = "layoutControlItem4";
-            this.layoutControlItem4.Size = new System.Drawing.Size(190, 30);
+            this.layoutControlItem4.Size = new System.Drawing.Size(150, 30);
             this.layoutControlItem4.Text = "批次号";
             this.layoutControlItem4.TextSize = new System.Drawing.Size(48, 14);
             // 
@@ -334,25 +334,25 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem5.Control = this.txts_CustomerCode;
             this.layoutControlItem5.Location = new System.Drawing.Point(0, 30);
             this.layoutControlItem5.Name = "layoutControlItem5";
-            this.layoutControlItem5.Size = new System.Drawing.Size(190, 30);
+            this.layoutControlItem5.Size = new System.Drawing.Size(150, 30);
             this.layoutControlItem5.Text = "客户编号";
             this.layoutControlItem5.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem1
             // 
             this.layoutControlItem1.Control = this.txts_CustomerName;
-            this.layoutControlItem1.Location = new System.Drawing.Point(190, 30);
+            this.layoutControlItem1.Location = new System.Drawing.Point(150, 30);
             this.layoutControlItem1.Name = "layoutControlItem1";
-            this.layoutControlItem1.Size = new System.Drawing.Size(190, 30);
+            this.layoutControlItem1.Size = new System.Drawing.Size(150, 30);
             this.layoutControlItem1.Text = "客户名称";
             this.layoutControlItem1.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem10
             // 
             this.layoutControlItem10.Control = this.txts_ProductCode;
-            this.layoutControlItem10.Location = new System.Drawing.Point(380, 30);
+            this.layoutControlItem10.Location = new System.Drawing.Point(300, 30);
             this.layoutControlItem10.Name = "layoutControlItem10";
-            this.layoutControlItem10.Size = new System.Drawing.Size(190, 30);
+            this.layoutControlItem10.Size = new System.Drawing.Size(150, 30);
             this.layoutControlItem10.Text = "款号";
             this.layoutControlItem10.TextSize = new System.Drawing.Size(48, 14);
             // 
@@ -672,7 +672,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.panelControl3.Controls.Add(this.tableLayoutPanel1);
             this.panelControl3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl3.Name = "panelControl3";
-            this.panelControl3.Size = new System.Drawing.Size(1068, 185);
+            this.panelControl3.Size = new System.Drawing.Size(1068, 195);
             // 
             // tableLayoutPanel1
             // 
@@ -706,13 +706,13 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.Root;
-            this.layoutControl1.Size = new System.Drawing.Size(960, 175);
+            this.layoutControl1.Size = new System.Drawing.Size(800, 175);
             // 
             // txtDocNo
             // 
             this.txtDocNo.Name = "txtDocNo";
             this.txtDocNo.Properties.NullValuePrompt = "*自动生成*";
-            this.txtDocNo.Size = new System.Drawing.Size(160, 20);
+            this.txtDocNo.Size = new System.Drawing.Size(120, 20);
             this.txtDocNo.StyleController = this.layoutControl1;
             this.txtDocNo.TabIndex = 0;
             // 
@@ -724,7 +724,7 @@ namespace RALDAREN.WinFramework.Module.Production
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.txtDocDate.Properties.Appearance.BackColor = System.Drawing.Color.Honeydew;
             this.txtDocDate.Properties.Appearance.Options.UseBackColor = true;
-            this.txtDocDate.Size = new System.Drawing.Size(160, 20);
+            this.txtDocDate.Size = new System.Drawing.Size(120, 20);
             this.txtDocDate.StyleController = this.layoutControl1;
             this.txtDocDate.TabIndex = 1;
             // 
@@ -734,14 +734,14 @@ namespace RALDAREN.WinFramework.Module.Production
             this.txtDeliveryDate.Name = "txtDeliveryDate";
             this.txtDeliveryDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtDeliveryDate.Size = new System.Drawing.Size(160, 20);
+            this.txtDeliveryDate.Size = new System.Drawing.Size(120, 20);
             this.txtDeliveryDate.StyleController = this.layoutControl1;
             this.txtDeliveryDate.TabIndex = 2;
             // 
             // txtBatchNo
             // 
             this.txtBatchNo.Name = "txtBatchNo";
-            this.txtBatchNo.Size = new System.Drawing.Size(160, 20);
+            this.txtBatchNo.Size = new System.Drawing.Size(120, 20);
             this.txtBatchNo.StyleController = this.layoutControl1;
             this.txtBatchNo.TabIndex = 3;
             // 
@@ -752,7 +752,7 @@ namespace RALDAREN.WinFramework.Module.Production
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.txtCustomerCode.Properties.Appearance.BackColor = System.Drawing.Color.Honeydew;
             this.txtCustomerCode.Properties.Appearance.Options.UseBackColor = true;
-            this.txtCustomerCode.Size = new System.Drawing.Size(160, 20);
+            this.txtCustomerCode.Size = new System.Drawing.Size(120, 20);
             this.txtCustomerCode.StyleController = this.layoutControl1;
             this.txtCustomerCode.TabIndex = 4;
             this.txtCustomerCode.OnSelectChanged += new System.Action<TORDALIA.Module.ClothingERP.Model.Customer.SearchListItem>(this.txtCustomerCode_OnSelectChanged);
@@ -760,7 +760,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // txtCustomerName
             // 
             this.txtCustomerName.Name = "txtCustomerName";
-            this.txtCustomerName.Size = new System.Drawing.Size(400, 20);
+            this.txtCustomerName.Size = new System.Drawing.Size(320, 20);
             this.txtCustomerName.StyleController = this.layoutControl1;
             this.txtCustomerName.TabIndex = 5;
             // 
@@ -769,7 +769,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.txtRefDocNo.Name = "txtRefDocNo";
             this.txtRefDocNo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.txtRefDocNo.Size = new System.Drawing.Size(160, 20);
+            this.txtRefDocNo.Size = new System.Drawing.Size(120, 20);
             this.txtRefDocNo.StyleController = this.layoutControl1;
             this.txtRefDocNo.TabIndex = 6;
             this.txtRefDocNo.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtRefDocNo_ButtonClick);
@@ -779,7 +779,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.txtProductCode.Name = "txtProductCode";
             this.txtProductCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.txtProductCode.Size = new System.Drawing.Size(160, 20);
+            this.txtProductCode.Size = new System.Drawing.Size(120, 20);
             this.txtProductCode.StyleController = this.layoutControl1;
             this.txtProductCode.TabIndex = 7;
             this.txtProductCode.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtProductCode_ButtonClick);
@@ -788,21 +788,21 @@ namespace RALDAREN.WinFramework.Module.Production
             // txtProductName
             // 
             this.txtProductName.Name = "txtProductName";
-            this.txtProductName.Size = new System.Drawing.Size(160, 20);
+            this.txtProductName.Size = new System.Drawing.Size(120, 20);
             this.txtProductName.StyleController = this.layoutControl1;
             this.txtProductName.TabIndex = 8;
             // 
             // txtProduct_Status
             // 
             this.txtProduct_Status.Name = "txtProduct_Status";
-            this.txtProduct_Status.Size = new System.Drawing.Size(160, 20);
+            this.txtProduct_Status.Size = new System.Drawing.Size(120, 20);
             this.txtProduct_Status.StyleController = this.layoutControl1;
             this.txtProduct_Status.TabIndex = 9;
             // 
             // txtCaiJianBanZu
             // 
             this.txtCaiJianBanZu.Name = "txtCaiJianBanZu";
-            this.txtCaiJianBanZu.Size = new System.Drawing.Size(160, 20);
+            this.txtCaiJianBanZu.Size = new System.Drawing.Size(120, 20);
             this.txtCaiJianBanZu.StyleController = this.layoutControl1;
             this.txtCaiJianBanZu.TabIndex = 10;
             // 
@@ -812,28 +812,28 @@ namespace RALDAREN.WinFramework.Module.Production
             this.txtStandardQuantity.Properties.MaskSettings.Set("mask", "d");
             this.txtStandardQuantity.Validating += new System.ComponentModel.CancelEventHandler(this.txtStandardQuantity_Validating);
             this.txtStandardQuantity.Validated += new System.EventHandler(this.txtStandardQuantity_Validated);
-            this.txtStandardQuantity.Size = new System.Drawing.Size(160, 20);
+            this.txtStandardQuantity.Size = new System.Drawing.Size(120, 20);
             this.txtStandardQuantity.StyleController = this.layoutControl1;
             this.txtStandardQuantity.TabIndex = 11;
             // 
             // txtCuttingMachine
             // 
             this.txtCuttingMachine.Name = "txtCuttingMachine";
-            this.txtCuttingMachine.Size = new System.Drawing.Size(160, 20);
+            this.txtCuttingMachine.Size = new System.Drawing.Size(120, 20);
             this.txtCuttingMachine.StyleController = this.layoutControl1;
             this.txtCuttingMachine.TabIndex = 12;
             // 
             // txtTotalQty
             // 
             this.txtTotalQty.Name = "txtTotalQty";
-            this.txtTotalQty.Size = new System.Drawing.Size(160, 20);
+            this.txtTotalQty.Size = new System.Drawing.Size(120, 20);
             this.txtTotalQty.StyleController = this.layoutControl1;
             this.txtTotalQty.TabIndex = 13;
             // 
             // txtRemark
             // 
             this.txtRemark.Name = "txtRemark";
-            this.txtRemark.Size = new System.Drawing.Size(880, 20);
+            this.txtRemark.Size = new System.Drawing.Size(720, 20);
             this.txtRemark.StyleController = this.layoutControl1;
             this.txtRemark.TabIndex = 14;
             // 
@@ -858,7 +858,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemRemark,
             this.emptySpaceItem1});
             this.Root.Name = "Root";
-            this.Root.Size = new System.Drawing.Size(960, 175);
+            this.Root.Size = new System.Drawing.Size(800, 175);
             this.Root.TextVisible = false;
             // 
             // layitemDocNo
@@ -866,34 +866,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemDocNo.Control = this.txtDocNo;
             this.layitemDocNo.Location = new System.Drawing.Point(0, 0);
             this.layitemDocNo.Name = "layitemDocNo";
-            this.layitemDocNo.Size = new System.Drawing.Size(240, 30);
+            this.layitemDocNo.Size = new System.Drawing.Size(200, 30);
             this.layitemDocNo.Text = "单号";
             this.layitemDocNo.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layitemDocDate
             // 
             this.layitemDocDate.Control = this.txtDocDate;
-            this.layitemDocDate.Location = new System.Drawing.Point(240, 0);
+            this.layitemDocDate.Location = new System.Drawing.Point(200, 0);
             this.layitemDocDate.Name = "layitemDocDate";
-            this.layitemDocDate.Size = new System.Drawing.Size(240, 30);
+            this.layitemDocDate.Size = new System.Drawing.Size(200, 30);
             this.layitemDocDate.Text = "单据日期";
             this.layitemDocDate.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem6
             // 
             this.layoutControlItem6.Control = this.txtDeliveryDate;
-            this.layoutControlItem6.Location = new System.Drawing.Point(480, 0);
+            this.layoutControlItem6.Location = new System.Drawing.Point(400, 0);
             this.layoutControlItem6.Name = "layoutControlItem6";
-            this.layoutControlItem6.Size = new System.Drawing.Size(240, 30);
+            this.layoutControlItem6.Size = new System.Drawing.Size(200, 30);
             this.layoutControlItem6.Text = "交货日期";
             this.layoutControlItem6.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layitemBatchNo
             // 
             this.layitemBatchNo.Control = this.txtBatchNo;
-            this.layitemBatchNo.Location = new System.Drawing.Point(720, 0);
+            this.layitemBatchNo.Location = new System.Drawing.Point(600, 0);
             this.layitemBatchNo.Name = "layitemBatchNo";
-            this.layitemBatchNo.Size = new System.Drawing.Size(240, 30);
+            this.layitemBatchNo.Size = new System.Drawing.Size(200, 30);
             this.layitemBatchNo.Text = "批次号";
             this.layitemBatchNo.TextSize = new System.Drawing.Size(48, 14);
             // 
@@ -902,25 +902,25 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem3.Control = this.txtCustomerCode;
             this.layoutControlItem3.Location = new System.Drawing.Point(0, 30);
             this.layoutControlItem3.Name = "layoutControlItem3";
-            this.layoutControlItem3.Size = new System.Drawing.Size(240, 30);
+            this.layoutControlItem3.Size = new System.Drawing.Size(200, 30);
             this.layoutControlItem3.Text = "客户编号";
             this.layoutControlItem3.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layitemCustomerName
             // 
             this.layitemCustomerName.Control = this.txtCustomerName;
-            this.layitemCustomerName.Location = new System.Drawing.Point(240, 30);
+            this.layitemCustomerName.Location = new System.Drawing.Point(200, 30);
             this.layitemCustomerName.Name = "layitemCustomerName";
-            this.layitemCustomerName.Size = new System.Drawing.Size(480, 30);
+            this.layitemCustomerName.Size = new System.Drawing.Size(400, 30);
             this.layitemCustomerName.Text = "客户名称";
             this.layitemCustomerName.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem13
             // 
             this.layoutControlItem13.Control = this.txtRefDocNo;
-            this.layoutControlItem13.Location = new System.Drawing.Point(720, 30);
+            this.layoutControlItem13.Location = new System.Drawing.Point(600, 30);
             this.layoutControlItem13.Name = "layoutControlItem13";
-            this.layoutControlItem13.Size = new System.Drawing.Size(240, 30);
+            this.layoutControlItem13.Size = new System.Drawing.Size(200, 30);
             this.layoutControlItem13.Text = "客户订单";
             this.layoutControlItem13.TextSize = new System.Drawing.Size(48, 14);
             // 
@@ -929,34 +929,34 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem11.Control = this.txtProductCode;
             this.layoutControlItem11.Location = new System.Drawing.Point(0, 60);
             this.layoutControlItem11.Name = "layoutControlItem11";
-            this.layoutControlItem11.Size = new System.Drawing.Size(240, 30);
+            this.layoutControlItem11.Size = new System.Drawing.Size(200, 30);
             this.layoutControlItem11.Text = "款号";
             this.layoutControlItem11.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem12
             // 
             this.layoutControlItem12.Control = this.txtProductName;
-            this.layoutControlItem12.Location = new System.Drawing.Point(240, 60);
+            this.layoutControlItem12.Location = new System.Drawing.Point(200, 60);
             this.layoutControlItem12.Name = "layoutControlItem12";
-            this.layoutControlItem12.Size = new System.Drawing.Size(240, 30);
+            this.layoutControlItem12.Size = new System.Drawing.Size(200, 30);
             this.layoutControlItem12.Text = "品名";
             this.layoutControlItem12.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layitemProduct_Status
             // 
             this.layitemProduct_Status.Control = this.txtProduct_Status;
-            this.layitemProduct_Status.Location = new System.Drawing.Point(480, 60);
+            this.layitemProduct_Status.Location = new System.Drawing.Point(400, 60);
             this.layitemProduct_Status.Name = "layitemProduct_Status";
-            this.layitemProduct_Status.Size = new System.Drawing.Size(240, 30);
+            this.layitemProduct_Status.Size = new System.Drawing.Size(200, 30);
             this.layitemProduct_Status.Text = "产品状态";
             this.layitemProduct_Status.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layoutControlItem9
             // 
             this.layoutControlItem9.Control = this.txtCaiJianBanZu;
-            this.layoutControlItem9.Location = new System.Drawing.Point(720, 60);
+            this.layoutControlItem9.Location = new System.Drawing.Point(600, 60);
             this.layoutControlItem9.Name = "layoutControlItem9";
-            this.layoutControlItem9.Size = new System.Drawing.Size(240, 30);
+            this.layoutControlItem9.Size = new System.Drawing.Size(200, 30);
             this.layoutControlItem9.Text = "裁剪班组";
             this.layoutControlItem9.TextSize = new System.Drawing.Size(48, 14);
             // 
@@ -965,25 +965,25 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemStandardQuantity.Control = this.txtStandardQuantity;
             this.layitemStandardQuantity.Location = new System.Drawing.Point(0, 90);
             this.layitemStandardQuantity.Name = "layitemStandardQuantity";
-            this.layitemStandardQuantity.Size = new System.Drawing.Size(240, 30);
+            this.layitemStandardQuantity.Size = new System.Drawing.Size(200, 30);
             this.layitemStandardQuantity.Text = "标准扎数";
             this.layitemStandardQuantity.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layitemCuttingMachine
             // 
             this.layitemCuttingMachine.Control = this.txtCuttingMachine;
-            this.layitemCuttingMachine.Location = new System.Drawing.Point(240, 90);
+            this.layitemCuttingMachine.Location = new System.Drawing.Point(200, 90);
             this.layitemCuttingMachine.Name = "layitemCuttingMachine";
-            this.layitemCuttingMachine.Size = new System.Drawing.Size(240, 30);
+            this.layitemCuttingMachine.Size = new System.Drawing.Size(200, 30);
             this.layitemCuttingMachine.Text = "裁床号";
             this.layitemCuttingMachine.TextSize = new System.Drawing.Size(48, 14);
             // 
             // layitemTotalQty
             // 
             this.layitemTotalQty.Control = this.txtTotalQty;
-            this.layitemTotalQty.Location = new System.Drawing.Point(480, 90);
+            this.layitemTotalQty.Location = new System.Drawing.Point(400, 90);
             this.layitemTotalQty.Name = "layitemTotalQty";
-            this.layitemTotalQty.Size = new System.Drawing.Size(240, 30);
+            this.layitemTotalQty.Size = new System.Drawing.Size(200, 30);
             this.layitemTotalQty.Text = "总数量";
             this.layitemTotalQty.TextSize = new System.Drawing.Size(48, 14);
             // 
@@ -992,15 +992,15 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemRemark.Control = this.txtRemark;
             this.layitemRemark.Location = new System.Drawing.Point(0, 120);
             this.layitemRemark.Name = "layitemRemark";
-            this.layitemRemark.Size = new System.Drawing.Size(960, 50);
+            this.layitemRemark.Size = new System.Drawing.Size(800, 50);
             this.layitemRemark.Text = "备注说明";
             this.layitemRemark.TextSize = new System.Drawing.Size(48, 14);
             // 
             // emptySpaceItem1
             // 
-            this.emptySpaceItem1.Location = new System.Drawing.Point(720, 90);
+            this.emptySpaceItem1.Location = new System.Drawing.Point(600, 90);
             this.emptySpaceItem1.Name = "emptySpaceItem1";
-            this.emptySpaceItem1.Size = new System.Drawing.Size(240, 30);
+            this.emptySpaceItem1.Size = new System.Drawing.Size(200, 30);
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             // 
             // btn_refreshProcess
@@ -1059,6 +1059,8 @@ namespace RALDAREN.WinFramework.Module.Production
             this.btnColor,
             this.btnSize});
             this.gcDetail_Orders.UseEmbeddedNavigator = true;
+            this.gcDetail_Orders.EmbeddedNavigator.Buttons.CustomButtons.Add(new DevExpress.XtraEditors.NavigatorCustomButton { Hint = "万能单", Tag = "wannengdan" });
+            this.gcDetail_Orders.EmbeddedNavigator.Buttons.CustomButtons.Add(new DevExpress.XtraEditors.NavigatorCustomButton { Hint = "客户订单", Tag = "kehudingdan" });
             this.gcDetail_Orders.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvDetail_Orders});
             // 
