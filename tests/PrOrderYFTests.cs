@@ -181,7 +181,7 @@ namespace ERP.Tests
                     System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(qty, 1, false);
                     typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0) });
-                    DevExpress.Utils.Menu.DXMenuItem item = menu.Items.First(i => i.Caption == "修改数量");
+                    DevExpress.Utils.Menu.DXMenuItem item = menu.Items.Single(i => i.Caption == "修改数量");
                     typeof(DevExpress.Utils.Menu.DXMenuItem).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null);
 
                     PrOrder.DataDetail detail = _bll.GetDataDetail(new Req_ByID { Id = saved.RowID });

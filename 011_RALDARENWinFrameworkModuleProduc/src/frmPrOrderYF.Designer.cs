@@ -178,12 +178,12 @@ namespace RALDAREN.WinFramework.Module.Production
             this.panelControl2.Controls.Add(this.btn_Search);
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(1068, 90);
+            this.panelControl2.Size = new System.Drawing.Size(1068, 95);
             // 
             // btn_Search
             // 
             this.btn_Search.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_Search.Location = new System.Drawing.Point(690, 14);
+            this.btn_Search.Location = new System.Drawing.Point(730, 14);
             this.btn_Search.Name = "btn_Search";
             this.btn_Search.Size = new System.Drawing.Size(110, 50);
             this.btn_Search.Text = "查找";
@@ -192,7 +192,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // btn_Clear
             // 
             this.btn_Clear.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_Clear.Location = new System.Drawing.Point(806, 14);
+            this.btn_Clear.Location = new System.Drawing.Point(846, 14);
             this.btn_Clear.Name = "btn_Clear";
             this.btn_Clear.Size = new System.Drawing.Size(110, 50);
             this.btn_Clear.Text = "清空";
@@ -217,7 +217,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControl2.Location = new System.Drawing.Point(78, 5);
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControl2.Root = this.layoutControlGroup1;
-            this.layoutControl2.Size = new System.Drawing.Size(600, 75);
+            this.layoutControl2.Size = new System.Drawing.Size(640, 85);
             // 
             // txts_DocNo
             // 
@@ -290,7 +290,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem1,
             this.layoutControlItem10});
             this.layoutControlGroup1.Name = "Root";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(600, 75);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(600, 60);
             this.layoutControlGroup1.TextVisible = false;
             // 
             // layoutControlItem2
@@ -706,7 +706,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.Root;
-            this.layoutControl1.Size = new System.Drawing.Size(800, 175);
+            this.layoutControl1.Size = new System.Drawing.Size(840, 200);
             // 
             // txtDocNo
             // 

@@ -182,10 +182,10 @@ namespace RALDAREN.WinFramework.Module.Production
             // matches the server's date.
             this.serverTime = new BllCommonData().GetServerTime();
 
-            // Only the third view in this registration, gvDetail_Order_Process, gets the row menu
+            // Only the fourth view in this registration, gvDetail_Order_Process, gets the row menu
             // handler; the basket view is registered again on the next line so it gets the handler
             // as well.
-            GridViewCommonPopupMenu.Register(gvMainData, gvDetail_Orders, gvDetail_Order_Basket, gvDetail_Order_Process)[2].PopupMenuShowing += FrmPrOrder_PopupMenuShowing;
+            GridViewCommonPopupMenu.Register(gvMainData, gvDetail_Orders, gvDetail_Order_Basket, gvDetail_Order_Process)[3].PopupMenuShowing += FrmPrOrder_PopupMenuShowing;
             GridViewCommonPopupMenu.Register(gvDetail_Order_Basket).PopupMenuShowing += FrmPrOrder_PopupMenuShowing;
 
             GridControlEmbeddedNavigatorHelper.Regeister(this.gvDetail_Orders, (options) =>
