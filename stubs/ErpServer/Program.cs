@@ -52,6 +52,13 @@ namespace ErpServer
             "winform/ModuleUpdate", "ClothingERP/WorkOrder"
         };
 
+        // Actions that list another entity's rows: the roles that the seed holds beside the entity asked.
+        static readonly Dictionary<string, string> ReadsOf = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["ClothingERP/Employee/GetRoleData"] = "ClothingERP/EmployeeRole",
+            ["winform/CommonData/GeyRoleList"] = "winform/Role",
+        };
+
         static void Main(string[] args)
         {
             int port = int.Parse(args[0]);
@@ -137,7 +144,16 @@ namespace ErpServer
                     lock (Sync)
                     {
                         if (auth.StartsWith("Bearer ", IgnoreCase) && Tokens.TryGetValue(auth.Substring(7).Trim(), out var who))
-                            json = Envelope(0, "", Dispatch(seg[1], seg[2], seg[3], input, posted, who));
+                        {
+                            try
+                            {
+                                json = Envelope(0, "", Dispatch(seg[1], seg[2], seg[3], input, posted, who));
+                            }
+                            catch (Refusal refusal)
+                            {
+                                json = Envelope(1, refusal.Message, null);
+                            }
+                        }
                     }
                     if (json == null)
                         Reply(ctx, 401, Envelope(401, "Missing or unknown token.", null));
@@ -149,6 +165,12 @@ namespace ErpServer
             {
                 try { Reply(ctx, 500, Envelope(500, ex.Message, null)); } catch { }
             }
+        }
+
+        // A request the backend refuses: answered with an error envelope carrying the message.
+        class Refusal : Exception
+        {
+            public Refusal(string message) : base(message) { }
         }
 
         static JToken Login(JObject input)
@@ -168,6 +190,8 @@ namespace ErpServer
         static JToken Dispatch(string area, string entity, string action, JObject input, JToken posted, (JObject User, JObject Business) who)
         {
             string name = area + "/" + entity;
+            if (ReadsOf.TryGetValue(name + "/" + action, out string other))
+                return new JArray(Filter(Rows(other), input).Select(r => r.DeepClone()));
             string key = Eq(entity, "LoomDevices") || Eq(entity, "DeviceStop") ? "ID" : "RowID";
             List<JObject> rows = Rows(name);
             JObject body = posted as JObject ?? new JObject();
@@ -193,10 +217,22 @@ namespace ErpServer
                 }
                 return true;
             }
+            // An approved document is neither changed nor deleted until it is unapproved.
+            if (row != null && Str(row["FlagApp"]) == "Y" && Kinds.TryGetValue(action, out string change) && (change == "update" || change == "delete"))
+                throw new Refusal(change == "update" ? "单据已审核，无法执行修改！" : "单据已审核，无法执行删除！");
             // An action computed from the stored rows: a method named {Entity}_{Action} in a partial file of this class.
             MethodInfo computed = typeof(Program).GetMethod(entity + "_" + action, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
             if (computed != null)
-                return (JToken)computed.Invoke(null, new object[] { input, posted, who.User });
+            {
+                try
+                {
+                    return (JToken)computed.Invoke(null, new object[] { input, posted, who.User });
+                }
+                catch (TargetInvocationException ex) when (ex.InnerException is Refusal)
+                {
+                    throw ex.InnerException;
+                }
+            }
             if (!Kinds.TryGetValue(action, out string kind))
                 kind = action.IndexOf("Report", IgnoreCase) >= 0 || Eq(entity, "ReportCenter") ? "empty" : "list";
 
@@ -215,6 +251,13 @@ namespace ErpServer
                     // A null field is left out, so a read model's non-nullable member keeps its default.
                     foreach (JProperty p in rec.Properties().Where(p => p.Value.Type == JTokenType.Null).ToList())
                         p.Remove();
+                    // A code or document number that the client leaves empty (or copies) is the server's to give.
+                    foreach (string field in new[] { "DocNo", entity + "Code" })
+                    {
+                        JProperty given = body.Property(field, IgnoreCase);
+                        if (kind == "create" ? given != null && Str(given.Value) == null : rec.Property(field, IgnoreCase) != null && given == null)
+                            rec[given?.Name ?? rec.Property(field, IgnoreCase).Name] = NextNumber(rows, field, entity);
+                    }
                     rec[key] = NewId();
                     // A new document is not approved: a blank FlagApp, as UnApproval leaves it.
                     if (rec["FlagApp"] == null)
@@ -271,7 +314,7 @@ namespace ErpServer
                     return result;
                 }
                 case "last":
-                    return Filter(rows, input).LastOrDefault() ?? new JObject();
+                    return Filter(rows, input, entity).LastOrDefault() ?? new JObject();
                 case "object":
                     return new JObject();
                 case "empty":
@@ -292,21 +335,53 @@ namespace ErpServer
                 case "today":
                     return DateTime.Today.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
                 default:
-                    return new JArray(Filter(rows, input).Select(r => r.DeepClone()));
+                    return new JArray(Filter(rows, input, entity).Select(r => r.DeepClone()));
             }
         }
 
         // Rows whose fields contain each non-empty string field of the request (case-insensitive), and whose
-        // DocDate lies between StartDate and EndDate. Request fields the rows don't have are ignored.
-        static IEnumerable<JObject> Filter(List<JObject> rows, JObject input)
+        // DocDate lies between StartDate and EndDate. A request's `code` that the rows don't hold is the
+        // entity's keyword: its code, name or pinyin. Other request fields the rows don't have are ignored.
+        static IEnumerable<JObject> Filter(List<JObject> rows, JObject input, string entity = null)
         {
             DateTime? from = Date(Get(input, "StartDate")), to = Date(Get(input, "EndDate"));
             var terms = input.Properties()
                 .Where(p => p.Value.Type == JTokenType.String && Str(p.Value) != null && !Eq(p.Name, "StartDate") && !Eq(p.Name, "EndDate"))
                 .ToList();
             return rows.Where(r =>
-                terms.All(t => !(Get(r, t.Name) is JValue v) || (Str(v) ?? "").IndexOf(Str(t.Value), IgnoreCase) >= 0)
+                terms.All(t => Get(r, t.Name) is JValue v ? Contains(v, Str(t.Value))
+                    : entity == null || !Eq(t.Name, "code") || new[] { entity + "Code", entity + "Name", "PinyinCode" }.Any(f => Get(r, f) is JValue w && Contains(w, Str(t.Value))))
                 && (!(Date(Get(r, "DocDate")) is DateTime d) || ((from == null || d.Date >= from.Value.Date) && (to == null || d.Date <= to.Value.Date))));
+        }
+
+        static bool Contains(JValue field, string term) => (Str(field) ?? "").IndexOf(term, IgnoreCase) >= 0;
+
+        // The next document number (today's date and a sequence: 20261213001), or the next code after the
+        // highest one stored, with its prefix and width (M005 -> M006; the first is the entity's initial and 0001).
+        static string NextNumber(List<JObject> rows, string field, string entity)
+        {
+            bool doc = Eq(field, "DocNo");
+            string prefix = doc ? DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture) : entity.Substring(0, 1).ToUpperInvariant();
+            int width = doc ? 3 : 4;
+            long last = 0;
+            foreach (string code in rows.Select(r => Str(Get(r, field))).Where(c => c != null))
+            {
+                Match m = Regex.Match(code, @"^(.*?)(\d+)$");
+                if (m.Success && (!doc || m.Groups[1].Value == "" && code.StartsWith(prefix) && code.Length == prefix.Length + width))
+                {
+                    long n = long.Parse(doc ? code.Substring(prefix.Length) : m.Groups[2].Value, CultureInfo.InvariantCulture);
+                    if (n > last)
+                    {
+                        last = n;
+                        if (!doc)
+                        {
+                            prefix = m.Groups[1].Value;
+                            width = m.Groups[2].Value.Length;
+                        }
+                    }
+                }
+            }
+            return prefix + (last + 1).ToString(new string('0', width), CultureInfo.InvariantCulture);
         }
 
         static void FileServer(HttpListenerContext ctx, string[] seg, JObject input, byte[] body)
