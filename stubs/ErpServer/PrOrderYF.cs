@@ -2,7 +2,6 @@
 // its basket quantities (/PrOrder/UpdateBasketQty) and the customer-order choosers it opens (/WorkPrice/GetDialogChooseOrder*).
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 
@@ -16,8 +15,7 @@ namespace ErpServer
         {
             var rec = (JObject)posted.DeepClone();
             rec["RowID"] = NewId();
-            string day = DateTime.Now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
-            rec["DocNo"] = "YF" + day + (Rows(PrOrderYF).Count(r => (Str(r["DocNo"]) ?? "").StartsWith("YF" + day)) + 1).ToString("000");
+            rec["DocNo"] = NextNumber(Rows(PrOrderYF), "DocNo", "PrOrderYF");
             rec["FlagApp"] = "";
             Stamp(rec, user, "Create", true);
             Rows(PrOrderYF).Add(SaveOrder(rec, user));
