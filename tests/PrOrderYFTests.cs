@@ -113,6 +113,10 @@ namespace ERP.Tests
 
                     Ui.ClickMenu(form, "反审核");
                     Assert.Equal("", _bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp ?? "");
+                    Ui.Find<DevExpress.XtraTab.XtraTabControl>(form, "tc_Data").SelectedTabPage = Ui.Find<DevExpress.XtraTab.XtraTabPage>(form, "tp_Search");
+                    Ui.Find<TextEdit>(form, "txts_DocNo").Text = detail.DocNo;
+                    Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
+                    Assert.Equal(new[] { saved.RowID }, ((IEnumerable)((BindingSource)Ui.Find<GridControl>(form, "gcMainData").DataSource).List).Cast<PrOrder.DataListItem>().Select(r => r.RowID));
                     Ui.ClickMenu(form, "删除");
                 }
             }, ChooseAllOrAccept);

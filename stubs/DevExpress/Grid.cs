@@ -72,6 +72,7 @@ namespace DevExpress.XtraGrid
             Grid.DoubleClick += (s, e) => View?.RaiseDoubleClick(e);
             Grid.KeyDown += (s, e) => View?.RaiseKeyDown(e);
             Grid.DataBindingComplete += (s, e) => { View?.UpdateTotalSummary(); };
+            Grid.BindingContextChanged += (s, e) => KeepPositionInList();
             Grid.RowsAdded += (s, e) => (View as GridView)?.RaiseRowCountChanged();
             Grid.RowsRemoved += (s, e) => (View as GridView)?.RaiseRowCountChanged();
         }
@@ -87,6 +88,7 @@ namespace DevExpress.XtraGrid
                 if (dataSource is IBindingList old) old.ListChanged -= DataSource_ListChanged;
                 dataSource = value;
                 if (value is IBindingList list) list.ListChanged += DataSource_ListChanged;
+                KeepPositionInList();
                 (MainView as ColumnView)?.OnDataSourceChanged();
             }
         }
@@ -105,6 +107,20 @@ namespace DevExpress.XtraGrid
             itemTypeChanged = false;
             Grid.DataSource = null;
             (MainView as ColumnView)?.OnDataSourceChanged();
+        }
+
+        private readonly HashSet<CurrencyManager> positionKept = new HashSet<CurrencyManager>();
+
+        /// <summary>
+        /// A list that gets shorter than the focused row's position (a new, narrower search) leaves Mono's
+        /// CurrencyManager at that position while its DataGridView re-reads the rows, which throws. Ahead of the
+        /// grid, the position is moved back into the list (quietly: the grid re-reads the rows right after).
+        /// </summary>
+        private void KeepPositionInList()
+        {
+            if (dataSource == null || Grid.BindingContext == null || !(Grid.BindingContext[dataSource] is CurrencyManager cm) || !positionKept.Add(cm)) return;
+            var field = typeof(CurrencyManager).GetField("listposition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            cm.ListChanged += (s, e) => { if (field != null && cm.Position >= cm.Count) field.SetValue(cm, cm.Count - 1); };
         }
 
         /// <summary>The view shown; a default GridView is created when none was set.</summary>
