@@ -1070,7 +1070,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // 
             this.labelControl6.Location = new System.Drawing.Point(10, 12);
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Text = "生产单(无缝)：订单行按颜色尺码生成扎与条码，工序工价按审核过的工价薄匹配";
+            this.labelControl6.Text = "生产单(无缝)：订单行按颜色尺码生成扎与条码，工序工价按工价薄匹配";
             // 
             // pnlInfo
             // 

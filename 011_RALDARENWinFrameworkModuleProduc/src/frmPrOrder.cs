@@ -198,6 +198,12 @@ namespace RALDAREN.WinFramework.Module.Production
         /// </summary>
         private void AddOrders(List<DetailOrders> newData)
         {
+            // 单头未选款号时，取订单行的款号
+            if (string.IsNullOrWhiteSpace(EditData.ProductCode) && newData.Count > 0)
+            {
+                LibraryTools.SetEditorBindingValue(this.txtProductCode, newData[0].ProductCode);
+                LibraryTools.SetEditorBindingValue(this.txtProductName, newData[0].ProductName);
+            }
             MatchProcessPrice(newData);
             EditData.DetailOrders.AddRange(newData);
             gvDetail_Orders.RefreshData();

@@ -610,7 +610,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // 
             this.labelControl6.Location = new System.Drawing.Point(10, 12);
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Text = "工价薄：按款式(订单)、颜色、尺码设定每道工序的工价，审核后生产单按工价薄匹配工价";
+            this.labelControl6.Text = "工价薄：按款式(订单)、颜色、尺码设定每道工序的工价，生产单按工价薄匹配工价";
             // 
             // pnlInfo
             // 

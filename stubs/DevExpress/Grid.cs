@@ -463,13 +463,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UpdateCurrentRow()
         {
             var g = Grid;
-            if (g == null) return;
-            if (g.IsCurrentCellInEditMode) g.EndEdit();
+            // A CellValueChanged handler that commits the row again is not re-entered (EndEdit raises it).
+            if (g == null || updatingRow) return;
+            updatingRow = true;
+            try { if (g.IsCurrentCellInEditMode) g.EndEdit(); }
+            finally { updatingRow = false; }
             if (DataSource is BindingSource bs) bs.EndEdit();
             else if (DataSource != null && g.BindingContext != null)
                 try { g.BindingContext[DataSource].EndCurrentEdit(); } catch (ArgumentException) { }
             UpdateTotalSummary();
         }
+
+        private bool updatingRow;
 
         /// <summary>Recomputes the footer totals.</summary>
         public void UpdateTotalSummary()
