@@ -353,7 +353,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // layoutControlItem_Pr_DocNo
             // 
             this.layoutControlItem_Pr_DocNo.Control = this.txts_Pr_DocNo;
-            this.layoutControlItem_Pr_DocNo.Location = new System.Drawing.Point(460, 0);
+            this.layoutControlItem_Pr_DocNo.Location = new System.Drawing.Point(0, 26);
             this.layoutControlItem_Pr_DocNo.Name = "layoutControlItem_Pr_DocNo";
             this.layoutControlItem_Pr_DocNo.Size = new System.Drawing.Size(230, 24);
             this.layoutControlItem_Pr_DocNo.Text = "生产单号";
@@ -366,7 +366,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // layoutControlItem_Barcode
             // 
             this.layoutControlItem_Barcode.Control = this.txts_Barcode;
-            this.layoutControlItem_Barcode.Location = new System.Drawing.Point(0, 26);
+            this.layoutControlItem_Barcode.Location = new System.Drawing.Point(230, 26);
             this.layoutControlItem_Barcode.Name = "layoutControlItem_Barcode";
             this.layoutControlItem_Barcode.Size = new System.Drawing.Size(230, 24);
             this.layoutControlItem_Barcode.Text = "条码";
@@ -379,7 +379,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // layoutControlItem_EmptyCode
             // 
             this.layoutControlItem_EmptyCode.Control = this.txts_EmptyCode;
-            this.layoutControlItem_EmptyCode.Location = new System.Drawing.Point(230, 26);
+            this.layoutControlItem_EmptyCode.Location = new System.Drawing.Point(0, 52);
             this.layoutControlItem_EmptyCode.Name = "layoutControlItem_EmptyCode";
             this.layoutControlItem_EmptyCode.Size = new System.Drawing.Size(230, 24);
             this.layoutControlItem_EmptyCode.Text = "员工编码";
@@ -392,7 +392,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // layoutControlItem_ProductCode
             // 
             this.layoutControlItem_ProductCode.Control = this.txts_ProductCode;
-            this.layoutControlItem_ProductCode.Location = new System.Drawing.Point(460, 26);
+            this.layoutControlItem_ProductCode.Location = new System.Drawing.Point(230, 52);
             this.layoutControlItem_ProductCode.Name = "layoutControlItem_ProductCode";
             this.layoutControlItem_ProductCode.Size = new System.Drawing.Size(230, 24);
             this.layoutControlItem_ProductCode.Text = "款号";
@@ -409,7 +409,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControl2.Root = this.layoutControlGroup1;
-            this.layoutControl2.Size = new System.Drawing.Size(710, 72);
+            this.layoutControl2.Size = new System.Drawing.Size(480, 98);
             this.layoutControl2.Text = "layoutControl2";
             // 
             // layoutControlGroup1
@@ -424,7 +424,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layoutControlItem_EmptyCode,
             this.layoutControlItem_ProductCode});
             this.layoutControlGroup1.Name = "layoutControlGroup1";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(690, 52);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(460, 78);
             this.layoutControlGroup1.TextVisible = false;
             // 
             // btn_Search
@@ -475,7 +475,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.panelControl2.Controls.Add(this.pnlSearchButtons);
             this.panelControl2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(1000, 76);
+            this.panelControl2.Size = new System.Drawing.Size(1000, 102);
             // 
             // txtEmpCode
             // 

@@ -125,6 +125,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // 新的报工放在最前面
             _BindingSource.Insert(0, order);
             _BindingSource.Position = 0;
+            gvData.UpdateTotalSummary();
             txtBarcode.Text = "";
         }
 
@@ -138,6 +139,7 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 row.Amount = row.Price * row.Qty;
                 gvData.RefreshData();
+                gvData.UpdateTotalSummary();
             }
         }
 
