@@ -463,18 +463,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UpdateCurrentRow()
         {
             var g = Grid;
-            // A CellValueChanged handler that commits the row again is not re-entered (EndEdit raises it).
-            if (g == null || updatingRow) return;
-            updatingRow = true;
-            try { if (g.IsCurrentCellInEditMode) g.EndEdit(); }
-            finally { updatingRow = false; }
+            if (g == null) return;
+            // Called from a CellValueChanged handler the grid is already committing that cell: ending its edit again would raise the event again.
+            if (g.IsCurrentCellInEditMode && !inCellValueChanged) g.EndEdit();
             if (DataSource is BindingSource bs) bs.EndEdit();
             else if (DataSource != null && g.BindingContext != null)
                 try { g.BindingContext[DataSource].EndCurrentEdit(); } catch (ArgumentException) { }
             UpdateTotalSummary();
         }
-
-        private bool updatingRow;
 
         /// <summary>Recomputes the footer totals.</summary>
         public void UpdateTotalSummary()
@@ -657,9 +653,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (g == null || Rebuilding || e.RowIndex < 0) return;
             var col = ColumnOf(g, e.ColumnIndex);
             if (col == null) return;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+            inCellValueChanged = true;
+            try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col))); }
+            finally { inCellValueChanged = false; }
             UpdateTotalSummary();
         }
+        private bool inCellValueChanged;
 
         internal void OnCurrentCellChanged()
         {
