@@ -15,7 +15,7 @@ namespace ErpServer
         {
             var rec = (JObject)posted.DeepClone();
             rec["RowID"] = NewId();
-            rec["DocNo"] = NextNumber(Rows(PrOrderYF), "DocNo", "PrOrderYF");
+            rec["DocNo"] = Str(rec["DocNo"]) ?? NextNumber(Rows(PrOrderYF), "DocNo", "PrOrderYF");
             rec["FlagApp"] = "";
             Stamp(rec, user, "Create", true);
             Rows(PrOrderYF).Add(SaveOrder(rec, user));
@@ -261,7 +261,8 @@ namespace ErpServer
         static IEnumerable<JObject> CustomerOrders(JObject input)
         {
             DateTime from = Date(Get(input, "DateBegin")) ?? DateTime.MinValue, to = Date(Get(input, "DateEnd")) ?? DateTime.MaxValue;
-            return Rows("ClothingERP/Order").Where(o => Str(o["CustomerCode"]) == Str(Get(input, "CustomerCode"))
+            string customer = Str(Get(input, "CustomerCode"));
+            return Rows("ClothingERP/Order").Where(o => (customer == null || Str(o["CustomerCode"]) == customer)
                 && (Str(o["DocNo"]) ?? "").IndexOf(Str(Get(input, "OrderNo")) ?? "", IgnoreCase) >= 0
                 && (!(Date(o["DocDate"]) is DateTime d) || (d.Date >= from.Date && d.Date <= to.Date)));
         }

@@ -18,7 +18,7 @@ namespace ErpServer
         {
             var rec = (JObject)posted.DeepClone();
             rec["RowID"] = NewId();
-            rec["DocNo"] = NextNumber(Rows(PrOrder), "DocNo", "PrOrder");
+            rec["DocNo"] = Str(rec["DocNo"]) ?? NextNumber(Rows(PrOrder), "DocNo", "PrOrder");
             rec["FlagApp"] = "";
             Stamp(rec, user, "Create", true);
             Rows(PrOrder).Add(SaveOrder(rec, user));
