@@ -52,6 +52,60 @@ namespace ERP.Tests
         }
 
         [Fact]
+        public void A_stocktake_of_chosen_product_lines_is_saved_approved_refused_changes_unapproved_and_deleted()
+        {
+            new bllProduct().Create(new Product.DataCreate
+            {
+                ProductName = "盘点衬衫", UnitCode = "01", UnitName = "件",
+                DetailsColor = new List<Product.DetailColor> { new Product.DetailColor { ColorCode = "01", ColorName = "白色" }, new Product.DetailColor { ColorCode = "02", ColorName = "黑色" } },
+                DetailsSize = new List<Product.DetailSize> { new Product.DetailSize { SizeCode = "M", SizeName = "M" } },
+            });
+            bllInventory bll = new bllInventory();
+            List<string> before = bll.SearchList(new Inventory.Req_SearchList()).Select(d => d.RowID).ToList();
+            List<string> messages = Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(InventoryModule, "frmInventory"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.Find<BaseEdit>(form, "txtStorageCode").EditValue = "01";
+                    Ui.ClickMenu(Ui.Find<GridControl>(form, "gcDetail_Inventorys"), "+");
+                    Count(form, 0, 5);
+                    Ui.ClickMenu(form, "保存");
+                    Inventory.DataListItem saved = bll.SearchList(new Inventory.Req_SearchList()).Single(d => !before.Contains(d.RowID));
+                    Inventory.DataDetail detail = bll.GetDataDetail(new Req_ByID { Id = saved.RowID });
+                    // The document number and the product's code are the server's.
+                    Assert.False(string.IsNullOrEmpty(detail.DocNo));
+                    Assert.False(string.IsNullOrEmpty(detail.DetailInventorys[0].StockCode));
+                    Assert.Equal(new[] { "白色", "黑色" }, detail.DetailInventorys.Select(d => d.ColorName));
+                    Assert.Equal(5, detail.DetailInventorys[0].Balance);
+
+                    Ui.ClickMenu(form, "审核");
+                    Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp);
+                    Ui.ClickMenu(form, "修改");
+                    Count(form, 1, 9);
+                    Assert.Equal("单据已审核，无法执行修改！", Assert.Throws<AjaxErrorException>(() => Ui.ClickMenu(form, "保存")).Resposne.msg);
+                    Ui.ClickMenu(form, "取消");
+                    Assert.Throws<AjaxErrorException>(() => Ui.ClickMenu(form, "删除"));
+                    Assert.Equal(0, bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).DetailInventorys[1].Qty);
+
+                    Ui.ClickMenu(form, "反审核");
+                    Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp));
+                    Ui.ClickMenu(form, "删除");
+                    Assert.DoesNotContain(bll.SearchList(new Inventory.Req_SearchList()), d => d.RowID == saved.RowID);
+                }
+            }, dialog =>
+            {
+                if (dialog is frmDialog_ChooseProduct)
+                {
+                    GridView view = (GridView)Ui.AllControls(dialog).OfType<GridControl>().First().MainView;
+                    view.FocusedRowHandle = Rows<Product.DialogChooseDataSource>(dialog).FindIndex(p => p.ProductName == "盘点衬衫");
+                }
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
+            Assert.Equal("删除成功！", messages.Last());
+        }
+
+        [Fact]
         public void A_material_stocktake_takes_the_ticked_materials_with_their_book_stock_and_is_saved()
         {
             bllInventoryMaterial bll = new bllInventoryMaterial();
