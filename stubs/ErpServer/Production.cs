@@ -54,7 +54,8 @@ namespace ErpServer
                         row[f] = p[f]?.DeepClone();
                     row["ColorSizeData"] = new JArray(PrDetails(p, "DetailsColor").SelectMany(c => PrDetails(p, "DetailsSize").Select(z => new JObject
                     {
-                        ["ColorCode"] = c["ColorCode"], ["ColorName"] = c["ColorName"], ["SizeCode"] = z["SizeCode"], ["SizeName"] = z["SizeName"]
+                        ["ColorCode"] = c["ColorCode"], ["ColorName"] = c["ColorName"], ["SizeCode"] = z["SizeCode"], ["SizeName"] = z["SizeName"],
+                        ["ProductColorCode"] = c["ColorCode"], ["ProductSizeCode"] = z["SizeCode"],
                     })));
                     return row;
                 }));
