@@ -11,26 +11,31 @@ namespace ErpServer
     {
         const string PrOrderYF = "ClothingERP/PrOrderYF";
 
-        static JToken PrOrderYF_Create(JObject input, JToken posted, JObject user)
+        static JToken PrOrderYF_Create(JObject input, JToken posted, JObject user) => CreateOrder(PrOrderYF, posted, user);
+
+        static JToken PrOrderYF_Update(JObject input, JToken posted, JObject user) => UpdateOrder(PrOrderYF, input, posted, user);
+
+        // A production order (seamed or seamless) of the store `name`: numbered where the client leaves its number empty.
+        static JToken CreateOrder(string name, JToken posted, JObject user)
         {
             var rec = (JObject)posted.DeepClone();
             rec["RowID"] = NewId();
-            rec["DocNo"] = Str(rec["DocNo"]) ?? NextNumber(Rows(PrOrderYF), "DocNo", "PrOrderYF");
+            rec["DocNo"] = Str(rec["DocNo"]) ?? NextNumber(Rows(name), "DocNo", name.Substring(name.IndexOf('/') + 1));
             rec["FlagApp"] = "";
             Stamp(rec, user, "Create", true);
-            Rows(PrOrderYF).Add(SaveOrder(rec, user));
+            Rows(name).Add(SaveOrder(rec, user));
             return rec;
         }
 
-        static JToken PrOrderYF_Update(JObject input, JToken posted, JObject user)
+        static JToken UpdateOrder(string name, JObject input, JToken posted, JObject user)
         {
-            JObject old = Rows(PrOrderYF).FirstOrDefault(r => Str(r["RowID"]) == Str(Get(input, "RowID")));
+            JObject old = Rows(name).FirstOrDefault(r => Str(r["RowID"]) == Str(Get(input, "RowID")));
             if (old == null)
-                return PrOrderYF_Create(input, posted, user);
+                return CreateOrder(name, posted, user);
             var rec = (JObject)posted.DeepClone();
             foreach (string kept in new[] { "DocNo", "CreateUserName", "CreateTime", "FlagApp", "AppUser", "AppUserAccount", "AppUserName", "AppTime", "CuttingMachine", "IsPrint" })
                 rec[kept] = old[kept]?.DeepClone();
-            Rows(PrOrderYF)[Rows(PrOrderYF).IndexOf(old)] = SaveOrder(rec, user);
+            Rows(name)[Rows(name).IndexOf(old)] = SaveOrder(rec, user);
             return rec;
         }
 
@@ -106,17 +111,20 @@ namespace ErpServer
         }
 
         // The approval also gives the order its cutting-bed number (裁床号), the next one, kept across unapprovals.
-        static JToken PrOrderYF_Approve(JObject input, JToken posted, JObject user)
+        static JToken PrOrderYF_Approve(JObject input, JToken posted, JObject user) => ApproveOrder(PrOrderYF, input, user, "CuttingMachine");
+
+        // The approval gives the order its cutting-bed number (床次), the next one of the store's orders.
+        static JToken ApproveOrder(string name, JObject input, JObject user, params string[] answered)
         {
-            JObject rec = Rows(PrOrderYF).First(r => Str(r["RowID"]) == Str(Get(input, "Id")));
+            JObject rec = Rows(name).First(r => Str(r["RowID"]) == Str(Get(input, "Id")));
             if (Str(rec["CuttingMachine"]) == null)
-                rec["CuttingMachine"] = (Rows(PrOrderYF).Select(r => int.TryParse(Str(r["CuttingMachine"]), out int n) ? n : 0).Max() + 1).ToString();
+                rec["CuttingMachine"] = (Rows(name).Select(r => int.TryParse(Str(r["CuttingMachine"]), out int n) ? n : 0).Max() + 1).ToString();
             rec["FlagApp"] = "Y";
             rec["AppUser"] = user["info"]?["UserId"];
             rec["AppUserAccount"] = user["Account"];
             rec["AppUserName"] = user["info"]?["UserName"];
             rec["AppTime"] = Now();
-            return new JObject(new[] { "FlagApp", "AppUser", "AppUserAccount", "AppUserName", "AppTime", "CuttingMachine" }.Select(f => new JProperty(f, rec[f])));
+            return new JObject(new[] { "FlagApp", "AppUser", "AppUserAccount", "AppUserName", "AppTime" }.Concat(answered).Select(f => new JProperty(f, rec[f])));
         }
 
         // For each request (an order line), the processes of its product with their standard hours and prices; a

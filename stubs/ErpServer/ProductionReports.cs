@@ -14,42 +14,12 @@ namespace ErpServer
     {
         const string PrOrder = "ClothingERP/PrOrder", WorkOrder = "ClothingERP/WorkOrder";
 
-        static JToken PrOrder_Create(JObject input, JToken posted, JObject user)
-        {
-            var rec = (JObject)posted.DeepClone();
-            rec["RowID"] = NewId();
-            rec["DocNo"] = Str(rec["DocNo"]) ?? NextNumber(Rows(PrOrder), "DocNo", "PrOrder");
-            rec["FlagApp"] = "";
-            Stamp(rec, user, "Create", true);
-            Rows(PrOrder).Add(SaveOrder(rec, user));
-            return rec;
-        }
+        static JToken PrOrder_Create(JObject input, JToken posted, JObject user) => CreateOrder(PrOrder, posted, user);
 
-        static JToken PrOrder_Update(JObject input, JToken posted, JObject user)
-        {
-            JObject old = Rows(PrOrder).FirstOrDefault(r => Str(r["RowID"]) == Str(Get(input, "RowID")));
-            if (old == null)
-                return PrOrder_Create(input, posted, user);
-            var rec = (JObject)posted.DeepClone();
-            foreach (string kept in new[] { "DocNo", "CreateUserName", "CreateTime", "FlagApp", "AppUser", "AppUserAccount", "AppUserName", "AppTime", "CuttingMachine", "IsPrint" })
-                rec[kept] = old[kept]?.DeepClone();
-            Rows(PrOrder)[Rows(PrOrder).IndexOf(old)] = SaveOrder(rec, user);
-            return rec;
-        }
+        static JToken PrOrder_Update(JObject input, JToken posted, JObject user) => UpdateOrder(PrOrder, input, posted, user);
 
         // The approval gives the order its cutting-bed number (床次), the next one of the seamless orders.
-        static JToken PrOrder_Approve(JObject input, JToken posted, JObject user)
-        {
-            JObject rec = Rows(PrOrder).First(r => Str(r["RowID"]) == Str(Get(input, "Id")));
-            if (Str(rec["CuttingMachine"]) == null)
-                rec["CuttingMachine"] = (Rows(PrOrder).Select(r => int.TryParse(Str(r["CuttingMachine"]), out int n) ? n : 0).Max() + 1).ToString();
-            rec["FlagApp"] = "Y";
-            rec["AppUser"] = user["info"]?["UserId"];
-            rec["AppUserAccount"] = user["Account"];
-            rec["AppUserName"] = user["info"]?["UserName"];
-            rec["AppTime"] = Now();
-            return new JObject(new[] { "FlagApp", "AppUser", "AppUserAccount", "AppUserName", "AppTime" }.Select(f => new JProperty(f, rec[f])));
-        }
+        static JToken PrOrder_Approve(JObject input, JToken posted, JObject user) => ApproveOrder(PrOrder, input, user);
 
         static JToken PrOrder_MatchProcessPrice(JObject input, JToken posted, JObject user) => PrOrderYF_MatchProcessPrice(input, posted, user);
 
