@@ -221,9 +221,12 @@ namespace ErpServer
             };
         }
 
-        static JToken PrOrderYF_Update_PrintStatus(JObject input, JToken posted, JObject user)
+        static JToken PrOrderYF_Update_PrintStatus(JObject input, JToken posted, JObject user) => PrintedOrder(PrOrderYF, input);
+
+        // A production order of the store `name` is marked printed.
+        static JToken PrintedOrder(string name, JObject input)
         {
-            JObject rec = Rows(PrOrderYF).FirstOrDefault(r => Str(r["RowID"]) == Str(Get(input, "Id")));
+            JObject rec = Rows(name).FirstOrDefault(r => Str(r["RowID"]) == Str(Get(input, "Id")));
             if (rec != null)
                 rec["IsPrint"] = "Y";
             return rec != null;

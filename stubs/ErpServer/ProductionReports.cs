@@ -32,13 +32,7 @@ namespace ErpServer
                 new JObject(head.Select(f => new JProperty(f, rec[f])).Concat(basket.Select(f => new JProperty(f, b[f]))))));
         }
 
-        static JToken PrOrder_Update_PrintStatus(JObject input, JToken posted, JObject user)
-        {
-            JObject rec = Rows(PrOrder).FirstOrDefault(r => Str(r["RowID"]) == Str(Get(input, "Id")));
-            if (rec != null)
-                rec["IsPrint"] = "Y";
-            return rec != null;
-        }
+        static JToken PrOrder_Update_PrintStatus(JObject input, JToken posted, JObject user) => PrintedOrder(PrOrder, input);
 
         // The processes of a style by size: the product's processes, for each size of the customer order's lines
         // of that style (or of the product when no order is named); without sizes, one row per process.
