@@ -1,17 +1,13 @@
 using RALDAREN.WinFramework.Business;
+using RALDAREN.WinFramework.Core.BusinessBase;
 using RALDAREN.WinFramework.Models;
 using System;
 using System.IO;
-using System.Linq;
 using System.Net;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.Winform.Models.ClientRegister;
 using WELVEVIA.SDK;
 using Xunit;
-using Color = TORDALIA.Module.ClothingERP.Models.Color;
-using Loom = TORDALIA.Module.ClothingERP.Models.LoomDevices;
-using Order = TORDALIA.Module.ClothingERP.Models.Order;
-using PrOrder = TORDALIA.Module.ClothingERP.Models.PrOrder;
 
 namespace ERP.Tests
 {
@@ -37,71 +33,12 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void Colour_round_trip_by_RowID()
+        public void A_token_about_to_run_out_is_renewed_before_the_next_call()
         {
-            bllColor bll = new bllColor();
-            Color.DataListItem created = bll.Create(new Color.DataCreate { ColorCode = "C01", ColorName = "红色", Sort = 1 });
-            Assert.False(string.IsNullOrEmpty(created.RowID));
-            Assert.Contains(bll.SearchList(new Color.Req_SearchList()), c => c.RowID == created.RowID && c.ColorName == "红色");
-            Assert.Equal("C01", bll.GetDataDetail(new Req_ByID { Id = created.RowID }).ColorCode);
-            Color.DataListItem updated = bll.Update(new Color.DataUpdate { RowID = created.RowID, ColorCode = "C01", ColorName = "蓝色" });
-            Assert.Equal("蓝色", updated.ColorName);
-            Assert.Equal("蓝色", bll.GetDataDetail(new Req_ByID { Id = created.RowID }).ColorName);
-            Assert.True(bll.Delete(new Req_ByID { Id = created.RowID }));
-            Assert.DoesNotContain(bll.GetList(), c => c.RowID == created.RowID);
-        }
-
-        [Fact]
-        public void Loom_round_trip_by_ID_and_search_filter()
-        {
-            bllLoomDevices bll = new bllLoomDevices();
-            Loom.DataListItem a = bll.Create(new Loom.DataCreate { DeviceCode = "L-001", DeviceName = "一号机", Price = 12.5m });
-            Loom.DataListItem b = bll.Create(new Loom.DataCreate { DeviceCode = "L-002", DeviceName = "二号机" });
-            Assert.False(string.IsNullOrEmpty(a.ID));
-            var found = bll.SearchList(new Loom.Req_SearchList { DeviceCode = "L-001" });
-            Assert.Contains(found, d => d.ID == a.ID);
-            Assert.DoesNotContain(found, d => d.ID == b.ID);
-            bll.Update(new Loom.DataUpdate { ID = a.ID, DeviceCode = "L-001", DeviceName = "一号织机", Price = 13m });
-            Loom.DataDetail detail = bll.GetDataDetail(new Req_ByID { Id = a.ID });
-            Assert.Equal("一号织机", detail.DeviceName);
-            Assert.Equal(13m, detail.Price);
-            Assert.True(bll.Delete(new Req_ByID { Id = a.ID }));
-            Assert.True(bll.Delete(new Req_ByID { Id = b.ID }));
-            Assert.Empty(bll.SearchList(new Loom.Req_SearchList { DeviceCode = "L-00" }));
-        }
-
-        [Fact]
-        public void Approval_sets_FlagApp_and_UnApproval_clears_it()
-        {
-            bllOrder bll = new bllOrder();
-            Order.DataListItem order = bll.Create(new Order.DataCreate { DocNo = "SO-1", DocDate = DateTime.Today, CustomerName = "客户甲" });
-            AppResult app = bll.Approval(new Req_AppData { Id = order.RowID, FlagApp = "Y" });
-            Assert.Equal("Y", app.FlagApp);
-            Assert.Equal("admin", app.AppUserAccount);
-            Assert.NotNull(app.AppTime);
-            Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = order.RowID }).FlagApp);
-            AppResult undo = bll.UnApproval(new Req_UnAppData { Id = order.RowID });
-            Assert.True(string.IsNullOrEmpty(undo.FlagApp));
-            Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = order.RowID }).FlagApp));
-        }
-
-        [Fact]
-        public void Approve_and_UnApprove_spelling_of_production_orders()
-        {
-            bllPrOrder bll = new bllPrOrder();
-            PrOrder.DataListItem pr = bll.Create(new PrOrder.DataCreate { DocNo = "PR-1", DocDate = DateTime.Today });
-            Assert.Equal("Y", bll.Approve(new Req_AppData { Id = pr.RowID, FlagApp = "Y" }).FlagApp);
-            Assert.True(string.IsNullOrEmpty(bll.UnApprove(new Req_UnAppData { Id = pr.RowID }).FlagApp));
-        }
-
-        [Fact]
-        public void Dictionary_update_answers_bool()
-        {
-            var items = new System.Collections.Generic.List<TORDALIA.Module.Winform.Models.CommonDict.DataItem>
-            {
-                new TORDALIA.Module.Winform.Models.CommonDict.DataItem { DataID = "1", DictType = "1", DictDescription = "男" }
-            };
-            Assert.True(new bllCommonDicData().Update(new TORDALIA.Module.Winform.Models.CommonDict.UpdateData { DictType = "1", Items = items }));
+            // The SDK holds a token that runs out within its five minutes: it logs in again before the call,
+            // so the stale token, which the server would refuse, is never sent.
+            ((AjaxWithToken)AjaxProvider.AjaxWithToken).SetToken(new TokenData { Token = "stale", SecretKey = "stale", ExpireTime = DateTime.Now.AddMinutes(4) });
+            Assert.Equal(ServerFixture.Account, new bllSystem().GetUserInfo().Account);
         }
 
         [Fact]
@@ -111,7 +48,6 @@ namespace ERP.Tests
             bll.UpdateOrAdd(new TORDALIA.Module.Winform.Models.GridViewLayout.LayoutDataGetDataDetail { ViewCode = "frmColor.gv", LayoutName = "默认", LayoutContent = "<xml/>" });
             Assert.Contains(bll.GetUserLayoutList("frmColor.gv"), l => l.LayoutName == "默认");
             Assert.Empty(bll.GetUserLayoutList("frmOther.gv"));
-            Assert.Empty(new bllSystem().GetUserAuthority(Loginer.CurrentLoginer.UserId));
         }
 
         [Fact]

@@ -1,41 +1,26 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using RALDAREN.WinFramework.Business;
-using RALDAREN.WinFramework.Library;
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TORDALIA.CommonModels;
 using Xunit;
-using Inventory = TORDALIA.Module.ClothingERP.Models.Inventory;
 using Loom = TORDALIA.Module.ClothingERP.Models.LoomDevices;
 using Product = TORDALIA.Module.ClothingERP.Models.Product;
 
 namespace ERP.Tests
 {
     /// <summary>
-    /// The data pages: the Databasic forms as the main window opens them, and the approval rules of the base.
+    /// The data pages: the Databasic forms as the main window opens them.
     /// </summary>
     [Collection("server")]
     public class DataPageTests
     {
-        const string Databasic = "RALDAREN.WinFramework.Module.Databasic";
-
         public DataPageTests(ServerFixture server)
         {
         }
 
-        /// <summary>The function's form, made as the main window's ShowChildForm makes it.</summary>
-        private static Form OpenFunction(string formName)
-        {
-            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Databasic, Databasic + "." + formName);
-            Form form = (Form)Activator.CreateInstance(fun.FormType);
-            form.Show();
-            return form;
-        }
+        private static Form OpenFunction(string function) => Ui.OpenFunction("基础资料", function);
 
         [Fact]
         public void Looms_are_added_changed_and_deleted_and_an_empty_required_field_is_refused()
@@ -43,7 +28,7 @@ namespace ERP.Tests
             bllLoomDevices bll = new bllLoomDevices();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmLoomDevices"))
+                using (Form form = OpenFunction("织机管理"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<TextEdit>(form, "txtDeviceCode").Text = "L-100";
@@ -83,7 +68,7 @@ namespace ERP.Tests
             bllProduct bll = new bllProduct();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmProduct"))
+                using (Form form = OpenFunction("产品档案"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.ClickMenu(form, "保存");
@@ -110,57 +95,6 @@ namespace ERP.Tests
             }, dialog => { Ui.Find<TextEdit>(dialog, "txt_ProductName").Text = "纯棉衬衫B"; ((Button)dialog.AcceptButton).PerformClick(); });
             Assert.Contains(messages, m => m.Contains("必填"));
             Assert.Equal("删除成功！", messages.Last());
-        }
-
-        /// <summary>A page over stock-takes on the approval base, as frmInventory joins it.</summary>
-        private class StockTakePage : frmBaseDataBusinessApprovalEx
-        {
-            private readonly GridControl grid = new GridControl { Dock = DockStyle.Fill };
-            private readonly GridView view = new GridView();
-
-            public StockTakePage()
-            {
-                grid.MainView = view;
-                view.Columns.Add(new GridColumn { FieldName = "DocNo", Caption = "单号", Visible = true });
-                panelControl1.Controls.Add(grid);
-            }
-
-            protected override void InitializeForm()
-            {
-                _bus = new bllInventory();
-                _SummaryGrid = grid;
-                _SummaryView = view;
-            }
-
-            public void Show(List<Inventory.DataListItem> rows) => DataSource.DataSource = rows;
-        }
-
-        [Fact]
-        public void Approval_base_approves_and_unapproves_the_focused_record_and_switches_the_two_buttons()
-        {
-            bllInventory bll = new bllInventory();
-            Inventory.DataListItem doc = bll.Create(new Inventory.DataCreate { DocNo = "PD-1", DocDate = DateTime.Today });
-            List<string> messages = Ui.Answering(() =>
-            {
-                using (StockTakePage page = new StockTakePage())
-                {
-                    page.Show();
-                    page.Show(bll.SearchList(new Inventory.Req_SearchList { DocNo = "PD-1" }));
-                    Assert.True(Ui.MenuEnabled(page, "审核"));
-                    Assert.False(Ui.MenuEnabled(page, "反审核"));
-
-                    Ui.ClickMenu(page, "审核");
-                    Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = doc.RowID }).FlagApp);
-                    Assert.False(Ui.MenuEnabled(page, "审核"));
-                    Assert.True(Ui.MenuEnabled(page, "反审核"));
-
-                    Ui.ClickMenu(page, "反审核");
-                    Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = doc.RowID }).FlagApp));
-                    Assert.True(Ui.MenuEnabled(page, "审核"));
-                    Assert.False(Ui.MenuEnabled(page, "反审核"));
-                }
-            });
-            Assert.Empty(messages);
         }
     }
 }

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.Business.Production;
-using RALDAREN.WinFramework.Library;
 using RALDAREN.WinFramework.Library.Dialogs;
 using System;
 using System.Collections.Generic;
@@ -29,8 +28,6 @@ namespace ERP.Tests
     [Collection("server")]
     public class FinancialTests
     {
-        const string Financial = "RALDAREN.WinFramework.Module.Financial";
-
         public FinancialTests(ServerFixture server)
         {
             // A settlement account and an employee, as their own screens make them.
@@ -42,13 +39,7 @@ namespace ERP.Tests
             DataCache.Cache.RefreshCacheAll();
         }
 
-        private static Form OpenFunction(string formName)
-        {
-            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Financial, Financial + "." + formName);
-            Form form = (Form)Activator.CreateInstance(fun.FormType);
-            form.Show();
-            return form;
-        }
+        private static Form OpenFunction(string function) => Ui.OpenFunction("财务模块", function);
 
         /// <summary>A dialog's grid view (choosers, the report preview has a plain DataGridView).</summary>
         private static GridView DialogView(Form dialog) => (GridView)Ui.AllControls(dialog).OfType<GridControl>().First().MainView;
@@ -83,7 +74,7 @@ namespace ERP.Tests
             bllAccountItem bll = new bllAccountItem();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmAccountItem"))
+                using (Form form = OpenFunction("账户列表"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtBankType").EditValue = "4";
@@ -115,7 +106,7 @@ namespace ERP.Tests
             bllLedgerAccounts bll = new bllLedgerAccounts();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmLedgerAccounts"))
+                using (Form form = OpenFunction("会计科目"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<TextEdit>(form, "txtItemName").Text = "银行存款";
@@ -163,7 +154,7 @@ namespace ERP.Tests
             };
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmCollection"))
+                using (Form form = OpenFunction("收款单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<ButtonEdit>(form, "txtCustomerCode").PerformClick(null);
@@ -202,7 +193,7 @@ namespace ERP.Tests
             bllFinPayment bll = new bllFinPayment();
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("WinForm.frmPayment"))
+                using (Form form = OpenFunction("付款单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<ButtonEdit>(form, "txtSupplierCode").PerformClick(null);
@@ -228,7 +219,7 @@ namespace ERP.Tests
             int year = DateTime.Today.Year, month = DateTime.Today.Month;
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("WinForm.frmEmployeeWage"))
+                using (Form form = OpenFunction("工资单录入"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtDepartCode").EditValue = "D01";
@@ -241,7 +232,7 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "保存");
                     Ui.ClickMenu(form, "审核");
                 }
-                using (Form form = OpenFunction("WinForm.frmWageSettlement"))
+                using (Form form = OpenFunction("工资结算"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtDepartCode").EditValue = "D01";
@@ -269,7 +260,7 @@ namespace ERP.Tests
             bllStatementReceivable bll = new bllStatementReceivable();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("WinForm.frmStatementReceivable"))
+                using (Form form = OpenFunction("应收对账"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<ButtonEdit>(form, "txtCustomerCode").PerformClick(null);

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RALDAREN.WinFramework.Business;
-using RALDAREN.WinFramework.Library;
 using RALDAREN.WinFramework.Library.Dialogs;
 using System;
 using System.Collections.Generic;
@@ -24,17 +23,7 @@ namespace ERP.Tests
     [Collection("server")]
     public class InventoryTests
     {
-        const string InventoryModule = "RALDAREN.WinFramework.Module.Inventory";
-
         public InventoryTests(ServerFixture server) { }
-
-        private static Form OpenFunction(string module, string formName)
-        {
-            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(module, module + "." + formName);
-            Form form = (Form)Activator.CreateInstance(fun.FormType);
-            form.Show();
-            return form;
-        }
 
         /// <summary>The rows a dialog's (or form's) grid shows.</summary>
         private static List<T> Rows<T>(Control root, string name = null)
@@ -64,7 +53,7 @@ namespace ERP.Tests
             List<string> before = bll.SearchList(new Inventory.Req_SearchList()).Select(d => d.RowID).ToList();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction(InventoryModule, "frmInventory"))
+                using (Form form = Ui.OpenFunction("库存管理", "盘点单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtStorageCode").EditValue = "01";
@@ -111,7 +100,7 @@ namespace ERP.Tests
             bllInventoryMaterial bll = new bllInventoryMaterial();
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction(InventoryModule, "frmInventoryByMaterial"))
+                using (Form form = Ui.OpenFunction("库存管理", "原/辅盘点单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtStorageCode").EditValue = "02";
@@ -137,7 +126,7 @@ namespace ERP.Tests
         {
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("RALDAREN.WinFramework.Module.Procurement", "frmReport_Pro_Order"))
+                using (Form form = Ui.OpenFunction("采购管理", "成品采购报表"))
                 {
                     Ui.Find<SimpleButton>(form, "btn_Clear").PerformClick();
                     Ui.Find<TextEdit>(form, "txts_DocNo").Text = "CG20261201001";

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using RALDAREN.WinFramework.Business;
-using RALDAREN.WinFramework.Library;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,18 +23,12 @@ namespace ERP.Tests
     [Collection("server")]
     public class OutsourcingTests
     {
-        const string Module = "RALDAREN.WinFramework.Module.Outsourcing", Supplier = "G003";
+        const string Supplier = "G003";
         private readonly bllOutSourcing bll = new bllOutSourcing();
 
         public OutsourcingTests(ServerFixture server) { }
 
-        private static Form OpenFunction(string formName)
-        {
-            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Module, Module + "." + formName);
-            Form form = (Form)Activator.CreateInstance(fun.FormType);
-            form.Show();
-            return form;
-        }
+        private static Form OpenFunction(string function) => Ui.OpenFunction("委外管理", function);
 
         /// <summary>A production order with two baskets: B1 of 10 white S, B2 of 8 white M.</summary>
         private static void NewPrOrder(string docNo)
@@ -87,7 +80,7 @@ namespace ERP.Tests
             NewPrOrder("PR-WF1");
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmOutSourcing"))
+                using (Form form = OpenFunction("委外外发"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtSupplierCode").EditValue = Supplier;
@@ -135,7 +128,7 @@ namespace ERP.Tests
             bllOutSourcingCut cut = new bllOutSourcingCut();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmOutSourcingCut"))
+                using (Form form = OpenFunction("外发裁床单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtSupplierCode").EditValue = Supplier;
@@ -162,7 +155,7 @@ namespace ERP.Tests
             bllOutSourced_Return ret = new bllOutSourced_Return();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmOutSourced_Return"))
+                using (Form form = OpenFunction("委外回货"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtSupplierCode").EditValue = Supplier;
@@ -204,7 +197,7 @@ namespace ERP.Tests
             Out.DataListItem sent = PartlyReturned("PR-WR1");
             Ui.Run(() =>
             {
-                using (Form form = OpenFunction("frmReportOutSourcingCut"))
+                using (Form form = OpenFunction("加工回货完成情况"))
                 {
                     Ui.Find<TextEdit>(form, "txts_DocNo").Text = sent.DocNo;
                     Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
@@ -225,7 +218,7 @@ namespace ERP.Tests
             });
             Ui.Run(() =>
             {
-                foreach ((string name, string docNo, int returned) in new[] { ("frmQingDanOutSourcing", sent.DocNo, 6), ("frmQingDanOutSourcingCut", cut.DocNo, 0) })
+                foreach ((string name, string docNo, int returned) in new[] { ("清单\n委外加工单", sent.DocNo, 6), ("清单\n外发裁床单", cut.DocNo, 0) })
                 {
                     using (Form form = OpenFunction(name))
                     {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RALDAREN.WinFramework.Business;
-using RALDAREN.WinFramework.Library;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -26,7 +25,6 @@ namespace ERP.Tests
     [Collection("server")]
     public class PrOrderYFTests
     {
-        const string Production = "RALDAREN.WinFramework.Module.Production";
         private readonly string _product = "YF-" + Guid.NewGuid().ToString("N").Substring(0, 6);
         private readonly bllPrOrderYF _bll = new bllPrOrderYF();
         private readonly string _orderNo;
@@ -54,13 +52,7 @@ namespace ERP.Tests
             }).DocNo;
         }
 
-        private static Form OpenFunction()
-        {
-            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Production, Production + ".frmPrOrderYF");
-            Form form = (Form)Activator.CreateInstance(fun.FormType);
-            form.Show();
-            return form;
-        }
+        private static Form OpenFunction() => Ui.OpenFunction("生产管理", "生产单(有缝)");
 
         private static GridView View(Form form, string grid) => (GridView)Ui.Find<GridControl>(form, grid).MainView;
 

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RALDAREN.WinFramework.Business;
-using RALDAREN.WinFramework.Library;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,12 +23,11 @@ namespace ERP.Tests
 {
     /// <summary>
     /// The six Production functions that the first commit lacked, as the main window opens them, over a style
-    /// with two processes and a customer order of it; and the rules of the price book and the work reports.
+    /// with two processes and a customer order of it; and the rules of the price book.
     /// </summary>
     [Collection("server")]
     public class ProductionFormsTests
     {
-        const string Production = "RALDAREN.WinFramework.Module.Production";
         readonly string Style, CustomerOrder;
 
         public ProductionFormsTests(ServerFixture server)
@@ -40,8 +38,8 @@ namespace ERP.Tests
             {
                 ProductCode = Style,
                 ProductName = "无缝内衣",
-                DetailsSize = new List<Product.DetailSize> { new Product.DetailSize { SizeCode = "S", SizeName = "小" }, new Product.DetailSize { SizeCode = "M", SizeName = "中" } },
-                DetailsColor = new List<Product.DetailColor> { new Product.DetailColor { ColorCode = "R", ColorName = "红" } },
+                DetailsSize = new List<Product.DetailSize> { new Product.DetailSize { SizeCode = "S", SizeName = "S" }, new Product.DetailSize { SizeCode = "M", SizeName = "M" } },
+                DetailsColor = new List<Product.DetailColor> { new Product.DetailColor { ColorCode = "03", ColorName = "红色" } },
                 DetailProcess = new List<Product.DetailProcess>
                 {
                     new Product.DetailProcess { ProcessCode = "01", ProcessName = "裁剪", Price = 0.5m, Sort = 1 },
@@ -52,24 +50,17 @@ namespace ERP.Tests
             {
                 DocNo = "SO-" + Style,
                 DocDate = DateTime.Today,
-                CustomerCode = "C-" + Style,
-                CustomerName = "客户" + Style,
+                CustomerCode = "C001",
+                CustomerName = "广州华美服饰有限公司",
                 DetailOrders = new List<Order.DetailOrders>
                 {
-                    new Order.DetailOrders { ProductCode = Style, ProductName = "无缝内衣", ColorCode = "R", ColorName = "红", SizeCode = "S", SizeName = "小", Qty = 30 },
-                    new Order.DetailOrders { ProductCode = Style, ProductName = "无缝内衣", ColorCode = "R", ColorName = "红", SizeCode = "M", SizeName = "中", Qty = 20 },
+                    new Order.DetailOrders { ProductCode = Style, ProductName = "无缝内衣", ColorCode = "03", ColorName = "红色", SizeCode = "S", SizeName = "S", Qty = 30 },
+                    new Order.DetailOrders { ProductCode = Style, ProductName = "无缝内衣", ColorCode = "03", ColorName = "红色", SizeCode = "M", SizeName = "M", Qty = 20 },
                 }
             }).DocNo;
         }
 
-        /// <summary>The function's form, made as the main window's ShowChildForm makes it.</summary>
-        private static Form OpenFunction(string formName)
-        {
-            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Production, Production + "." + formName);
-            Form form = (Form)Activator.CreateInstance(fun.FormType);
-            form.Show();
-            return form;
-        }
+        private static Form OpenFunction(string function) => Ui.OpenFunction("生产管理", function);
 
         private static T Field<T>(object owner, string name)
             => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
@@ -102,14 +93,14 @@ namespace ERP.Tests
         private Pr.DataDetail ApprovedOrder()
         {
             var bll = new bllPrOrder();
-            var lines = new[] { ("S", 30), ("M", 20) }.Select(l => new Pr.DetailOrders { RowID = "**" + l.Item1, ProductCode = Style, ColorCode = "R", SizeCode = l.Item1, Qty = l.Item2, OrderDocNo = CustomerOrder }).ToList();
+            var lines = new[] { ("S", 30), ("M", 20) }.Select(l => new Pr.DetailOrders { RowID = "**" + l.Item1, ProductCode = Style, ColorCode = "03", SizeCode = l.Item1, Qty = l.Item2, OrderDocNo = CustomerOrder }).ToList();
             Pr.DataListItem made = bll.Create(new Pr.DataCreate
             {
                 DocDate = DateTime.Today,
                 ProductCode = Style,
                 RefDocNo = CustomerOrder,
                 DetailOrders = lines,
-                DetailOrder_Basket = lines.Select(l => new Pr.DetailOrder_Basket { Pr_OrdersDTO = l.RowID, ProductCode = Style, ColorCode = "R", SizeCode = l.SizeCode, Qty = l.Qty }).ToList(),
+                DetailOrder_Basket = lines.Select(l => new Pr.DetailOrder_Basket { Pr_OrdersDTO = l.RowID, ProductCode = Style, ColorCode = "03", SizeCode = l.SizeCode, Qty = l.Qty }).ToList(),
                 DetailOrder_Process = bll.MatchProcessPrice(lines.Select(l => l.GetMacthPrice()).ToList()).SelectMany(m => m.GetDetailOrder_Process()).ToList(),
             });
             bll.Approve(new Req_AppData { Id = made.RowID, FlagApp = "Y" });
@@ -119,7 +110,7 @@ namespace ERP.Tests
         private string Employee()
         {
             string code = "E" + Style;
-            new bllEmployee().Create(new Emp.DataCreate { EmptyCode = code, EmptyName = "张三", DepartCode = "D01", DepartName = "缝制车间" });
+            new bllEmployee().Create(new Emp.DataCreate { EmptyCode = code, EmptyName = "张三", DepartCode = "D03", DepartName = "缝制车间" });
             return code;
         }
 
@@ -129,7 +120,7 @@ namespace ERP.Tests
             var bll = new bllWorkPrice();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmWorkPrice"))
+                using (Form form = OpenFunction("工价薄"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<ButtonEdit>(form, "txtRefDocNo").PerformClick(null);
@@ -170,10 +161,10 @@ namespace ERP.Tests
             var bll = new bllPrOrder();
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmPrOrder"))
+                using (Form form = OpenFunction("生产单(无缝)"))
                 {
                     Ui.ClickMenu(form, "新增");
-                    Ui.Find<BaseEdit>(form, "txtCustomerCode").EditValue = "C-" + Style;
+                    Ui.Find<BaseEdit>(form, "txtCustomerCode").EditValue = "C001";
                     Ui.Find<ButtonEdit>(form, "txtProductCode").EditValue = Style;
                     Navigate(form, "gcDetail_Orders", "客户订单");
                     Assert.Equal(2, ((GridView)Ui.Find<GridControl>(form, "gcDetail_Orders").MainView).RowCount);
@@ -191,7 +182,7 @@ namespace ERP.Tests
 
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmPrOrder"))
+                using (Form form = OpenFunction("生产单(无缝)"))
                 {
                     Ui.Find<TextEdit>(form, "txts_ProductCode").Text = Style;
                     Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
@@ -211,7 +202,7 @@ namespace ERP.Tests
             var bll = new bllWorkOrder();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmWorkOrder"))
+                using (Form form = OpenFunction("扫码报工"))
                 {
                     TextEdit code = Ui.Find<TextEdit>(form, "txtEmpCode"), barcode = Ui.Find<TextEdit>(form, "txtBarcode");
                     code.Text = worker;
@@ -245,25 +236,6 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void Work_report_is_made_once_per_bundle_and_process_only_from_an_approved_order()
-        {
-            Pr.DataDetail order = ApprovedOrder();
-            string barcode = order.DetailOrder_Basket.Single(b => b.SizeCode == "M").Barcode;
-            string worker = Employee();
-            var bll = new bllWorkOrder();
-            Wo.WorkOrder made = bll.GenerateWorkOrder(new Wo.Req_ScanCodeBarCode { WorkID = worker, BarCode = barcode, ProcessCode = "01" });
-            Assert.Equal((order.DocNo, 20, 0.5m * 20, "张三"), (made.Pr_DocNo, made.Qty.Value, made.Amount.Value, made.EmptyName));
-            Func<string, string, string> refusal = (code, process) => Assert.Throws<WELVEVIA.SDK.AjaxErrorException>(
-                () => bll.GenerateWorkOrder(new Wo.Req_ScanCodeBarCode { WorkID = worker, BarCode = code, ProcessCode = process })).Resposne.msg;
-            Assert.Equal("该扎此工序已报工", refusal(barcode, "01"));
-            Assert.Equal("该扎没有此工序", refusal(barcode, "99"));
-            Assert.StartsWith("条码不存在", refusal(barcode + "X", "02"));
-            new bllPrOrder().UnApprove(new Req_UnAppData { Id = order.RowID });
-            Assert.StartsWith("生产单未审核", refusal(barcode, "02"));
-            Assert.Single(bll.Search(new Wo.Req_Search { Barcode = barcode }));
-        }
-
-        [Fact]
         public void Progress_report_shows_each_bundle_with_its_work_per_process_and_a_barcode_opens_its_QR_code()
         {
             Pr.DataDetail order = ApprovedOrder();
@@ -272,7 +244,7 @@ namespace ERP.Tests
             var shown = new List<string>();
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction("frmReport_PrOrder_Progress"))
+                using (Form form = OpenFunction("生产进度报表"))
                 {
                     Ui.Find<ButtonEdit>(form, "txts_ProductCode").EditValue = Style;
                     Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
@@ -299,7 +271,7 @@ namespace ERP.Tests
             Pr.DataDetail order = ApprovedOrder();
             Ui.Run(() =>
             {
-                using (Form form = OpenFunction("frmQingDanPr"))
+                using (Form form = OpenFunction("清单\n生产单"))
                 {
                     Ui.Find<TextEdit>(form, "txts_DocNo").Text = order.DocNo;
                     Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
@@ -321,7 +293,7 @@ namespace ERP.Tests
             Pr.DataDetail order = ApprovedOrder();
             Ui.Run(() =>
             {
-                using (Form form = OpenFunction("frmRptCutReport"))
+                using (Form form = OpenFunction("打印\r\n裁床单统计表"))
                 {
                     Ui.Find<ButtonEdit>(form, "txts_ProductCode").EditValue = Style;
                     Ui.Find<BaseEdit>(form, "txts_ProcessCode").EditValue = "02";

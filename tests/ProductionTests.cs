@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RALDAREN.WinFramework.Business;
-using RALDAREN.WinFramework.Library;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -24,16 +23,7 @@ namespace ERP.Tests
     [Collection("server")]
     public class ProductionTests
     {
-        const string Production = "RALDAREN.WinFramework.Module.Production", Sales = "RALDAREN.WinFramework.Module.Sales";
-
-        /// <summary>The function's form, made as the main window's ShowChildForm makes it.</summary>
-        private static Form OpenFunction(string module, string formName)
-        {
-            ModuleFunction fun = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(module, "RALDAREN.WinFramework.Module.Production." + formName);
-            Form form = (Form)Activator.CreateInstance(fun.FormType);
-            form.Show();
-            return form;
-        }
+        private static Form OpenFunction(string function) => Ui.OpenFunction("生产管理", function);
 
         private static GridView View(Control form, string grid) => (GridView)Ui.Find<GridControl>(form, grid).MainView;
 
@@ -54,9 +44,10 @@ namespace ERP.Tests
         {
             MakeProduct("P-01");
             bllOrder bll = new bllOrder();
+            List<int> previewed = new List<int>();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction(Production, "frmOrder"))
+                using (Form form = OpenFunction("客户订单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtCustomerCode").EditValue = "C001";
@@ -98,20 +89,19 @@ namespace ERP.Tests
                 if (products != null)
                     products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(i => (string)products.GetRowCellValue(i, "ProductCode") == "P-01");
                 if (dialog.Text.StartsWith("预览"))
-                    Assert.Contains(Ui.AllControls(dialog).OfType<DataGridView>(), g => g.Rows.Count == 2);
+                    previewed.AddRange(Ui.AllControls(dialog).OfType<DataGridView>().Select(g => g.Rows.Count));
                 if (dialog.AcceptButton != null) ((Button)dialog.AcceptButton).PerformClick(); else dialog.Close();
             });
             Assert.Contains("单据已审核，无法执行修改！", messages);
+            Assert.Contains(2, previewed);
         }
 
         [Fact]
-        public void Sales_opens_the_same_order_form_as_production()
+        public void Sales_lists_the_customer_order_and_opens_its_form()
         {
-            ModuleFunction sales = new LoadModuleHelper().GetLocalAllModules().GetFunctionFormProvider(Sales, "RALDAREN.WinFramework.Module.Production.frmOrder");
-            Assert.Equal("RALDAREN.WinFramework.Module.Production.frmOrder", sales.FormType.FullName);
             Ui.Answering(() =>
             {
-                using (Form form = OpenFunction(Sales, "frmOrder"))
+                using (Form form = Ui.OpenFunction("销售管理", "客户订单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Assert.True(Ui.MenuEnabled(form, "保存"));
@@ -123,9 +113,10 @@ namespace ERP.Tests
         public void An_employee_gets_region_age_and_sex_from_the_id_card_and_an_invalid_number_is_refused()
         {
             bllEmployee bll = new bllEmployee();
+            List<string> shown = new List<string>();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction(Production, "frmEmployee"))
+                using (Form form = OpenFunction("人事档案"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<TextEdit>(form, "txtEmptyName").Text = "张三";
@@ -150,10 +141,11 @@ namespace ERP.Tests
                 }
             }, dialog =>
             {
-                // The WeChat-bind dialog shows the code the server gives this employee.
-                Assert.Contains(Ui.AllControls(dialog), c => c.Text.StartsWith("WXBIND:E"));
+                shown.AddRange(Ui.AllControls(dialog).Select(c => c.Text));
                 dialog.Close();
             });
+            // The WeChat-bind dialog showed the code the server gives this employee.
+            Assert.Contains(shown, t => t.StartsWith("WXBIND:E"));
             Assert.Contains(messages, m => m.Contains("身份证号格式不正确"));
             Assert.Equal("已清空微信绑定信息", messages.Last());
         }
@@ -167,7 +159,7 @@ namespace ERP.Tests
             bllDeviceStop bll = new bllDeviceStop();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction(Production, "frmDeviceStop"))
+                using (Form form = OpenFunction("停机登记"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtDocNo").EditValue = "TJ-1";
@@ -207,7 +199,7 @@ namespace ERP.Tests
             bllBom_Small bll = new bllBom_Small();
             List<string> messages = Ui.Answering(() =>
             {
-                using (Form form = OpenFunction(Production, "frmBom_Small"))
+                using (Form form = OpenFunction("物料清单"))
                 {
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtProductCode").EditValue = "P-02";

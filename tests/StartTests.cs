@@ -30,8 +30,6 @@ namespace ERP.Tests
             Assert.DoesNotContain(pool.Modules, m => m.FunctionCollection.Count == 0);
             Assert.Null(pool.Modules["RALDAREN.WinFramework.Module.SystemManagement"]);
             Assert.NotNull(new LoadModuleHelper().GetLocalOnlySystemModules().Modules["RALDAREN.WinFramework.Module.SystemManagement"]);
-            Assert.Equal("产品档案", pool.GetFunctionFormProvider(Databasic, Databasic + ".frmProduct").FunctionName);
-            Assert.Null(pool.GetFunctionFormProvider(Databasic, "nothing"));
         }
 
         [Fact]

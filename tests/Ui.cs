@@ -1,3 +1,6 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
+using RALDAREN.WinFramework.Main;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -86,6 +89,23 @@ namespace ERP.Tests
             return messages;
         }
 
+        /// <summary>
+        /// Opens a function as a user does: a main window, the module's group in its navigation bar,
+        /// then the function's button on the module view. The main window closes with the form.
+        /// </summary>
+        public static Form OpenFunction(string module, string function)
+        {
+            frmMain main = new frmMain();
+            main.Show();
+            NavBarControl nav = Find<NavBarControl>(main, "navBar");
+            nav.ActiveGroup = nav.Groups.Single(g => g.Caption == module);
+            frmModuleViewEx view = main.MdiChildren.OfType<frmModuleViewEx>().Single();
+            AllControls(view).OfType<SimpleButton>().Single(b => b.Text == function).PerformClick();
+            Form form = main.MdiChildren.Single(f => !(f is frmModuleViewEx));
+            form.Disposed += (s, e) => main.Dispose();
+            return form;
+        }
+
         /// <summary>A control of the form by its Name, searched through all children.</summary>
         public static T Find<T>(Control root, string name) where T : Control
         {
@@ -108,7 +128,9 @@ namespace ERP.Tests
 
         private static ToolStripItem MenuItem(Control root, string caption)
         {
-            return new[] { root }.Concat(AllControls(root)).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Text == caption);
+            // An MDI child's ribbon is merged into the main window's, where the user finds its buttons.
+            Control[] roots = root is Form form && form.MdiParent != null ? new Control[] { root, form.MdiParent } : new[] { root };
+            return roots.Concat(roots.SelectMany(AllControls)).OfType<ToolStrip>().SelectMany(t => Items(t.Items)).First(i => i.Text == caption);
         }
 
         public static IEnumerable<Control> AllControls(Control root)

@@ -324,9 +324,8 @@ namespace RALDAREN.WinFramework.Library
         public ModuleCollection Modules { get; set; }
         public Dictionary<string, ModuleFunction> lstFunction = new Dictionary<string, ModuleFunction>();
         /// <summary>
-        /// The lookup dictionary is built on the first call and reused after that. A form that two
-        /// modules register (Sales' and Production's 客户订单) is found under each. An unknown key
-        /// returns null.
+        /// The lookup dictionary is built on the first call and reused after that. Two functions
+        /// with the same ModuleID.FunctionID make Add throw. An unknown key returns null.
         /// </summary>
         public ModuleFunction GetFunctionFormProvider(string ModuleID, string FunctionID)
         {
@@ -336,9 +335,10 @@ namespace RALDAREN.WinFramework.Library
                 {
                     foreach (var v1 in v.FunctionCollection)
                     {
-                        // The key is the ID of the module that holds the function; for example,
-                        // ModuleID "A" with FunctionID "B" gives the key "A.B".
-                        lstFunction.Add(string.Format("{0}.{1}", v.ModuleID, v1.FunctionID), v1);
+                        // The key uses the function's own ModuleID, not the ID of the module that
+                        // holds it; for example, ModuleID "A" with FunctionID "B" gives the key
+                        // "A.B".
+                        lstFunction.Add(string.Format("{0}.{1}", v1.ModuleID, v1.FunctionID), v1);
                     }
                 }
             }

@@ -20,12 +20,15 @@ namespace ErpServer
         static readonly object Sync = new object();
         static readonly Dictionary<string, List<JObject>> Store = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
         static readonly Dictionary<string, (JObject User, JObject Business)> Tokens = new Dictionary<string, (JObject, JObject)>();
+        static readonly Dictionary<string, DateTime> Expiry = new Dictionary<string, DateTime>();
         static readonly Dictionary<string, (string Name, byte[] Data)> Images = new Dictionary<string, (string, byte[])>();
         static readonly Dictionary<string, byte[]> ReportFiles = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
         static JObject Seed;
 
         // What an action returns. Actions not listed return the entity's stored rows, filtered by the request,
-        // except report actions, which return an empty list.
+        // except report actions. A report action, and a "computed" one, is answered only by its entity's method in a
+        // partial file ({Entity}_{Action}, below); elsewhere it is refused as not available, as are the "refused"
+        // calls, which no screen of the program makes.
         static readonly Dictionary<string, string> Kinds = Table(
             "create: Create Add AddData",
             "copy: CopyData CopyBusiness",
@@ -35,14 +38,13 @@ namespace ErpServer
             "approve: Approval Approve",
             "unapprove: UnApproval UnApprove UnApporval",
             "last: GetSettingData GetModuleData GetViewLayoutData GetViewDefaultLayoutData GetViewLayoutUser SaveViewLayoutUser",
-            "object: GetCustomerBalance GetSupplierBalance GetMaterial_Price GetMaterialQty GetProduct_Price GetStockQty GenerateWorkOrder"
+            "computed: GetCustomerBalance GetSupplierBalance GetMaterial_Price GetMaterialQty GetStockQty GenerateWorkOrder"
                 + " GetUserInfo UpdateBasketQty GetPrint_CaiChuangJiLu Get_Report_PrOrder_Progress"
-                + " GetCutWorkReport01 GetCutWorkReport02 GetCutWorkReport03 GetCutWorkReport04",
-            "empty: GetPrint_Data MatchProcessPrice QuerySumMaterial QuerySumStock GetMSSQLDBList GenerateBillsPayable GenerateBillsReceivable",
-            "echo: SyncUpdateWorkOrder_Price",
-            "true: UpdateStatus UpdateProcess Update_PrintStatus ClearWXBind ValidatePwd modifyPwd",
+                + " GetCutWorkReport01 GetCutWorkReport02 GetCutWorkReport03 GetCutWorkReport04"
+                + " GetPrint_Data MatchProcessPrice GenerateBillsPayable GenerateBillsReceivable SyncUpdateWorkOrder_Price"
+                + " UpdateStatus UpdateProcess Update_PrintStatus ClearWXBind GetBindQRCodeStr",
+            "refused: ValidatePwd modifyPwd GetProduct_Price QuerySumMaterial QuerySumStock GetMSSQLDBList GetCurrentViewLayoutID",
             "exists: ValidateDBCodeExists",
-            "string: GetCurrentViewLayoutID GetBindQRCodeStr",
             "now: GetServerTime",
             "today: GetServerToday GetStatementPayableLastDate GetStatementReceivableLastDate");
 
@@ -140,10 +142,11 @@ namespace ErpServer
                 else
                 {
                     string auth = ctx.Request.Headers["Authorization"] ?? "";
+                    string token = auth.StartsWith("Bearer ", IgnoreCase) ? auth.Substring(7).Trim() : "";
                     string json = null;
                     lock (Sync)
                     {
-                        if (auth.StartsWith("Bearer ", IgnoreCase) && Tokens.TryGetValue(auth.Substring(7).Trim(), out var who))
+                        if (Tokens.TryGetValue(token, out var who) && Expiry[token] > DateTime.Now)
                         {
                             try
                             {
@@ -156,7 +159,7 @@ namespace ErpServer
                         }
                     }
                     if (json == null)
-                        Reply(ctx, 401, Envelope(401, "Missing or unknown token.", null));
+                        Reply(ctx, 401, Envelope(401, "Missing, unknown or expired token.", null));
                     else
                         Reply(ctx, 200, json);
                 }
@@ -181,9 +184,14 @@ namespace ErpServer
             if (user == null || business == null)
                 return null;
             string token = NewId();
+            // The token holds for the seed's tokenMinutes from the login; the SDK logs in again before it runs out.
+            DateTime expires = DateTime.Now.AddMinutes((int)Seed["tokenMinutes"]);
             lock (Sync)
+            {
                 Tokens[token] = (user, business);
-            return new JObject { ["Token"] = token, ["SecretKey"] = NewId(), ["ExpireDate"] = "2099-12-31T23:59:59" };
+                Expiry[token] = expires;
+            }
+            return new JObject { ["Token"] = token, ["SecretKey"] = NewId(), ["ExpireDate"] = expires.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) };
         }
 
         // The generic store: /api/{area}/{entity}/{action}. Runs under the lock.
@@ -234,7 +242,7 @@ namespace ErpServer
                 }
             }
             if (!Kinds.TryGetValue(action, out string kind))
-                kind = action.IndexOf("Report", IgnoreCase) >= 0 || Eq(entity, "ReportCenter") ? "empty" : "list";
+                kind = action.IndexOf("Report", IgnoreCase) >= 0 || Eq(entity, "ReportCenter") ? "computed" : "list";
 
             switch (kind)
             {
@@ -315,21 +323,14 @@ namespace ErpServer
                 }
                 case "last":
                     return Filter(rows, input, entity).LastOrDefault() ?? new JObject();
-                case "object":
-                    return new JObject();
-                case "empty":
-                    return new JArray();
-                case "echo":
-                    return posted as JArray ?? new JArray();
-                case "true":
-                    return true;
+                case "computed":
+                case "refused":
+                    throw new Refusal($"{area}/{entity}/{action} is not available.");
                 case "exists":
                 {
                     string code = Str(Get(input, "dbCode"));
                     return code != null && rows.Any(r => Eq(Str(r["BusinessCode"]), code));
                 }
-                case "string":
-                    return "";
                 case "now":
                     return Now();
                 case "today":
