@@ -29,7 +29,7 @@ namespace ERP.Tests
         private readonly bllPrOrderYF _bll = new bllPrOrderYF();
         private readonly string _orderNo;
 
-        /// <summary>A style with two processes (裁剪 0.5, 车缝 1.2) and a customer order of it in two sizes.</summary>
+        /// <summary>A style with two processes (裁剪 0.5, 缝制 1.2) and a customer order of it in two sizes.</summary>
         public PrOrderYFTests(ServerFixture server)
         {
             new bllProduct().Create(new Product.DataCreate
@@ -38,7 +38,7 @@ namespace ERP.Tests
                 DetailProcess = new List<Product.DetailProcess>
                 {
                     new Product.DetailProcess { ProcessCode = "01", ProcessName = "裁剪", WorkHours = 0.1m, Price = 0.5m, Sort = 1, IsLast = "N" },
-                    new Product.DetailProcess { ProcessCode = "02", ProcessName = "车缝", WorkHours = 0.3m, Price = 1.2m, Sort = 2, IsLast = "Y" },
+                    new Product.DetailProcess { ProcessCode = "02", ProcessName = "缝制", WorkHours = 0.3m, Price = 1.2m, Sort = 2, IsLast = "Y" },
                 }
             });
             _orderNo = new bllOrder().Create(new Order.DataCreate
@@ -143,8 +143,8 @@ namespace ERP.Tests
                     PrOrder.DataDetail detail = _bll.GetDataDetail(new Req_ByID { Id = saved.RowID });
                     string Prices(PrOrder.DataDetail d, string size) => string.Join(" ", d.DetailOrder_Process
                         .Where(p => p.Pr_OrdersDTO == d.DetailOrders.Single(l => l.SizeCode == size).RowID).OrderBy(p => p.Sort).Select(p => p.ProcessName + p.Price));
-                    Assert.Equal("裁剪0.5 车缝1.2", Prices(detail, "S"));
-                    Assert.Equal("裁剪0.5 车缝1.5", Prices(detail, "M"));
+                    Assert.Equal("裁剪0.5 缝制1.2", Prices(detail, "S"));
+                    Assert.Equal("裁剪0.5 缝制1.5", Prices(detail, "M"));
                     Assert.Equal(100 * 1.7m + 60 * 2.0m, detail.TotalAmount);
 
                     new bllWorkPrice().Create(new WorkPrice.DataCreate
@@ -153,7 +153,7 @@ namespace ERP.Tests
                         DetailWorkPrices = new List<WorkPrice.DetailWorkPrices> { new WorkPrice.DetailWorkPrices { ProcessCode = "01", Price = 0.6m } }
                     });
                     Ui.Find<SimpleButton>(form, "btn_refreshProcess").PerformClick();
-                    Assert.Equal("裁剪0.6 车缝1.2", Prices(_bll.GetDataDetail(new Req_ByID { Id = saved.RowID }), "S"));
+                    Assert.Equal("裁剪0.6 缝制1.2", Prices(_bll.GetDataDetail(new Req_ByID { Id = saved.RowID }), "S"));
                     Assert.Equal(EditData(form).DetailOrder_Process.Count, 4);
                 }
             }, ChooseAllOrAccept);
@@ -249,7 +249,7 @@ namespace ERP.Tests
                     PrOrder.DetailOrders line = edit.DetailOrders[2];
                     Assert.Equal("M:60", line.SizeCode + ":" + line.Qty);
                     Assert.StartsWith("**", line.RowID);
-                    Assert.Equal(new[] { "裁剪", "车缝" }, edit.DetailOrder_Process.Where(p => p.Pr_OrdersDTO == line.RowID).Select(p => p.ProcessName));
+                    Assert.Equal(new[] { "裁剪", "缝制" }, edit.DetailOrder_Process.Where(p => p.Pr_OrdersDTO == line.RowID).Select(p => p.ProcessName));
                     Assert.Equal(3, edit.DetailOrder_Basket.Count);
 
                     line.Qty = 0;
