@@ -37,7 +37,8 @@ namespace ERP.Tests
             if (!new bllAccountItem().SearchList(new Account.Req_SearchList()).Any(a => a.BankName == "基本户"))
             {
                 new bllAccountItem().Create(new Account.DataCreate { BankName = "基本户", BankType = "1" });
-                new bllEmployee().Create(new TORDALIA.Module.ClothingERP.Models.Employee.DataCreate { EmptyCode = "E001", EmptyName = "张三", DepartCode = "D01" });
+                new bllEmployee().Create(new TORDALIA.Module.ClothingERP.Models.Employee.DataCreate { EmptyCode = "E001", EmptyName = "张三", DepartCode = "D01",
+                    DetailEmployeeWages = new List<TORDALIA.Module.ClothingERP.Models.Employee.DetailEmployeeWages> { new TORDALIA.Module.ClothingERP.Models.Employee.DetailEmployeeWages { AttendDays = 26, BaseWages = 3000m } } });
             }
             DataCache.Cache.RefreshCacheAll();
         }
@@ -235,7 +236,8 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "选择员工");
                     GridView lines = Ui.Find<GridControl>(form, "gcDetail_EmployeeWages").MainView as GridView;
                     Assert.Equal("张三", lines.GetRowCellValue(0, "EmployeeName"));
-                    lines.SetRowCellValue(0, "Base_Salary", 3000m);
+                    // The line starts from the employee's wage standard.
+                    Assert.Equal(new object[] { 26m, 3000m }, new[] { "Days_Attendance", "Base_Salary" }.Select(f => lines.GetRowCellValue(0, f)));
                     lines.SetRowCellValue(0, "Work_Salary", 1500m);
                     lines.SetRowCellValue(0, "Deduction_Rent", 200m);
                     Ui.ClickMenu(form, "保存");

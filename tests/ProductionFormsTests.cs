@@ -196,6 +196,8 @@ namespace ERP.Tests
                     Ui.Find<TextEdit>(form, "txts_ProductCode").Text = Style;
                     Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
                     Ui.ClickMenu(form, "审核");
+                    // The list shows the cutting-bed number the approval gave, without searching again.
+                    Assert.Equal(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).CuttingMachine, ((GridView)Ui.Find<GridControl>(form, "gcMainData").MainView).GetFocusedRowCellValue("CuttingMachine"));
                 }
             });
             Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp);

@@ -3,6 +3,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.Library;
+using RALDAREN.WinFramework.Library.Dialogs;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -212,6 +213,9 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "新增");
                     Ui.Find<BaseEdit>(form, "txtProductCode").EditValue = "P-02";
                     Assert.Equal(2, View(form, "gcDetail_Bom_Small_Size").RowCount);
+                    // A raw material line is priced from the material (M001 costs 12.5).
+                    Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Bom_Small_RawMaterial")).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "+").PerformClick();
+                    Assert.Equal(12.5m, View(form, "gcDetail_Bom_Small_RawMaterial").GetRowCellValue(0, "Price"));
                     Ui.ClickMenu(form, "保存");
                     Bom.DataListItem saved = bll.SearchList(new Bom.Req_SearchList { ProductCode = "P-02" }).Single();
                     Assert.Equal(1, bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).DetailBom_Small_Color.Count);
@@ -221,6 +225,12 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "反审核");
                     Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp));
                 }
+            }, dialog =>
+            {
+                if (dialog is frmDialog_ChooseMaterial)
+                    foreach (frmDialog_ChooseMaterial.CheckItem row in (System.Collections.IEnumerable)((BindingSource)Ui.AllControls(dialog).OfType<GridControl>().First().DataSource))
+                        row.IsCheck = row.MaterialCode == "M001";
+                ((Button)dialog.AcceptButton).PerformClick();
             });
             Assert.Empty(messages);
         }

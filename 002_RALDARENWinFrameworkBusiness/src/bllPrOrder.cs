@@ -6,8 +6,8 @@ using System.Net.Http;
 namespace RALDAREN.WinFramework.Business
 {
     /// <summary>
-    /// Calls for the production order, sent to the PrOrder endpoints. Approve and UnApprove both
-    /// return AppResult here.
+    /// Calls for the production order, sent to the PrOrder endpoints. Approve returns PrYFAppResult
+    /// (with the cutting-bed number it gives), UnApprove the plain AppResult.
     /// </summary>
     public class bllPrOrder: RALDAREN.WinFramework.Core.BusinessBase.bllBase ,TORDALIA.Module.ClothingERP.Models.PrOrder.IPrOrder
     {
@@ -48,9 +48,9 @@ namespace RALDAREN.WinFramework.Business
             return _AjaxWithToken.PostData<AppResult>("/api/ClothingERP/PrOrder/UnApprove", input);
         }
 
-        public AppResult Approve(Req_AppData input)
+        public PrYFAppResult Approve(Req_AppData input)
         {
-            return _AjaxWithToken.PostData<AppResult>("/api/ClothingERP/PrOrder/Approve", input);
+            return _AjaxWithToken.PostData<PrYFAppResult>("/api/ClothingERP/PrOrder/Approve", input);
         }
 
         public List<DataPrintModel> GetPrint_Data(Req_ByID input)

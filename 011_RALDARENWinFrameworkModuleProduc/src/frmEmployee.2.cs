@@ -91,6 +91,9 @@ namespace RALDAREN.WinFramework.Module.Production
                 {
                     DataCreate createData = EditData.ConvertObject<DataDetail, DataCreate>();
                     DataListItem dataListItem = bll.Create(createData);
+                    // The page shows the saved record, with the code the server gave.
+                    this.EditData = bll.GetDataDetail(new TORDALIA.CommonModels.Req_ByID() { Id = dataListItem.RowID });
+                    this.DoBoundEditData();
                     this.DataSource.Add(dataListItem);
                     //是新增则定位到新
                     gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;

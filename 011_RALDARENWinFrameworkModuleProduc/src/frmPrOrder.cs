@@ -350,6 +350,8 @@ namespace RALDAREN.WinFramework.Module.Production
             RowView.AppUserAccount = Result.AppUserAccount;
             RowView.AppUserName = Result.AppUserName;
             RowView.AppTime = Result.AppTime;
+            // The approval answers the cutting-bed number it gives; the unapproval leaves it.
+            RowView.CuttingMachine = (Result as PrYFAppResult)?.CuttingMachine ?? RowView.CuttingMachine;
             this.picFlagApp.LoadAsync(LoadUIImage.LoadFlagApp(RowView.FlagApp == "Y" ? "已审核.png" : "未审核-灰色1.png"));
             this.gvMainData.RefreshData();
             if (base.CurrentDataState == Core.FormDataState.Browser_Edit && EditData != null)
@@ -359,6 +361,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 EditData.AppUserAccount = Result.AppUserAccount;
                 EditData.AppUserName = Result.AppUserName;
                 EditData.AppTime = Result.AppTime;
+                EditData.CuttingMachine = RowView.CuttingMachine;
             }
             this.UpdateButtonEnable(frmBaseChild.EnumUpdateButtonMode.SetCurrentFocusReadOnly);
         }

@@ -1,4 +1,5 @@
-// The backend's production answers (生产管理), part of the server stand-in: a new employee's code, the product
+// The backend's production answers (生产管理), part of the server stand-in: a new employee's code, the employee
+// chooser with each one's wage standard, looms searched by the names of their type and department, the product
 // chooser with each style's colour × size grid, a style's colours and sizes, and the WeChat binding of an
 // employee (its QR string and its release). Everything is computed from the stored rows.
 using System;
@@ -17,6 +18,43 @@ namespace ErpServer
                 body["EmptyCode"] = NextNumber(Rows("ClothingERP/Employee"), "EmptyCode", "Employee");
             return Dispatch("ClothingERP", "Employee", "Add", new JObject(), body, (user, null));
         }
+
+        // The employee chooser: employees (of the department asked) whose code, name or pinyin holds the typed Code,
+        // each with its wage standard (the enabled one, else the last) under the chooser's names.
+        static JToken Employee_GetDialogChooseDataSources(JObject input, JToken posted, JObject user)
+        {
+            string code = Str(Get(input, "Code")) ?? "";
+            return new JArray(Filter(Rows("ClothingERP/Employee"), new JObject { ["DepartCode"] = Get(input, "DepartCode") })
+                .Where(e => code == "" || new[] { "EmptyCode", "EmptyName", "PinyinCode" }.Any(f => Get(e, f) is JValue v && Contains(v, code)))
+                .Select(e =>
+                {
+                    var wages = PrDetails(e, "DetailEmployeeWages").ToList();
+                    JObject standard = wages.FirstOrDefault(w => Str(w["IsAction"]) == "Y") ?? wages.LastOrDefault() ?? new JObject();
+                    var row = new JObject { ["RowID"] = e["RowID"], ["EmptyCode"] = e["EmptyCode"], ["EmptyName"] = e["EmptyName"] };
+                    foreach (string f in new[] { "AttendDays", "BaseWages", "Subsidies_Social", "Subsidies_Rest", "Subsidies_Meal", "Subsidies_Housing" })
+                    {
+                        if (Str(standard[f]) != null)
+                            row[f] = standard[f].DeepClone();
+                    }
+                    return row;
+                }));
+        }
+
+        // 织机管理's search sends its lookups' text: a loom type (dictionary 8) or department matches by its name as well as its ID.
+        static JToken LoomDevices_SearchList(JObject input, JToken posted, JObject user)
+        {
+            string type = Str(Get(input, "StyleDescription")), dept = Str(Get(input, "DeptID"));
+            var rest = new JObject(input.Properties().Where(p => !Eq(p.Name, "StyleDescription") && !Eq(p.Name, "DeptID")));
+            return new JArray(Filter(Rows("ClothingERP/LoomDevices"), rest)
+                .Where(r => Named(r["StyleDescription"], type, Rows("winform/CommonDict").Where(d => Str(d["DictType"]) == "8"), "DataID", "DictDescription")
+                    && Named(r["DeptID"], dept, Rows("ClothingERP/Department"), "DepartCode", "DepartName"))
+                .Select(r => r.DeepClone()));
+        }
+
+        // Whether a stored ID, or the name of the entry it stands for, holds the term (or there is no term).
+        static bool Named(JToken id, string term, System.Collections.Generic.IEnumerable<JObject> entries, string idField, string nameField)
+            => term == null || (Str(id) ?? "").IndexOf(term, IgnoreCase) >= 0
+                || entries.Any(e => Str(id) != null && Str(e[idField]) == Str(id) && (Str(e[nameField]) ?? "").IndexOf(term, IgnoreCase) >= 0);
 
         // The string of the QR code that binds an employee's WeChat account: the employee code and a binding key,
         // kept on the employee until the binding is released.

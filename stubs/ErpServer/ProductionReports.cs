@@ -18,8 +18,8 @@ namespace ErpServer
 
         static JToken PrOrder_Update(JObject input, JToken posted, JObject user) => UpdateOrder(PrOrder, input, posted, user);
 
-        // The approval gives the order its cutting-bed number (床次), the next one of the seamless orders.
-        static JToken PrOrder_Approve(JObject input, JToken posted, JObject user) => ApproveOrder(PrOrder, input, user);
+        // The approval gives the order its cutting-bed number (床次), the next one of the seamless orders, and answers it.
+        static JToken PrOrder_Approve(JObject input, JToken posted, JObject user) => ApproveOrder(PrOrder, input, user, "CuttingMachine");
 
         static JToken PrOrder_MatchProcessPrice(JObject input, JToken posted, JObject user) => PrOrderYF_MatchProcessPrice(input, posted, user);
 

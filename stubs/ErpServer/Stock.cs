@@ -1,4 +1,4 @@
-// The server stand-in's book stock and purchase report, computed from the stored documents.
+// The server stand-in's book stock, material prices and purchase report, computed from the stored documents.
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -50,6 +50,14 @@ namespace ErpServer
                 row["Sepc"] = m["Spec"]?.DeepClone();
                 return row;
             }));
+
+        // A material's price from a supplier: the stored material's Costs (null where it has none).
+        static JToken Material_GetMaterial_Price(JObject input, JToken posted, JObject user)
+        {
+            string item = Str(Get(input, "ItemCode")), supplier = Str(Get(input, "SupplierCode"));
+            JObject m = Rows("ClothingERP/Material").FirstOrDefault(r => item != null && Str(r["MaterialCode"]) == item && (supplier == null || Str(r["SupplierCode"]) == supplier));
+            return new JObject { ["MaterialCode"] = item, ["Price"] = m?["Costs"]?.DeepClone() };
+        }
 
         // The stock of one item in one storage: the approved moves' quantities plus the approved stocktakes' balances.
         static decimal BookStock((string Entity, int Sign)[] moves, string stocktakes, string storage, System.Func<JObject, bool> isItem)

@@ -24,7 +24,7 @@ namespace TORDALIA.Module.ClothingERP.Models.PrOrder
         //反审核
         AppResult UnApprove(Req_UnAppData input);
         //审核
-        AppResult Approve(Req_AppData input);
+        PrYFAppResult Approve(Req_AppData input);
         //取打印数据
         List<DataPrintModel> GetPrint_Data(Req_ByID input);
         //更新打印状态

@@ -152,7 +152,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.Common
             if (edit.Parent is LayoutControl layout)
             {
                 LayoutControlItem item = LayoutItems(layout.Root).FirstOrDefault(i => i.Control == edit);
-                if (item != null && !string.IsNullOrEmpty(item.Text)) return item.Text;
+                if (item != null && !string.IsNullOrEmpty(item.Text)) return item.Text.TrimEnd(':', '：');
             }
             Label label = edit.Parent?.Controls.OfType<Label>()
                 .Where(l => l.Right <= edit.Left && l.Bottom > edit.Top && l.Top < edit.Bottom)

@@ -5,15 +5,15 @@ using System;
 namespace RALDAREN.WinFramework.LibDevExpress.LibForm
 {
     /// <summary>
-    /// 需审核的单据窗体基类: adds the approve, unapprove and preview buttons; the subclass does the
-    /// approving. Approve is enabled on a focused row that isn't approved ("Y"), unapprove on one that is.
+    /// 需审核的单据窗体基类: adds the approve and unapprove buttons (a form that previews adds 预览 itself);
+    /// the subclass does the approving. Approve is enabled on a focused row that isn't approved ("Y"), unapprove on one that is.
     /// </summary>
     public class frmBaseDataBusinessApproval : frmBaseDataBusiness
     {
         public override void InitAuthorize()
         {
             base.InitAuthorize();
-            AddCommonAuthority(CommonAppBtnCodeABC.C_Approval | CommonAppBtnCodeABC.C_Preview);
+            AddCommonAuthority(CommonAppBtnCodeABC.C_Approval);
         }
 
         protected override Func<bool> OnRefreshButtonStatus(string btnName, Func<bool> defaultFunc)
