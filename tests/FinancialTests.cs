@@ -106,7 +106,7 @@ namespace ERP.Tests
                     Assert.DoesNotContain(bll.SearchList(new Account.Req_SearchList()), a => a.RowID == saved.RowID);
                 }
             });
-            Assert.Single(messages, m => m.Contains("必填"));
+            Assert.Single(messages, m => m == "开户行：必填！");  // the label's own colon is not doubled
             Assert.Equal("删除成功！", messages.Last());
         }
 

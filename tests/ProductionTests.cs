@@ -145,6 +145,7 @@ namespace ERP.Tests
                     Assert.Equal(new DateTime(1990, 1, 1), saved.Birthday);
                     Assert.Equal(DateTime.Today.Year - 1990, saved.Age);
                     Assert.False(string.IsNullOrEmpty(saved.EmptyCode));
+                    Assert.Equal(saved.EmptyCode, Ui.Find<TextEdit>(form, "txtEmptyCode").Text);  // the edit page shows the code given
 
                     Ui.ClickMenu(form, "查看二维码");
                     Ui.ClickMenu(form, "解除微信绑定");

@@ -91,9 +91,8 @@ namespace RALDAREN.WinFramework.Module.Production
                 {
                     DataCreate createData = EditData.ConvertObject<DataDetail, DataCreate>();
                     DataListItem dataListItem = bll.Create(createData);
-                    // The page shows the saved record, with the code the server gave.
-                    this.EditData = bll.GetDataDetail(new TORDALIA.CommonModels.Req_ByID() { Id = dataListItem.RowID });
-                    this.DoBoundEditData();
+                    // The record and the page take the code the server gave.
+                    this.txtEmptyCode.SetEditorBindingValue(dataListItem.EmptyCode);
                     this.DataSource.Add(dataListItem);
                     //是新增则定位到新
                     gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;

@@ -361,7 +361,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 EditData.AppUserAccount = Result.AppUserAccount;
                 EditData.AppUserName = Result.AppUserName;
                 EditData.AppTime = Result.AppTime;
-                EditData.CuttingMachine = RowView.CuttingMachine;
+                this.txtCuttingMachine.SetEditorBindingValue(RowView.CuttingMachine);
             }
             this.UpdateButtonEnable(frmBaseChild.EnumUpdateButtonMode.SetCurrentFocusReadOnly);
         }
