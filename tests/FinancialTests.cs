@@ -175,7 +175,11 @@ namespace ERP.Tests
                     Assert.Equal(2500m, lines.GetRowCellValue(1, "RefBalance"));
                     lines.SetRowCellValue(0, "Amount", 5000m);
                     Assert.Equal(5000m, decimal.Parse(Ui.Find<TextEdit>(form, "txtTotalAmount").Text));
+                    // Saved after moving on to the last column (the grid scrolls sideways), the lines are still drawn.
+                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Collections")).OfType<DataGridView>().Single();
+                    cells.CurrentCell = cells.Rows[1].Cells[cells.Columns.Count - 1];
                     Ui.ClickMenu(form, "保存");
+                    cells.DrawToBitmap(new System.Drawing.Bitmap(cells.Width, cells.Height), cells.ClientRectangle);
                     Collection.DataListItem saved = bll.SearchList(new Collection.Req_SearchList { CustomerCode = "C001" }).Single();
                     Assert.Equal(5000m, saved.TotalAmount);
 
@@ -249,15 +253,21 @@ namespace ERP.Tests
                     GridView lines = Ui.Find<GridControl>(form, "gcDetail_WageSettlements").MainView as GridView;
                     Assert.Equal(1, lines.RowCount);
                     Assert.Equal(4300m, lines.GetRowCellValue(0, "Pay_Salary"));
-                    lines.SetRowCellValue(0, "Incentive_Salary", 100m);
-                    Assert.Equal(4400m, decimal.Parse(Ui.Find<TextEdit>(form, "txtTotalAmount").Text));
+                    // 扣款 is typed into its cell, as a user types it: 实发 and 实发合计 follow.
+                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_WageSettlements")).OfType<DataGridView>().Single();
+                    cells.CurrentCell = cells.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Deduction_Salary");
+                    Assert.True(cells.BeginEdit(true));
+                    cells.EditingControl.Text = "100";
+                    cells.EndEdit();
+                    Assert.Equal(4200m, lines.GetRowCellValue(0, "Pay_Salary"));
+                    Assert.Equal(4200m, decimal.Parse(Ui.Find<TextEdit>(form, "txtTotalAmount").Text));
                     Ui.ClickMenu(form, "保存");
                 }
             }, Choosing("EmptyCode", "E001"));
             Wage.DataListItem sheet = new bllEmployeeWage().SearchList(new Wage.Req_SearchList { DepartCode = "D01" }).Single();
             Assert.Equal("Y", sheet.FlagApp);
             Settlement.DataListItem settled = new bllWageSettlement().SearchList(new Settlement.Req_SearchList { DepartCode = "D01" }).Single();
-            Assert.Equal(4400m, settled.TotalAmount);
+            Assert.Equal(4200m, settled.TotalAmount);
             Assert.Equal(month, settled.CurrentMonth);
             // A settled employee is not offered again for the month.
             Assert.Empty(new bllWageSettlement().Get_Employee_DialogChooseDataSource(new Settlement.Req_DialogChooseDataSource { DepartCode = "D01", CurrentYear = year, CurrentMonth = month }));

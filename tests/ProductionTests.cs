@@ -88,7 +88,10 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "预览");
                     Ui.ClickMenu(form, "反审核");
                     Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp));
+                    // Edited with its line grid scrolled sideways, the grid is still drawn.
+                    cells.CurrentCell = cells.Rows[0].Cells[cells.Columns.Count - 1];
                     Ui.ClickMenu(form, "修改");
+                    cells.DrawToBitmap(new System.Drawing.Bitmap(cells.Width, cells.Height), cells.ClientRectangle);
                     Assert.True(Ui.MenuEnabled(form, "保存"));
                 }
             }, dialog =>

@@ -560,15 +560,17 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int focused = g.CurrentCellAddress.Y;
                 g.SuspendLayout();
+                // Unbound first: Mono's grid re-binds on each column added, with the old current cell.
+                g.DataSource = null;
                 g.Columns.Clear();
                 ApplyViewOptions(g);
                 foreach (var col in OrderedVisibleColumns()) g.Columns.Add(MakeColumn(col));
-                if (!ReferenceEquals(g.DataSource, DataSource)) g.DataSource = DataSource;
+                g.DataSource = DataSource;
                 // The check-box selector of CheckBoxRowSelect selects rows, which isn't editing: it stays tickable
                 // in a view that isn't editable (its data columns are read-only each).
                 g.ReadOnly = !IsEditable && !(this is GridView gv && gv.OptionsSelection.MultiSelect && gv.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect);
                 g.ResumeLayout();
-                if (focused >= 0 && focused < g.Rows.Count && g.Columns.Count > 0)
+                if (IsValidRowHandle(focused) && focused < g.Rows.Count && g.Columns.Count > 0)
                 {
                     var first = g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
                     if (first != null) try { g.CurrentCell = g.Rows[focused].Cells[first.Index]; } catch (InvalidOperationException) { }
@@ -674,7 +676,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnGridCellValueChanged(DataGridViewCellEventArgs e)
         {
             var g = Grid;
-            if (g == null || Rebuilding || e.RowIndex < 0) return;
+            // A handler that re-reads the rows (RefreshData) makes Mono's grid commit the cell again: that is no new change.
+            if (g == null || Rebuilding || e.RowIndex < 0 || inCellValueChanged) return;
             var col = ColumnOf(g, e.ColumnIndex);
             if (col == null) return;
             inCellValueChanged = true;
