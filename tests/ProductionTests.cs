@@ -132,6 +132,12 @@ namespace ERP.Tests
                     Assert.True(Ui.MenuEnabled(form, "保存"));
 
                     card.Text = "440106199001011235";
+                    // A wage standard typed into the new row of 工资标准 becomes one line of the employee.
+                    DataGridView wages = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_EmployeeWages")).OfType<DataGridView>().Single();
+                    wages.CurrentCell = wages.Rows[wages.NewRowIndex].Cells[0];
+                    Assert.True(wages.BeginEdit(true));
+                    wages.EditingControl.Text = "26";
+                    wages.EndEdit();
                     Ui.ClickMenu(form, "保存");
                     Employee.DataListItem saved = bll.SearchList(new Employee.Req_SearchList()).Single(e => e.CardID == "440106199001011235");
                     Assert.Equal("广东省", saved.ProvinceName);
@@ -141,6 +147,7 @@ namespace ERP.Tests
                     Assert.Equal(DateTime.Today.Year - 1990, saved.Age);
                     Assert.False(string.IsNullOrEmpty(saved.EmptyCode));
                     Assert.Equal(saved.EmptyCode, Ui.Find<TextEdit>(form, "txtEmptyCode").Text);  // the edit page shows the code given
+                    Assert.Equal((int?)26, bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).DetailEmployeeWages.Single().AttendDays);
 
                     Ui.ClickMenu(form, "查看二维码");
                     Ui.ClickMenu(form, "解除微信绑定");
@@ -162,6 +169,7 @@ namespace ERP.Tests
             bllLoomDevices looms = new bllLoomDevices();
             foreach (string code in new[] { "J-1", "J-2", "J-3" })
                 looms.Create(new Loom.DataCreate { DeviceCode = code, DeviceName = "织机" + code, Price = 1.5m, DeptID = "D01" });
+            new bllEmployee().Create(new Employee.DataCreate { EmptyCode = "E101", EmptyName = "李四", DepartCode = "D01" });
             bllDeviceStop bll = new bllDeviceStop();
             List<string> messages = Ui.Answering(() =>
             {
@@ -174,6 +182,13 @@ namespace ERP.Tests
                     Ui.Find<BaseEdit>(form, "txtShift").EditValue = "1";
                     Ui.ClickMenu(form, "+");
                     Assert.Equal(2, View(form, "gcDetail_DeviceStopDetails").RowCount);
+                    // An employee code typed into a line's cell brings the employee's name.
+                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_DeviceStopDetails")).OfType<DataGridView>().Single();
+                    cells.CurrentCell = cells.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "EmpCode");
+                    Assert.True(cells.BeginEdit(true));
+                    cells.EditingControl.Text = "E101";
+                    cells.EndEdit();
+                    Assert.Equal("李四", View(form, "gcDetail_DeviceStopDetails").GetRowCellValue(0, "EmpName"));
                     Ui.ClickMenu(form, "保存");
                 }
             }, dialog =>

@@ -595,7 +595,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!string.IsNullOrEmpty(lk.ValueMember)) cb.ValueMember = lk.ValueMember;
                 dc = cb;
             }
-            else dc = new DataGridViewTextBoxColumn();
+            else dc = new DataGridViewTextBoxColumn { CellTemplate = new ParsingTextBoxCell() };
             dc.Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name;
             dc.DataPropertyName = col.FieldName;
             dc.HeaderText = HeaderText(col);
@@ -665,6 +665,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnCellParsing(DataGridViewCellParsingEventArgs e)
         {
+            // Text typed into a button-edit cell is validated as in its editor: the item's Validating gets an editor
+            // holding the text, and the value that it leaves goes into the cell.
+            if (Grid != null && ColumnOf(Grid, e.ColumnIndex)?.ColumnEdit is RepositoryItemButtonEdit be && !(be is RepositoryItemLookUpEditBase))
+            {
+                var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
+                editor.EditValue = e.Value;
+                be.RaiseValidating(editor, new CancelEventArgs());
+                if (!Equals(editor.EditValue, e.Value)) { e.Value = editor.EditValue; e.ParsingApplied = true; }
+                editor.Dispose();
+            }
             var handler = ValidatingEditor;
             if (handler == null) return;
             var args = new BaseContainerValidateEditorEventArgs(e.Value);
@@ -1076,6 +1086,34 @@ namespace DevExpress.XtraGrid
         {
             if (NewRowButtonDown != null && NewRowButtonDown(e)) return;
             base.OnMouseDown(e);
+        }
+
+        // Mono's own new row of a bound grid adds its item twice and then fails ("Index was out of range"). The new
+        // row stays a blank row instead: an edit begun in it first adds an item to the list, and goes on in its row.
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
+        internal void RaiseCellParsing(DataGridViewCellParsingEventArgs e) => OnCellParsing(e);
+        public override bool BeginEdit(bool selectAll)
+        {
+            var cell = CurrentCell;
+            if (cell != null && cell.RowIndex == NewRowIndex && DataSource != null
+                && BindingContext[DataSource, DataMember] is CurrencyManager cm && cm.List is IBindingList list && list.AllowNew)
+            {
+                cm.AddNew();
+                cm.EndCurrentEdit();
+                CurrentCell = Rows[NewRowIndex - 1].Cells[cell.ColumnIndex];
+            }
+            return base.BeginEdit(selectAll);
+        }
+    }
+
+    /// <summary>A text cell that raises the grid's CellParsing before it parses typed text, which Mono's cells don't.</summary>
+    internal class ParsingTextBoxCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            var e = new DataGridViewCellParsingEventArgs(RowIndex, ColumnIndex, formattedValue, ValueType, cellStyle);
+            (DataGridView as NewRowAwareGrid)?.RaiseCellParsing(e);
+            return e.ParsingApplied ? e.Value : base.ParseFormattedValue(e.Value, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
 }
