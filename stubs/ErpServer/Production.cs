@@ -19,13 +19,12 @@ namespace ErpServer
             return Dispatch("ClothingERP", "Employee", "Add", new JObject(), body, (user, null));
         }
 
-        // The employee chooser: employees (of the department asked) whose code, name or pinyin holds the typed Code,
-        // each with its wage standard (the enabled one, else the last) under the chooser's names.
+        // The employee chooser: employees (of the department asked) whose code, name or pinyin holds the typed Code
+        // (the store's keyword; employee rows name them EmptyCode and EmptyName), each with its wage standard (the
+        // enabled one, else the last) under the chooser's names.
         static JToken Employee_GetDialogChooseDataSources(JObject input, JToken posted, JObject user)
         {
-            string code = Str(Get(input, "Code")) ?? "";
-            return new JArray(Filter(Rows("ClothingERP/Employee"), new JObject { ["DepartCode"] = Get(input, "DepartCode") })
-                .Where(e => code == "" || new[] { "EmptyCode", "EmptyName", "PinyinCode" }.Any(f => Get(e, f) is JValue v && Contains(v, code)))
+            return new JArray(Filter(Rows("ClothingERP/Employee"), input, "Empty")
                 .Select(e =>
                 {
                     var wages = PrDetails(e, "DetailEmployeeWages").ToList();
@@ -45,8 +44,9 @@ namespace ErpServer
         {
             string type = Str(Get(input, "StyleDescription")), dept = Str(Get(input, "DeptID"));
             var rest = new JObject(input.Properties().Where(p => !Eq(p.Name, "StyleDescription") && !Eq(p.Name, "DeptID")));
+            var types = Rows("winform/CommonDict").Where(d => Str(d["DictType"]) == "8").ToList();
             return new JArray(Filter(Rows("ClothingERP/LoomDevices"), rest)
-                .Where(r => Named(r["StyleDescription"], type, Rows("winform/CommonDict").Where(d => Str(d["DictType"]) == "8"), "DataID", "DictDescription")
+                .Where(r => Named(r["StyleDescription"], type, types, "DataID", "DictDescription")
                     && Named(r["DeptID"], dept, Rows("ClothingERP/Department"), "DepartCode", "DepartName"))
                 .Select(r => r.DeepClone()));
         }
