@@ -168,7 +168,7 @@ namespace ERP.Tests
                     lines.SetRowCellValue(0, "Amount", 5000m);
                     Assert.Equal(5000m, decimal.Parse(Ui.Find<TextEdit>(form, "txtTotalAmount").Text));
                     // Saved after moving on to the last column (the grid scrolls sideways), the lines are still drawn.
-                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Collections")).OfType<DataGridView>().Single();
+                    DataGridView cells = Ui.Cells(form, "gcDetail_Collections");
                     cells.CurrentCell = cells.Rows[1].Cells[cells.Columns.Count - 1];
                     Ui.ClickMenu(form, "保存");
                     cells.DrawToBitmap(new System.Drawing.Bitmap(cells.Width, cells.Height), cells.ClientRectangle);
@@ -247,11 +247,7 @@ namespace ERP.Tests
                     Assert.Equal(1, lines.RowCount);
                     Assert.Equal(4300m, lines.GetRowCellValue(0, "Pay_Salary"));
                     // 扣款 is typed into its cell, as a user types it: 实发 and 实发合计 follow.
-                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_WageSettlements")).OfType<DataGridView>().Single();
-                    cells.CurrentCell = cells.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Deduction_Salary");
-                    Assert.True(cells.BeginEdit(true));
-                    cells.EditingControl.Text = "100";
-                    cells.EndEdit();
+                    Ui.TypeIntoCell(Ui.Cells(form, "gcDetail_WageSettlements"), 0, "Deduction_Salary", "100");
                     Assert.Equal(4200m, lines.GetRowCellValue(0, "Pay_Salary"));
                     Assert.Equal(4200m, decimal.Parse(Ui.Find<TextEdit>(form, "txtTotalAmount").Text));
                     Ui.ClickMenu(form, "保存");

@@ -172,7 +172,7 @@ namespace ERP.Tests
                     GridView baskets = View(form, "gcDetail_Order_Basket");
                     DevExpress.Utils.Menu.DXPopupMenu menu = null;
                     baskets.PopupMenuShowing += (s, e) => { menu = e.Menu; e.Allow = false; };
-                    DataGridView grid = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Order_Basket")).OfType<DataGridView>().Single();
+                    DataGridView grid = Ui.Cells(form, "gcDetail_Order_Basket");
                     int qty = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "数量").Index;
                     System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(qty, 1, false);
                     typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)

@@ -57,14 +57,9 @@ namespace ERP.Tests
                     GridView lines = View(form, "gcDetail_Orders");
                     Assert.Equal(2, lines.RowCount);
                     // The quantities are typed into the grid's cells, as a user types them.
-                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Orders")).OfType<DataGridView>().Single();
+                    DataGridView cells = Ui.Cells(form, "gcDetail_Orders");
                     for (int i = 0; i < 2; i++)
-                    {
-                        cells.CurrentCell = cells.Rows[i].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "Qty");
-                        Assert.True(cells.BeginEdit(true));
-                        cells.EditingControl.Text = (i + 2).ToString();
-                        cells.EndEdit();
-                    }
+                        Ui.TypeIntoCell(cells, i, "Qty", (i + 2).ToString());
                     Assert.Equal("5", Ui.Find<BaseEdit>(form, "txtTotalQty").Text);
                     Ui.ClickMenu(form, "保存");
                     Order.DataListItem saved = bll.SearchList(new Order.Req_SearchList()).Last();
@@ -133,11 +128,8 @@ namespace ERP.Tests
 
                     card.Text = "440106199001011235";
                     // A wage standard typed into the new row of 工资标准 becomes one line of the employee.
-                    DataGridView wages = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_EmployeeWages")).OfType<DataGridView>().Single();
-                    wages.CurrentCell = wages.Rows[wages.NewRowIndex].Cells[0];
-                    Assert.True(wages.BeginEdit(true));
-                    wages.EditingControl.Text = "26";
-                    wages.EndEdit();
+                    DataGridView wages = Ui.Cells(form, "gcDetail_EmployeeWages");
+                    Ui.TypeIntoCell(wages, wages.NewRowIndex, "AttendDays", "26");
                     Ui.ClickMenu(form, "保存");
                     Employee.DataListItem saved = bll.SearchList(new Employee.Req_SearchList()).Single(e => e.CardID == "440106199001011235");
                     Assert.Equal("广东省", saved.ProvinceName);
@@ -183,11 +175,7 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "+");
                     Assert.Equal(2, View(form, "gcDetail_DeviceStopDetails").RowCount);
                     // An employee code typed into a line's cell brings the employee's name.
-                    DataGridView cells = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_DeviceStopDetails")).OfType<DataGridView>().Single();
-                    cells.CurrentCell = cells.Rows[0].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == "EmpCode");
-                    Assert.True(cells.BeginEdit(true));
-                    cells.EditingControl.Text = "E101";
-                    cells.EndEdit();
+                    Ui.TypeIntoCell(Ui.Cells(form, "gcDetail_DeviceStopDetails"), 0, "EmpCode", "E101");
                     Assert.Equal("李四", View(form, "gcDetail_DeviceStopDetails").GetRowCellValue(0, "EmpName"));
                     Ui.ClickMenu(form, "保存");
                 }

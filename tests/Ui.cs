@@ -106,6 +106,21 @@ namespace ERP.Tests
             return form;
         }
 
+        /// <summary>The DataGridView of the form's grid control, where the user clicks and types.</summary>
+        public static DataGridView Cells(Control root, string grid)
+        {
+            return AllControls(Find<DevExpress.XtraGrid.GridControl>(root, grid)).OfType<DataGridView>().Single();
+        }
+
+        /// <summary>Types text into the cell of a row and field as a user does: the cell is entered, edited and left.</summary>
+        public static void TypeIntoCell(DataGridView cells, int row, string field, string text)
+        {
+            cells.CurrentCell = cells.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == field);
+            Xunit.Assert.True(cells.BeginEdit(true));
+            cells.EditingControl.Text = text;
+            cells.EndEdit();
+        }
+
         /// <summary>A control of the form by its Name, searched through all children.</summary>
         public static T Find<T>(Control root, string name) where T : Control
         {
