@@ -8,9 +8,10 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 export MONO_IOMAP=all
 cmd=(mono "$runner" bin/ERP.Tests.dll -noshadow -parallel none)
 if [ -z "$DISPLAY" ] && command -v xvfb-run >/dev/null; then cmd=(xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}"); fi
-"${cmd[@]}" 2>&1 | tee /tmp/erp-tests.log
+log=$(mktemp)
+"${cmd[@]}" 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
-line=$(grep -E "Total: [0-9]+" /tmp/erp-tests.log | tail -1)
+line=$(grep -E "Total: [0-9]+" "$log" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line"); failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$line")
 errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$line"); skipped=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$line")
 if [ -z "$line" ]; then echo "0 passed, 1 failed"; exit 1; fi
