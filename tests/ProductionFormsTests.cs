@@ -29,11 +29,19 @@ namespace ERP.Tests
     public class ProductionFormsTests
     {
         readonly string Style, CustomerOrder;
+        readonly ServerFixture Server;
 
         public ProductionFormsTests(ServerFixture server)
         {
             // Each test has its own style, so the lists they read hold only their own documents.
             Style = "P" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Server = server;
+            CustomerOrder = MakeStyleAndCustomerOrder();
+        }
+
+        /// <summary>The test's style (one colour, sizes S and M, processes 01 裁剪 and 02 缝制) and a customer order of it, S 30 and M 20.</summary>
+        private string MakeStyleAndCustomerOrder()
+        {
             new bllProduct().Create(new Product.DataCreate
             {
                 ProductCode = Style,
@@ -46,7 +54,7 @@ namespace ERP.Tests
                     new Product.DetailProcess { ProcessCode = "02", ProcessName = "缝制", Price = 1.2m, Sort = 2 },
                 }
             });
-            CustomerOrder = new bllOrder().Create(new Order.DataCreate
+            return new bllOrder().Create(new Order.DataCreate
             {
                 DocNo = "SO-" + Style,
                 DocDate = DateTime.Today,
@@ -235,6 +243,80 @@ namespace ERP.Tests
                 }
             });
             Assert.Equal(new[] { "同步成功！", "确定要删除数据吗?", "删除成功！" }, messages);
+        }
+
+        [Fact]
+        public void A_bundle_of_a_seamless_and_of_a_seamed_order_of_the_same_day_are_each_booked_to_their_own_order()
+        {
+            // As the steps run: the day's first orders of both kinds, on a freshly started stand-in.
+            try
+            {
+                using (new ServerFixture())
+                {
+                    MakeStyleAndCustomerOrder();
+                    bllPrOrder seamlessOrders = new bllPrOrder();
+                    bllPrOrderYF seamedOrders = new bllPrOrderYF();
+                    Pr.DataDetail seamless = SavedAndApproved("生产单(无缝)", seamlessOrders.SearchList, seamlessOrders.GetDataDetail, form =>
+                    {
+                        Ui.Find<BaseEdit>(form, "txtCustomerCode").EditValue = "C001";
+                        Ui.Find<ButtonEdit>(form, "txtProductCode").EditValue = Style;
+                        Navigate(form, "gcDetail_Orders", "客户订单");
+                    }, Choose("DocNo", CustomerOrder));
+                    // The seamed order takes the customer order's M line only.
+                    Pr.DataDetail seamed = SavedAndApproved("生产单(有缝)", seamedOrders.SearchList, seamedOrders.GetDataDetail, form =>
+                    {
+                        Ui.Find<BaseEdit>(form, "txtCustomerCode").EditValue = "C001";
+                        Ui.Find<ButtonEdit>(form, "txtRefDocNo").PerformClick(null);
+                        Navigate(form, "gcDetail_Orders", "客户订单");
+                    }, dialog => (dialog.GetType().Name == "frmDialog_ChooseOrderColorSize" ? Choose("SizeCode", "M") : Choose("DocNo", CustomerOrder))(dialog));
+                    Pr.DetailOrder_Basket seamedBundle = seamed.DetailOrder_Basket.Single(), seamlessBundle = seamless.DetailOrder_Basket.First();
+                    Assert.Equal(("M", 20, "S", 30), (seamedBundle.SizeCode, seamedBundle.Qty, seamlessBundle.SizeCode, seamlessBundle.Qty));
+                    string worker = Employee();
+                    Ui.Answering(() =>
+                    {
+                        using (Form form = OpenFunction("扫码报工"))
+                        {
+                            TextEdit code = Ui.Find<TextEdit>(form, "txtEmpCode"), barcode = Ui.Find<TextEdit>(form, "txtBarcode");
+                            code.Text = worker;
+                            PressEnter(code);
+                            Ui.Find<BaseEdit>(form, "txtProcessCode").EditValue = "02";
+                            GridView view = (GridView)Ui.Find<GridControl>(form, "gcData").MainView;
+                            foreach (var (order, bundle) in new[] { (seamed, seamedBundle), (seamless, seamlessBundle) })
+                            {
+                                barcode.Text = bundle.Barcode;
+                                PressEnter(barcode);
+                                var booked = (Wo.WorkOrder)view.GetRow(0);
+                                Assert.Equal((order.DocNo, bundle.BaskNo, bundle.ColorCode, bundle.SizeCode, bundle.Qty), (booked.Pr_DocNo, booked.BaskNo, booked.ColorCode, booked.SizeCode, booked.Qty));
+                            }
+                            Assert.Equal(2, view.RowCount);
+                        }
+                    });
+                }
+            }
+            finally
+            {
+                RALDAREN.WinFramework.Common.Globals.ServerHost = Server.Host;
+                new bllLogin().Login(ServerFixture.Account, ServerFixture.Password, ServerFixture.BusinessCode);
+            }
+        }
+
+        /// <summary>A new order made on the function's form by <paramref name="fill"/>, saved and approved there; its stored detail.</summary>
+        private Pr.DataDetail SavedAndApproved(string function, Func<Pr.Req_SearchList, List<Pr.DataListItem>> search, Func<Req_ByID, Pr.DataDetail> detail,
+            Action<Form> fill, Action<Form> dialog)
+        {
+            Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction(function))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    fill(form);
+                    Ui.ClickMenu(form, "保存");
+                    Ui.ClickMenu(form, "审核");
+                }
+            }, dialog);
+            Pr.DataDetail stored = detail(new Req_ByID { Id = search(new Pr.Req_SearchList { ProductCode = Style }).Single().RowID });
+            Assert.Equal("Y", stored.FlagApp);
+            return stored;
         }
 
         [Fact]

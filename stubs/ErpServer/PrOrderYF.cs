@@ -15,12 +15,14 @@ namespace ErpServer
 
         static JToken PrOrderYF_Update(JObject input, JToken posted, JObject user) => UpdateOrder(PrOrderYF, input, posted, user);
 
-        // A production order (seamed or seamless) of the store `name`: numbered where the client leaves its number empty.
+        // A production order (seamed or seamless) of the store `name`: numbered where the client leaves its number empty,
+        // from one daily series for both kinds. They share 扫码报工 and 生产进度报表, where an order number, and a
+        // bundle's bar code (DocNo-BaskNo), must name one order and one bundle among the orders of both kinds.
         static JToken CreateOrder(string name, JToken posted, JObject user)
         {
             var rec = (JObject)posted.DeepClone();
             rec["RowID"] = NewId();
-            rec["DocNo"] = Str(rec["DocNo"]) ?? NextNumber(Rows(name), "DocNo", name.Substring(name.IndexOf('/') + 1));
+            rec["DocNo"] = Str(rec["DocNo"]) ?? NextNumber(ProductionOrders().ToList(), "DocNo", name.Substring(name.IndexOf('/') + 1));
             rec["FlagApp"] = "";
             Stamp(rec, user, "Create", true);
             Rows(name).Add(SaveOrder(rec, user));
