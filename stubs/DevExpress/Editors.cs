@@ -312,10 +312,43 @@ namespace DevExpress.XtraEditors
         internal override Control CreateInner()
         {
             var dp = new DateTimePicker { Format = DateTimePickerFormat.Custom };
-            dp.ValueChanged += (s, e) => SetEditValueFromUser(HasTime ? dp.Value : dp.Value.Date);
-            dp.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !Properties.ReadOnly) SetEditValueFromUser(null); };
+            dp.ValueChanged += (s, e) => FromUser(HasTime ? dp.Value : dp.Value.Date);
+            dp.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !Properties.ReadOnly) FromUser(null); };
+            // A date picked in the calendar of an empty box is taken even when it is the picker's
+            // hidden date, which raises no ValueChanged (Mono's picker keeps its calendar private).
+            var calendar = typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(dp) as MonthCalendar;
+            if (calendar != null) calendar.DateSelected += (s, e) => { if (ToDate(EditValue) == null) FromUser(HasTime ? dp.Value : dp.Value.Date); };
+            dp.FontChanged += (s, e) => dp.CalendarFont = ReadableFont(dp.Font);
+            dp.CalendarFont = ReadableFont(dp.Font);
             return dp;
         }
+
+        /// <summary>A value picked, typed or cleared in the picker; the box then shows it as ShowValue does.</summary>
+        private void FromUser(object value)
+        {
+            if (Syncing) return;
+            SetEditValueFromUser(value);
+            Syncing = true; try { ShowValue(); } finally { Syncing = false; }
+        }
+
+        /// <summary>
+        /// Mono's calendar draws a day name or number only where a line of its font fits in the
+        /// font's Height, which libgdiplus's line often overruns: the font, or the next size up whose line fits.
+        /// </summary>
+        private static Font ReadableFont(Font font)
+        {
+            string sample = string.Join(" ", CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedDayNames) + " 30";
+            using (var bmp = new Bitmap(1, 1))
+            using (var g = Graphics.FromImage(bmp))
+                for (float size = font.SizeInPoints; size <= font.SizeInPoints + 6; size += 0.75f)
+                {
+                    var f = new Font(font.FontFamily, size, font.Style, GraphicsUnit.Point);
+                    if (Math.Ceiling(g.MeasureString(sample, f).Height) <= f.Height) return f;
+                    f.Dispose();
+                }
+            return font;
+        }
+
         internal override RepositoryItem CreateDefaultProperties() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         public override string EditorTypeName => "DateEdit";
@@ -374,6 +407,7 @@ namespace DevExpress.XtraEditors
                 Picker.Value = d.Value;
             }
             else Picker.CustomFormat = " ";
+            Picker.Invalidate(); // Mono's picker doesn't redraw for a new CustomFormat alone
         }
 
         internal override void ApplyProperties()
@@ -394,7 +428,17 @@ namespace DevExpress.XtraEditors
         internal override bool ShowsButtons => false;
         internal override Control CreateInner()
         {
-            var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, IntegralHeight = false };
+            var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed };
+            // Mono draws a list item only if its whole line fits the item's height; a line of Chinese,
+            // drawn in a fallback font with a taller line, then shows blank. Items are drawn as text is elsewhere.
+            cb.DrawItem += (s, e) =>
+            {
+                e.DrawBackground();
+                if (e.Index >= 0)
+                    TextRenderer.DrawText(e.Graphics, Convert.ToString(cb.Items[e.Index]), e.Font, e.Bounds, cb.Enabled ? e.ForeColor : SystemColors.GrayText,
+                        TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter);
+                e.DrawFocusRectangle();
+            };
             cb.SelectedIndexChanged += (s, e) =>
             {
                 if (cb.SelectedIndex >= 0 && cb.SelectedIndex < rows.Count)
