@@ -112,13 +112,23 @@ namespace ERP.Tests
             return AllControls(Find<DevExpress.XtraGrid.GridControl>(root, grid)).OfType<DataGridView>().Single();
         }
 
-        /// <summary>Types text into the cell of a row and field as a user does: the cell is entered, edited and left.</summary>
-        public static void TypeIntoCell(DataGridView cells, int row, string field, string text)
+        /// <summary>
+        /// Types text into the cell of a row and field as a user does: the cell is entered, edited and left
+        /// (by a key such as Tab or Enter, pressed in the cell's editor, when one is given).
+        /// </summary>
+        public static void TypeIntoCell(DataGridView cells, int row, string field, string text, Keys leaveBy = Keys.None)
         {
             cells.CurrentCell = cells.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == field);
             Xunit.Assert.True(cells.BeginEdit(true));
             cells.EditingControl.Text = text;
-            cells.EndEdit();
+            if (leaveBy == Keys.None)
+            {
+                cells.EndEdit();
+                return;
+            }
+            // The key goes where a pressed key goes: to the focused editor, which hands the keys it doesn't take on to the grid.
+            Message key = Message.Create(cells.EditingControl.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)leaveBy, IntPtr.Zero);
+            Xunit.Assert.True(cells.EditingControl.PreProcessMessage(ref key));
         }
 
         /// <summary>A control of the form by its Name, searched through all children.</summary>

@@ -451,6 +451,16 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null) return;
+            // From a handler of the grid's own cell change, the grid is still committing that cell, and a Tab or Enter
+            // then goes on to the next cell: re-read rows would leave it in rows that are gone. The same items show their
+            // new values when repainted; a list whose rows changed is re-read once the key is done.
+            if (inCellValueChanged)
+            {
+                if (g.Rows.Count - (g.NewRowIndex >= 0 ? 1 : 0) != RowCount && g.IsHandleCreated) g.BeginInvoke((Action)RefreshData);
+                g.Invalidate();
+                UpdateTotalSummary();
+                return;
+            }
             int focused = FocusedRowHandle;
             if (g.IsCurrentCellInEditMode) g.EndEdit();
             var ds = DataSource;
