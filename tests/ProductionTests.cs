@@ -156,12 +156,13 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void A_machine_stop_takes_the_looms_ticked_in_the_chooser()
+        public void A_machine_stop_takes_the_looms_ticked_in_the_chooser_and_employees_typed_or_chosen_in_a_cell()
         {
             bllLoomDevices looms = new bllLoomDevices();
             foreach (string code in new[] { "J-1", "J-2", "J-3" })
                 looms.Create(new Loom.DataCreate { DeviceCode = code, DeviceName = "织机" + code, Price = 1.5m, DeptID = "D01" });
             new bllEmployee().Create(new Employee.DataCreate { EmptyCode = "E101", EmptyName = "李四", DepartCode = "D01" });
+            new bllEmployee().Create(new Employee.DataCreate { EmptyCode = "E102", EmptyName = "王五", DepartCode = "D01" });
             bllDeviceStop bll = new bllDeviceStop();
             List<string> messages = Ui.Answering(() =>
             {
@@ -173,14 +174,28 @@ namespace ERP.Tests
                     Ui.Find<BaseEdit>(form, "txtDeptCode").EditValue = "D01";
                     Ui.Find<BaseEdit>(form, "txtShift").EditValue = "1";
                     Ui.ClickMenu(form, "+");
-                    Assert.Equal(2, View(form, "gcDetail_DeviceStopDetails").RowCount);
-                    // An employee code typed into a line's cell brings the employee's name.
-                    Ui.TypeIntoCell(Ui.Cells(form, "gcDetail_DeviceStopDetails"), 0, "EmpCode", "E101");
-                    Assert.Equal("李四", View(form, "gcDetail_DeviceStopDetails").GetRowCellValue(0, "EmpName"));
+                    GridView lines = View(form, "gcDetail_DeviceStopDetails");
+                    Assert.Equal(2, lines.RowCount);
+                    // An employee code typed into a line's cell with Enter brings the employee's name; the next line's cell is current.
+                    DataGridView cells = Ui.Cells(form, "gcDetail_DeviceStopDetails");
+                    Ui.TypeIntoCell(cells, 0, "EmpCode", "E101", Keys.Enter);
+                    Assert.Equal("李四", lines.GetRowCellValue(0, "EmpName"));
+                    Assert.Equal(1, cells.CurrentCellAddress.Y);
+                    // That current cell's '...' chooses E102: its code and name stay, also after another cell is clicked.
+                    Ui.ClickCell(cells, 1, "EmpCode", button: true);
+                    Ui.ClickCell(cells, 0, "EmpCode");
+                    Assert.Equal(new object[] { "E102", "王五" }, new[] { "EmpCode", "EmpName" }.Select(f => lines.GetRowCellValue(1, f)));
                     Ui.ClickMenu(form, "保存");
                 }
             }, dialog =>
             {
+                if (dialog is frmDialog_ChooseEmp)
+                {
+                    GridView employees = (GridView)Ui.AllControls(dialog).OfType<GridControl>().Single().MainView;
+                    employees.FocusedRowHandle = Enumerable.Range(0, employees.RowCount).First(i => (string)employees.GetRowCellValue(i, "EmptyCode") == "E102");
+                    ((Button)dialog.AcceptButton).PerformClick();
+                    return;
+                }
                 // Ticks the first and the third loom as a user clicks their check boxes.
                 DataGridView grid = Ui.AllControls(dialog).OfType<DataGridView>().Single();
                 foreach (int row in new[] { 0, 2 })
@@ -198,7 +213,9 @@ namespace ERP.Tests
             });
             Assert.Empty(messages);
             Stop.DataListItem saved = bll.SearchList(new Stop.Req_SearchList { DocNo = "TJ-1" }).Single();
-            Assert.Equal(new[] { "J-1", "J-3" }, bll.GetDataDetail(new Req_ByID { Id = saved.ID }).DetailDeviceStopDetails.Select(d => d.DeviceCode));
+            var detail = bll.GetDataDetail(new Req_ByID { Id = saved.ID });
+            Assert.Equal(new[] { "J-1", "J-3" }, detail.DetailDeviceStopDetails.Select(d => d.DeviceCode));
+            Assert.Equal(new[] { "E101", "E102" }, detail.DetailDeviceStopDetails.Select(d => d.EmpCode));
         }
 
         [Fact]

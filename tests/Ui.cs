@@ -131,6 +131,22 @@ namespace ERP.Tests
             Xunit.Assert.True(cells.EditingControl.PreProcessMessage(ref key));
         }
 
+        /// <summary>
+        /// Clicks the cell of a row and field as a user does, pressing and releasing the left button over it: in its
+        /// middle, or on its '...' button at its right edge.
+        /// </summary>
+        public static void ClickCell(DataGridView cells, int row, string field, bool button = false)
+        {
+            int col = cells.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
+            System.Drawing.Rectangle r = cells.GetCellDisplayRectangle(col, row, false);
+            int x = button ? r.Right - 6 : r.Left + r.Width / 2, y = r.Top + r.Height / 2;
+            foreach (int msg in new[] { 0x201, 0x202 })  // WM_LBUTTONDOWN, WM_LBUTTONUP
+            {
+                Message m = Message.Create(cells.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((y << 16) | x));
+                cells.WindowTarget.OnMessage(ref m);
+            }
+        }
+
         /// <summary>A control of the form by its Name, searched through all children.</summary>
         public static T Find<T>(Control root, string name) where T : Control
         {

@@ -757,6 +757,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 && e.X >= g.Columns[e.ColumnIndex].Width - CellButtonWidth - 2 && CanEdit(col))
             {
                 // The button's handler gets a ButtonEdit holding the cell value; a changed value is written back.
+                // A click on the current cell has also opened the grid's own editor on the cell's old text, which
+                // would commit that text over the chosen value when left: it is closed first (what was typed
+                // before the click was committed by the mouse press).
+                if (g.IsCurrentCellInEditMode && g.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex)) g.CancelEdit();
                 var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
                 var old = GetRowCellValue(e.RowIndex, col);
                 editor.EditValue = old;
