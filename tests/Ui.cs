@@ -112,13 +112,39 @@ namespace ERP.Tests
             return AllControls(Find<DevExpress.XtraGrid.GridControl>(root, grid)).OfType<DataGridView>().Single();
         }
 
-        /// <summary>Types text into the cell of a row and field as a user does: the cell is entered, edited and left.</summary>
-        public static void TypeIntoCell(DataGridView cells, int row, string field, string text)
+        /// <summary>
+        /// Types text into the cell of a row and field as a user does: the cell is entered, edited and left
+        /// (by a key such as Tab or Enter, pressed in the cell's editor, when one is given).
+        /// </summary>
+        public static void TypeIntoCell(DataGridView cells, int row, string field, string text, Keys leaveBy = Keys.None)
         {
             cells.CurrentCell = cells.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == field);
             Xunit.Assert.True(cells.BeginEdit(true));
             cells.EditingControl.Text = text;
-            cells.EndEdit();
+            if (leaveBy == Keys.None)
+            {
+                cells.EndEdit();
+                return;
+            }
+            // The key goes where a pressed key goes: to the focused editor, which hands the keys it doesn't take on to the grid.
+            Message key = Message.Create(cells.EditingControl.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)leaveBy, IntPtr.Zero);
+            Xunit.Assert.True(cells.EditingControl.PreProcessMessage(ref key));
+        }
+
+        /// <summary>
+        /// Clicks the cell of a row and field as a user does, pressing and releasing the left button over it: in its
+        /// middle, or on its '...' button at its right edge.
+        /// </summary>
+        public static void ClickCell(DataGridView cells, int row, string field, bool button = false)
+        {
+            int col = cells.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
+            System.Drawing.Rectangle r = cells.GetCellDisplayRectangle(col, row, false);
+            int x = button ? r.Right - 6 : r.Left + r.Width / 2, y = r.Top + r.Height / 2;
+            foreach (int msg in new[] { 0x201, 0x202 })  // WM_LBUTTONDOWN, WM_LBUTTONUP
+            {
+                Message m = Message.Create(cells.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((y << 16) | x));
+                cells.WindowTarget.OnMessage(ref m);
+            }
         }
 
         /// <summary>A control of the form by its Name, searched through all children.</summary>

@@ -451,6 +451,16 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var g = Grid;
             if (g == null) return;
+            // From a handler of the grid's own cell change, the grid is still committing that cell, and a Tab or Enter
+            // then goes on to the next cell: re-read rows would leave it in rows that are gone. The same items show their
+            // new values when repainted; a list whose rows changed is re-read once the key is done.
+            if (inCellValueChanged)
+            {
+                if (g.Rows.Count - (g.NewRowIndex >= 0 ? 1 : 0) != RowCount && g.IsHandleCreated) g.BeginInvoke((Action)RefreshData);
+                g.Invalidate();
+                UpdateTotalSummary();
+                return;
+            }
             int focused = FocusedRowHandle;
             if (g.IsCurrentCellInEditMode) g.EndEdit();
             var ds = DataSource;
@@ -747,6 +757,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 && e.X >= g.Columns[e.ColumnIndex].Width - CellButtonWidth - 2 && CanEdit(col))
             {
                 // The button's handler gets a ButtonEdit holding the cell value; a changed value is written back.
+                // A click on the current cell has also opened the grid's own editor on the cell's old text, which
+                // would commit that text over the chosen value when left: it is closed first (what was typed
+                // before the click was committed by the mouse press).
+                if (g.IsCurrentCellInEditMode && g.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex)) g.CancelEdit();
                 var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
                 var old = GetRowCellValue(e.RowIndex, col);
                 editor.EditValue = old;
