@@ -87,7 +87,7 @@ namespace DevExpress.XtraEditors
         {
             if (Equals(value, editValue)) return;
             editValue = value;
-            if (!Syncing) { Syncing = true; try { ShowValue(); } finally { Syncing = false; } }
+            if (!Syncing) ShowValueSyncing();
             Properties.RaiseEditValueChanged(this);
         }
 
@@ -101,6 +101,13 @@ namespace DevExpress.XtraEditors
 
         internal virtual void ShowValue() { }
 
+        /// <summary>Shows the value in the inner control, whose change events then don't take it back as the user's.</summary>
+        internal void ShowValueSyncing()
+        {
+            Syncing = true;
+            try { ShowValue(); } finally { Syncing = false; }
+        }
+
         /// <summary>Re-reads Properties into the inner control.</summary>
         internal virtual void ApplyProperties()
         {
@@ -109,7 +116,7 @@ namespace DevExpress.XtraEditors
             if (a.Options.UseBackColor && !a.BackColor.IsEmpty && a.BackColor != Color.Transparent) Inner.BackColor = a.BackColor;
             if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) Inner.ForeColor = a.ForeColor;
             if (a.HasFont) Inner.Font = a.Font;
-            Syncing = true; try { ShowValue(); } finally { Syncing = false; }
+            ShowValueSyncing();
         }
 
         public event EventHandler EditValueChanged
@@ -169,7 +176,7 @@ namespace DevExpress.XtraEditors
         {
             var tb = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             tb.TextChanged += (s, e) => SetEditValueFromUser(ParseText(tb.Text));
-            tb.Leave += (s, e) => { Syncing = true; try { ShowValue(); } finally { Syncing = false; } };
+            tb.Leave += (s, e) => ShowValueSyncing();
             return tb;
         }
         internal override RepositoryItem CreateDefaultProperties() => new RepositoryItemTextEdit();
@@ -328,7 +335,7 @@ namespace DevExpress.XtraEditors
         {
             if (Syncing) return;
             SetEditValueFromUser(value);
-            Syncing = true; try { ShowValue(); } finally { Syncing = false; }
+            ShowValueSyncing();
         }
 
         /// <summary>
@@ -416,7 +423,7 @@ namespace DevExpress.XtraEditors
             Picker.Enabled = !Properties.ReadOnly;
             var a = Properties.Appearance;
             if (a.HasFont) Picker.Font = a.Font;
-            Syncing = true; try { ShowValue(); } finally { Syncing = false; }
+            ShowValueSyncing();
         }
     }
 
@@ -565,7 +572,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Re-reads the value and shows it again.</summary>
         public void RefreshEditValue()
         {
-            Syncing = true; try { ShowValue(); } finally { Syncing = false; }
+            ShowValueSyncing();
         }
 
         private IEnumerable<string> CheckedValues()
