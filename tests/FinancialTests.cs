@@ -249,7 +249,7 @@ namespace ERP.Tests
                     // 扣款 is typed into its cell and committed with Tab, as a user types it: 实发 and 实发合计 follow.
                     DataGridView cells = Ui.Cells(form, "gcDetail_WageSettlements");
                     Ui.TypeIntoCell(cells, 0, "Deduction_Salary", "100", Keys.Tab);
-                    Assert.Equal(cells.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "Deduction_Salary").Index + 1, cells.CurrentCellAddress.X);
+                    Assert.Equal(Ui.Column(cells, "Deduction_Salary").Index + 1, cells.CurrentCellAddress.X);
                     Assert.Equal(4200m, lines.GetRowCellValue(0, "Pay_Salary"));
                     Assert.Equal(4200m, decimal.Parse(Ui.Find<TextEdit>(form, "txtTotalAmount").Text));
                     Ui.ClickMenu(form, "保存");

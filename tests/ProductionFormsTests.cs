@@ -295,8 +295,7 @@ namespace ERP.Tests
             }
             finally
             {
-                RALDAREN.WinFramework.Common.Globals.ServerHost = Server.Host;
-                new bllLogin().Login(ServerFixture.Account, ServerFixture.Password, ServerFixture.BusinessCode);
+                Server.Use();
             }
         }
 

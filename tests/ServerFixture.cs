@@ -33,6 +33,12 @@ namespace ERP.Tests
                 throw new InvalidOperationException("ErpServer did not start: " + line);
             }
             Host = $"http://127.0.0.1:{port}/";
+            Use();
+        }
+
+        /// <summary>Points the program at this stand-in and logs in there.</summary>
+        public void Use()
+        {
             Globals.ServerHost = Host;
             if (!new bllLogin().Login(Account, Password, BusinessCode))
             {

@@ -112,13 +112,17 @@ namespace ERP.Tests
             return AllControls(Find<DevExpress.XtraGrid.GridControl>(root, grid)).OfType<DataGridView>().Single();
         }
 
+        /// <summary>The grid's column bound to the field.</summary>
+        public static DataGridViewColumn Column(DataGridView cells, string field)
+            => cells.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field);
+
         /// <summary>
         /// Types text into the cell of a row and field as a user does: the cell is entered, edited and left
         /// (by a key such as Tab or Enter, pressed in the cell's editor, when one is given).
         /// </summary>
         public static void TypeIntoCell(DataGridView cells, int row, string field, string text, Keys leaveBy = Keys.None)
         {
-            cells.CurrentCell = cells.Rows[row].Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == field);
+            cells.CurrentCell = cells.Rows[row].Cells[Column(cells, field).Index];
             Xunit.Assert.True(cells.BeginEdit(true));
             cells.EditingControl.Text = text;
             if (leaveBy == Keys.None)
@@ -137,8 +141,7 @@ namespace ERP.Tests
         /// </summary>
         public static void ClickCell(DataGridView cells, int row, string field, bool button = false)
         {
-            int col = cells.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
-            System.Drawing.Rectangle r = cells.GetCellDisplayRectangle(col, row, false);
+            System.Drawing.Rectangle r = cells.GetCellDisplayRectangle(Column(cells, field).Index, row, false);
             int x = button ? r.Right - 6 : r.Left + r.Width / 2, y = r.Top + r.Height / 2;
             foreach (int msg in new[] { 0x201, 0x202 })  // WM_LBUTTONDOWN, WM_LBUTTONUP
             {
