@@ -97,6 +97,39 @@ namespace ERP.Tests
         }
 
         [Fact]
+        public void Two_presses_of_the_lines_minus_remove_the_clicked_line_and_then_the_line_the_grid_shows_as_current()
+        {
+            new bllProduct().Create(new Product.DataCreate
+            {
+                ProductCode = "P-03", ProductName = "T恤",
+                DetailsColor = new List<Product.DetailColor> { new Product.DetailColor { ColorCode = "01", ColorName = "白色" }, new Product.DetailColor { ColorCode = "02", ColorName = "黑色" } },
+                DetailsSize = new List<Product.DetailSize> { new Product.DetailSize { SizeCode = "M", SizeName = "M" }, new Product.DetailSize { SizeCode = "L", SizeName = "L" } }
+            });
+            List<string> remaining = null;
+            Ui.Answering(() =>
+            {
+                using (Form form = OpenFunction("客户订单"))
+                {
+                    Ui.ClickMenu(form, "新增");
+                    Ui.ClickMenu(form, "+");
+                    GridView lines = View(form, "gcDetail_Orders");
+                    DataGridView cells = Ui.Cells(form, "gcDetail_Orders");
+                    Ui.ClickCell(cells, 1, "ColorName");
+                    Ui.ClickMenu(form, "−");
+                    Ui.ClickMenu(form, "−");
+                    remaining = Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "ColorName") + "" + lines.GetRowCellValue(i, "SizeCode")).ToList();
+                }
+            }, dialog =>
+            {
+                GridView products = Ui.AllControls(dialog).OfType<GridControl>().Select(g => (GridView)g.MainView).FirstOrDefault(v => v.Columns["ProductCode"] != null);
+                if (products != null)
+                    products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(i => (string)products.GetRowCellValue(i, "ProductCode") == "P-03");
+                if (dialog.AcceptButton != null) ((Button)dialog.AcceptButton).PerformClick(); else dialog.Close();
+            });
+            Assert.Equal(new[] { "白色M", "黑色L" }, remaining);
+        }
+
+        [Fact]
         public void Sales_lists_the_customer_order_and_opens_its_form()
         {
             Ui.Answering(() =>
@@ -185,6 +218,13 @@ namespace ERP.Tests
                     Ui.ClickCell(cells, 1, "EmpCode", button: true);
                     Ui.ClickCell(cells, 0, "EmpCode");
                     Assert.Equal(new object[] { "E102", "王五" }, new[] { "EmpCode", "EmpName" }.Select(f => lines.GetRowCellValue(1, f)));
+                    // A stop reason chosen in a line's drop-down is kept as the reason's code, and shown by its name.
+                    cells.CurrentCell = cells.Rows[0].Cells[Ui.Column(cells, "StopCategory").Index];
+                    Assert.True(cells.BeginEdit(false));
+                    ComboBox reasons = (ComboBox)cells.EditingControl;
+                    reasons.SelectedIndex = reasons.FindStringExact("保养");
+                    cells.EndEdit();
+                    Assert.Equal("保养", cells.Rows[0].Cells[Ui.Column(cells, "StopCategory").Index].FormattedValue);
                     Ui.ClickMenu(form, "保存");
                 }
             }, dialog =>
@@ -216,6 +256,7 @@ namespace ERP.Tests
             var detail = bll.GetDataDetail(new Req_ByID { Id = saved.ID });
             Assert.Equal(new[] { "J-1", "J-3" }, detail.DetailDeviceStopDetails.Select(d => d.DeviceCode));
             Assert.Equal(new[] { "E101", "E102" }, detail.DetailDeviceStopDetails.Select(d => d.EmpCode));
+            Assert.Equal("3", detail.DetailDeviceStopDetails[0].StopCategory);
         }
 
         [Fact]

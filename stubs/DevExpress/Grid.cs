@@ -599,7 +599,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc = new DataGridViewTextBoxColumn { ReadOnly = true };
             else if (col.ColumnEdit is RepositoryItemLookUpEditBase lk && !(lk is RepositoryItemCheckedComboBoxEdit) && lk.DataSource != null)
             {
-                var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat, CellTemplate = new LookUpComboBoxCell() };
                 cb.DataSource = lk.Rows;
                 if (!string.IsNullOrEmpty(lk.DisplayMember)) cb.DisplayMember = lk.DisplayMember;
                 if (!string.IsNullOrEmpty(lk.ValueMember)) cb.ValueMember = lk.ValueMember;
@@ -640,7 +640,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.Value = string.Join(cc.SeparatorChar + " ", Convert.ToString(raw).Split(cc.SeparatorChar).Select(v => v.Trim()).Where(v => v.Length > 0).Select(v => cc.GetDisplayText(v)));
                 e.FormattingApplied = true;
             }
-            else if (col.ColumnEdit is RepositoryItemLookUpEditBase lk && !(g.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
+            else if (col.ColumnEdit is RepositoryItemLookUpEditBase lk)
             {
                 e.Value = lk.GetDisplayText(raw);
                 e.FormattingApplied = true;
@@ -1105,6 +1105,17 @@ namespace DevExpress.XtraGrid
         // Mono's own new row of a bound grid adds its item twice and then fails ("Index was out of range"). The new
         // row stays a blank row instead: an edit begun in it first adds an item to the list, and goes on in its row.
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
+
+        // Mono's grid keeps the current cell's old row number, and the list's position, when rows at or above it are
+        // removed: both are set again to the row that it draws as current.
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            var cell = CurrentCell;
+            if (cell == null || CurrentCellAddress.Y == cell.RowIndex) return;
+            if (DataSource != null && BindingContext[DataSource, DataMember] is CurrencyManager cm && cell.RowIndex < cm.Count) cm.Position = cell.RowIndex;
+            CurrentCell = cell;
+        }
         internal void RaiseCellParsing(DataGridViewCellParsingEventArgs e) => OnCellParsing(e);
         public override bool BeginEdit(bool selectAll)
         {
@@ -1117,6 +1128,28 @@ namespace DevExpress.XtraGrid
                 CurrentCell = Rows[NewRowIndex - 1].Cells[cell.ColumnIndex];
             }
             return base.BeginEdit(selectAll);
+        }
+    }
+
+    /// <summary>
+    /// A look-up's combo-box cell, which shows its item's display text (given by the view's formatting). Mono's combo-box
+    /// cells would open their list on the first item and take the chosen item's display text as the value: this one
+    /// opens on the cell's item and takes the chosen item's value.
+    /// </summary>
+    internal class LookUpComboBoxCell : DataGridViewComboBoxCell
+    {
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            var combo = (ComboBox)DataGridView.EditingControl;
+            object value = GetValue(rowIndex);
+            if (value == null || value is DBNull) combo.SelectedIndex = -1; else combo.SelectedValue = value;
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            if (DataGridView?.EditingControl is ComboBox combo && combo.SelectedIndex >= 0) formattedValue = Convert.ToString(combo.SelectedValue);
+            return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
     }
 
