@@ -41,6 +41,15 @@ namespace ERP.Tests
             });
         }
 
+        /// <summary>The product chooser focuses the style; it and other dialogs are confirmed (closed where they have no accept button).</summary>
+        private static void ChooseStyle(Form dialog, string code)
+        {
+            GridView products = Ui.AllControls(dialog).OfType<GridControl>().Select(g => (GridView)g.MainView).FirstOrDefault(v => v.Columns["ProductCode"] != null);
+            if (products != null)
+                products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(i => (string)products.GetRowCellValue(i, "ProductCode") == code);
+            if (dialog.AcceptButton != null) ((Button)dialog.AcceptButton).PerformClick(); else dialog.Close();
+        }
+
         [Fact]
         public void An_order_of_two_lines_is_saved_approved_unapproved_and_printed_and_refuses_edit_while_approved()
         {
@@ -84,13 +93,10 @@ namespace ERP.Tests
                 }
             }, dialog =>
             {
-                // The style P-01 is chosen; the report's preview lists the order's lines; other dialogs are confirmed.
-                GridView products = Ui.AllControls(dialog).OfType<GridControl>().Select(g => (GridView)g.MainView).FirstOrDefault(v => v.Columns["ProductCode"] != null);
-                if (products != null)
-                    products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(i => (string)products.GetRowCellValue(i, "ProductCode") == "P-01");
+                // The report's preview lists the order's lines.
                 if (dialog.Text.StartsWith("预览"))
                     previewed.AddRange(Ui.AllControls(dialog).OfType<DataGridView>().Select(g => g.Rows.Count));
-                if (dialog.AcceptButton != null) ((Button)dialog.AcceptButton).PerformClick(); else dialog.Close();
+                ChooseStyle(dialog, "P-01");
             });
             Assert.Contains("单据已审核，无法执行修改！", messages);
             Assert.Contains(2, previewed);
@@ -119,13 +125,7 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "−");
                     remaining = Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "ColorName") + "" + lines.GetRowCellValue(i, "SizeCode")).ToList();
                 }
-            }, dialog =>
-            {
-                GridView products = Ui.AllControls(dialog).OfType<GridControl>().Select(g => (GridView)g.MainView).FirstOrDefault(v => v.Columns["ProductCode"] != null);
-                if (products != null)
-                    products.FocusedRowHandle = Enumerable.Range(0, products.RowCount).First(i => (string)products.GetRowCellValue(i, "ProductCode") == "P-03");
-                if (dialog.AcceptButton != null) ((Button)dialog.AcceptButton).PerformClick(); else dialog.Close();
-            });
+            }, dialog => ChooseStyle(dialog, "P-03"));
             Assert.Equal(new[] { "白色M", "黑色L" }, remaining);
         }
 

@@ -673,14 +673,21 @@ namespace DevExpress.XtraGrid.Views.Base
             if (a.HasFont) style.Font = a.Font;
         }
 
+        /// <summary>An editor of the item's kind holding a cell's value, as the item's handlers get it.</summary>
+        private static ButtonEdit EditorHolding(RepositoryItemButtonEdit be, object value)
+        {
+            var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
+            editor.EditValue = value;
+            return editor;
+        }
+
         internal void OnCellParsing(DataGridViewCellParsingEventArgs e)
         {
             // Text typed into a button-edit cell is validated as in its editor: the item's Validating gets an editor
             // holding the text, and the value that it leaves goes into the cell.
             if (Grid != null && ColumnOf(Grid, e.ColumnIndex)?.ColumnEdit is RepositoryItemButtonEdit be && !(be is RepositoryItemLookUpEditBase))
             {
-                var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
-                editor.EditValue = e.Value;
+                var editor = EditorHolding(be, e.Value);
                 be.RaiseValidating(editor, new CancelEventArgs());
                 if (!Equals(editor.EditValue, e.Value)) { e.Value = editor.EditValue; e.ParsingApplied = true; }
                 editor.Dispose();
@@ -761,9 +768,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 // would commit that text over the chosen value when left: it is closed first (what was typed
                 // before the click was committed by the mouse press).
                 if (g.IsCurrentCellInEditMode && g.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex)) g.CancelEdit();
-                var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
                 var old = GetRowCellValue(e.RowIndex, col);
-                editor.EditValue = old;
+                var editor = EditorHolding(be, old);
                 be.RaiseButtonClick(editor, new ButtonPressedEventArgs(be.Buttons.Count > 0 ? be.Buttons[0] : new EditorButton()));
                 if (!Equals(editor.EditValue, old)) SetRowCellValue(e.RowIndex, col, editor.EditValue);
                 editor.Dispose();
@@ -785,7 +791,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = ColumnOf(g, hit.ColumnIndex);
             if (!(col?.ColumnEdit is RepositoryItemButtonEdit be) || be is RepositoryItemLookUpEditBase || !CanEdit(col)) return false;
             if (e.X < g.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false).Right - CellButtonWidth - 2) return false;
-            var editor = be.CreateEditor() as ButtonEdit ?? new ButtonEdit();
+            var editor = EditorHolding(be, null);
             be.RaiseButtonClick(editor, new ButtonPressedEventArgs(be.Buttons.Count > 0 ? be.Buttons[0] : new EditorButton()));
             if (editor.EditValue != null && DataSource is BindingSource bs)
             {
@@ -1106,6 +1112,9 @@ namespace DevExpress.XtraGrid
         // row stays a blank row instead: an edit begun in it first adds an item to the list, and goes on in its row.
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e) { }
 
+        /// <summary>The currency manager of the bound list (null when unbound).</summary>
+        private CurrencyManager BoundList => DataSource != null ? BindingContext[DataSource, DataMember] as CurrencyManager : null;
+
         // Mono's grid keeps the current cell's old row number, and the list's position, when rows at or above it are
         // removed: both are set again to the row that it draws as current.
         protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
@@ -1113,15 +1122,14 @@ namespace DevExpress.XtraGrid
             base.OnRowsRemoved(e);
             var cell = CurrentCell;
             if (cell == null || CurrentCellAddress.Y == cell.RowIndex) return;
-            if (DataSource != null && BindingContext[DataSource, DataMember] is CurrencyManager cm && cell.RowIndex < cm.Count) cm.Position = cell.RowIndex;
+            if (BoundList is CurrencyManager cm && cell.RowIndex < cm.Count) cm.Position = cell.RowIndex;
             CurrentCell = cell;
         }
         internal void RaiseCellParsing(DataGridViewCellParsingEventArgs e) => OnCellParsing(e);
         public override bool BeginEdit(bool selectAll)
         {
             var cell = CurrentCell;
-            if (cell != null && cell.RowIndex == NewRowIndex && DataSource != null
-                && BindingContext[DataSource, DataMember] is CurrencyManager cm && cm.List is IBindingList list && list.AllowNew)
+            if (cell != null && cell.RowIndex == NewRowIndex && BoundList is CurrencyManager cm && cm.List is IBindingList list && list.AllowNew)
             {
                 cm.AddNew();
                 cm.EndCurrentEdit();
@@ -1141,9 +1149,8 @@ namespace DevExpress.XtraGrid
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
-            var combo = (ComboBox)DataGridView.EditingControl;
-            object value = GetValue(rowIndex);
-            if (value == null || value is DBNull) combo.SelectedIndex = -1; else combo.SelectedValue = value;
+            var lookUp = (RepositoryItemLookUpEditBase)((GridColumn)OwningColumn.Tag).ColumnEdit;
+            ((ComboBox)DataGridView.EditingControl).SelectedIndex = lookUp.Rows.IndexOf(lookUp.GetDataSourceRowByKeyValue(GetValue(rowIndex)));
         }
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
