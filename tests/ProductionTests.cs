@@ -6,6 +6,7 @@ using RALDAREN.WinFramework.Library;
 using RALDAREN.WinFramework.Library.Dialogs;
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using TORDALIA.CommonModels;
@@ -121,6 +122,8 @@ namespace ERP.Tests
                     GridView lines = View(form, "gcDetail_Orders");
                     DataGridView cells = Ui.Cells(form, "gcDetail_Orders");
                     Ui.ClickCell(cells, 1, "ColorName");
+                    // The first click after the chooser has closed gives the grid the keyboard.
+                    Assert.True(cells.Focused);
                     Ui.ClickMenu(form, "−");
                     Ui.ClickMenu(form, "−");
                     remaining = Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "ColorName") + "" + lines.GetRowCellValue(i, "SizeCode")).ToList();
@@ -223,8 +226,22 @@ namespace ERP.Tests
                     Assert.True(cells.BeginEdit(false));
                     ComboBox reasons = (ComboBox)cells.EditingControl;
                     reasons.SelectedIndex = reasons.FindStringExact("保养");
+                    // The opened list shows its items' names, where Mono's own drawing leaves a Chinese item blank (in a font such as Noto CJK).
+                    reasons.DroppedDown = true;
+                    Application.DoEvents();
+                    Point top = reasons.PointToScreen(new Point(2, reasons.Height + 2));
+                    using (Bitmap item = new Bitmap(reasons.Width - 4, reasons.ItemHeight - 2))
+                    {
+                        using (Graphics g = Graphics.FromImage(item)) g.CopyFromScreen(top, Point.Empty, item.Size);
+                        Assert.Contains(Enumerable.Range(0, item.Width * item.Height), i => item.GetPixel(i % item.Width, i / item.Width).GetBrightness() < 0.5);
+                    }
+                    reasons.DroppedDown = false;
                     cells.EndEdit();
                     Assert.Equal("保养", cells.Rows[0].Cells[Ui.Column(cells, "StopCategory").Index].FormattedValue);
+                    // After Escape has dropped a cell's editor, the next clicked cell gets the keyboard.
+                    Ui.TypeIntoCell(cells, 1, "StopTimes", "9", Keys.Escape);
+                    Ui.ClickCell(cells, 0, "StopTimes");
+                    Assert.True(cells.Focused);
                     Ui.ClickMenu(form, "保存");
                 }
             }, dialog =>

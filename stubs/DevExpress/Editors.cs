@@ -436,16 +436,7 @@ namespace DevExpress.XtraEditors
         internal override Control CreateInner()
         {
             var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed };
-            // Mono draws a list item only if its whole line fits the item's height; a line of Chinese,
-            // drawn in a fallback font with a taller line, then shows blank. Items are drawn as text is elsewhere.
-            cb.DrawItem += (s, e) =>
-            {
-                e.DrawBackground();
-                if (e.Index >= 0)
-                    TextRenderer.DrawText(e.Graphics, Convert.ToString(cb.Items[e.Index]), e.Font, e.Bounds, cb.Enabled ? e.ForeColor : SystemColors.GrayText,
-                        TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter);
-                e.DrawFocusRectangle();
-            };
+            cb.DrawItem += DrawListItem;
             cb.SelectedIndexChanged += (s, e) =>
             {
                 if (cb.SelectedIndex >= 0 && cb.SelectedIndex < rows.Count)
@@ -457,6 +448,20 @@ namespace DevExpress.XtraEditors
         internal override RepositoryItem CreateDefaultProperties() => new RepositoryItemLookUpEditBase();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
         public override string EditorTypeName => "LookUpEditBase";
+
+        /// <summary>
+        /// Draws an item of an owner-drawn ComboBox's list. Mono draws a list item only if its whole line fits the item's
+        /// height; a line of Chinese, drawn in a fallback font with a taller line, then shows blank. Items are drawn as text is elsewhere.
+        /// </summary>
+        internal static void DrawListItem(object sender, DrawItemEventArgs e)
+        {
+            var cb = (ComboBox)sender;
+            e.DrawBackground();
+            if (e.Index >= 0)
+                TextRenderer.DrawText(e.Graphics, cb.GetItemText(cb.Items[e.Index]), e.Font, e.Bounds, cb.Enabled ? e.ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter);
+            e.DrawFocusRectangle();
+        }
 
         /// <summary>Display text of the value; setting it selects the row with that display text.</summary>
         public override string Text

@@ -1104,6 +1104,9 @@ namespace DevExpress.XtraGrid
         internal Func<MouseEventArgs, bool> NewRowButtonDown;
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            // Mono moves the keyboard to a clicked control only while its form holds it: after a dialog has closed, or
+            // after Escape has dropped the cell editor that held it, the grid takes it itself.
+            if (!ContainsFocus) Focus();
             if (NewRowButtonDown != null && NewRowButtonDown(e)) return;
             base.OnMouseDown(e);
         }
@@ -1141,8 +1144,8 @@ namespace DevExpress.XtraGrid
 
     /// <summary>
     /// A look-up's combo-box cell, which shows its item's display text (given by the view's formatting). Mono's combo-box
-    /// cells would open their list on the first item and take the chosen item's display text as the value: this one
-    /// opens on the cell's item and takes the chosen item's value.
+    /// cells would open their list on the first item, draw its Chinese items blank and take the chosen item's display text
+    /// as the value: this one opens on the cell's item, draws the items as the look-up editor does and takes the chosen item's value.
     /// </summary>
     internal class LookUpComboBoxCell : DataGridViewComboBoxCell
     {
@@ -1150,7 +1153,11 @@ namespace DevExpress.XtraGrid
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
             var lookUp = (RepositoryItemLookUpEditBase)((GridColumn)OwningColumn.Tag).ColumnEdit;
-            ((ComboBox)DataGridView.EditingControl).SelectedIndex = lookUp.Rows.IndexOf(lookUp.GetDataSourceRowByKeyValue(GetValue(rowIndex)));
+            var combo = (ComboBox)DataGridView.EditingControl;
+            combo.DrawMode = DrawMode.OwnerDrawFixed;
+            combo.DrawItem -= LookUpEditBase.DrawListItem;
+            combo.DrawItem += LookUpEditBase.DrawListItem;
+            combo.SelectedIndex = lookUp.Rows.IndexOf(lookUp.GetDataSourceRowByKeyValue(GetValue(rowIndex)));
         }
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
