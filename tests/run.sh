@@ -8,7 +8,7 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 export MONO_IOMAP=all
 cmd=(mono "$runner" bin/ERP.Tests.dll -noshadow -parallel none)
 if [ -z "$DISPLAY" ] && command -v xvfb-run >/dev/null; then cmd=(xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}"); fi
-log=$(mktemp)
+log=$(mktemp); trap 'rm -f "$log"' EXIT
 "${cmd[@]}" 2>&1 | tee "$log"
 rc=${PIPESTATUS[0]}
 line=$(grep -E "Total: [0-9]+" "$log" | tail -1)
