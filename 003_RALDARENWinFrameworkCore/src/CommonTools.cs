@@ -46,7 +46,7 @@ namespace RALDAREN.WinFramework.Core
                     {
                         // A high byte of 0xFF covers the full-width block U+FF01..U+FF5E; 0x30
                         // covers U+3000, the ideographic space.
-                        if (b[1] == 255 || b[1] == 48)
+                        if (b[1] == 255 || (b[1] == 48 && b[0] == 0))
                         {
                             // Adding 32 to the low byte and clearing the high byte maps U+FF01 to
                             // U+0021 (0x01 + 0x20) and U+3000 to U+0020.
