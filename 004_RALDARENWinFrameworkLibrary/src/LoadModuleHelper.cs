@@ -280,8 +280,9 @@ namespace RALDAREN.WinFramework.Library
             }
             foreach (BarItemLink v in _BSItem.ItemLinks)
             {
-                // A sub-menu counts as empty when its Links count is zero.
-                if (v.Item.Links.Count == 0)
+                // A sub-menu counts as empty when its own ItemLinks count is zero.
+                var sub = v.Item as BarSubItem;
+                if (sub != null && sub.ItemLinks.Count == 0)
                 {
                     lstRemoveGroup2.Add(v);
                 }
