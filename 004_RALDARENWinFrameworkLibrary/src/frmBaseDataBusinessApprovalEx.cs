@@ -41,10 +41,9 @@ namespace RALDAREN.WinFramework.Library
             }
             AppResult appResult = null;
             ApproveProvider provider = new ApproveProvider(obj);
-            // Any non-blank FlagApp counts as already approved here, while the stamp and button
-            // rules treat only "Y" as approved, so a value such as "N" blocks approval yet shows
-            // the not-approved stamp.
-            if (!string.IsNullOrWhiteSpace(provider.GetFlagApp()))
+            // Only a FlagApp of "Y" counts as already approved here, matching the stamp and
+            // button rules, so a value such as "N" can be approved again.
+            if ("Y".Equals(provider.GetFlagApp(), StringComparison.CurrentCultureIgnoreCase))
             {
                 Msg.Warning("单据已审核，无需重复操作！");
                 return;
