@@ -26,6 +26,8 @@ namespace RALDAREN.WinFramework.Main
 
 		private PanelControl pan_moduleView;
 
+		private System.Collections.Generic.List<Font> boldFonts = new System.Collections.Generic.List<Font>();
+
 		/// <summary>
 		/// 模块界面构造.
 		/// </summary>
@@ -44,7 +46,10 @@ namespace RALDAREN.WinFramework.Main
 		{
 			if (group != null) Text = group.Caption;
 			SuspendLayout();
+			while (pan_moduleView.Controls.Count > 0) pan_moduleView.Controls[0].Dispose();
 			pan_moduleView.Controls.Clear();
+			foreach (Font f in boldFonts) f.Dispose();
+			boldFonts.Clear();
 
 			// A null group leaves the view empty and keeps the previous title.
 			if (group != null)
@@ -98,7 +103,9 @@ namespace RALDAREN.WinFramework.Main
 						if (func.IsNew)
 						{
                             btn.ForeColor = Color.FromArgb(153, 0, 51);
-							btn.Font = new Font(btn.Font, FontStyle.Bold);
+							Font boldFont = new Font(btn.Font, FontStyle.Bold);
+							boldFonts.Add(boldFont);
+							btn.Font = boldFont;
 						}
 
 						pan.Controls.Add(btn);
