@@ -100,13 +100,13 @@ namespace RALDAREN.WinFramework.Module.Databasic
 
         private void btn_Search_Click(object sender, EventArgs e)
         {
-            // Search filters are read as raw editor text. Empty boxes are sent as empty strings.
+            // Lookup filters are read as their stored values, the others as editor text. Empty boxes are sent as empty strings.
             var req = new Req_SearchList
             {
                 DeviceCode = txts_DeviceCode.Text,
                 DeviceName = txts_DeviceName.Text,
-                StyleDescription = txts_StyleDescription.Text,
-                DeptID = txts_DeptID.Text
+                StyleDescription = Convert.ToString(txts_StyleDescription.EditValue),
+                DeptID = Convert.ToString(txts_DeptID.EditValue)
             };
             var res = bll.SearchList(req);
             DataSource.DataSource = res;
@@ -222,9 +222,9 @@ namespace RALDAREN.WinFramework.Module.Databasic
                     var createData = ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(EditData);
                     var res = bll.Create(createData);
                     this.DataSource.Add(res);
-                    // Focuses the last row, which is where the created record was appended, so the
+                    // Focuses the row of the created record, which was appended to the data source, so the
                     // DoView call below shows it.
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.Count - 1);
                 }
                 else
                 {

@@ -355,6 +355,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount => List.Count;
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
+        /// <summary>Rows are shown in list order (no sorting or grouping), so a row's handle is its index in the list.</summary>
+        public int GetRowHandle(int dataSourceIndex) => IsValidRowHandle(dataSourceIndex) ? dataSourceIndex : GridControl.InvalidRowHandle;
         public bool IsLastRow => RowCount > 0 && FocusedRowHandle == RowCount - 1;
 
         public int FocusedRowHandle

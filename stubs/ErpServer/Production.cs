@@ -39,23 +39,6 @@ namespace ErpServer
                 }));
         }
 
-        // 织机管理's search sends its lookups' text: a loom type (dictionary 8) or department matches by its name as well as its ID.
-        static JToken LoomDevices_SearchList(JObject input, JToken posted, JObject user)
-        {
-            string type = Str(Get(input, "StyleDescription")), dept = Str(Get(input, "DeptID"));
-            var rest = new JObject(input.Properties().Where(p => !Eq(p.Name, "StyleDescription") && !Eq(p.Name, "DeptID")));
-            var types = Rows("winform/CommonDict").Where(d => Str(d["DictType"]) == "8").ToList();
-            return new JArray(Filter(Rows("ClothingERP/LoomDevices"), rest)
-                .Where(r => Named(r["StyleDescription"], type, types, "DataID", "DictDescription")
-                    && Named(r["DeptID"], dept, Rows("ClothingERP/Department"), "DepartCode", "DepartName"))
-                .Select(r => r.DeepClone()));
-        }
-
-        // Whether a stored ID, or the name of the entry it stands for, holds the term (or there is no term).
-        static bool Named(JToken id, string term, System.Collections.Generic.IEnumerable<JObject> entries, string idField, string nameField)
-            => term == null || (Str(id) ?? "").IndexOf(term, IgnoreCase) >= 0
-                || entries.Any(e => Str(id) != null && Str(e[idField]) == Str(id) && (Str(e[nameField]) ?? "").IndexOf(term, IgnoreCase) >= 0);
-
         // The string of the QR code that binds an employee's WeChat account: the employee code and a binding key,
         // kept on the employee until the binding is released.
         static JToken MyUser_GetBindQRCodeStr(JObject input, JToken posted, JObject user)
