@@ -622,11 +622,20 @@ namespace RALDAREN.WinFramework.Module.Databasic
                 if (openFD.ShowDialog() == DialogResult.OK)
                 {
                     LibDevExpress.WaiteServer.ShowWaite(this);
-                    var file = await bll.UploadImage(openFD.FileName); // 直接等待异步操作
-                    // Only the returned server URL is stored. The picture is reloaded from the
-                    // server, not from the local file.
-                    this.EditData.ImgURL = file.Url;
-                    RefreshImage();
+                    try
+                    {
+                        var file = await bll.UploadImage(openFD.FileName); // 直接等待异步操作
+                        // Only the returned server URL is stored. The picture is reloaded from the
+                        // server, not from the local file.
+                        this.EditData.ImgURL = file.Url;
+                        RefreshImage();
+                    }
+                    catch (Exception ex)
+                    {
+                        LibDevExpress.WaiteServer.CloseWaite();
+                        LibDevExpress.Common.Msg.Warning(ex.Message);
+                        return;
+                    }
                     LibDevExpress.WaiteServer.CloseWaite();
                 }
             }
