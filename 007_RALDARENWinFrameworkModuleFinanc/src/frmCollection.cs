@@ -140,6 +140,7 @@ namespace RALDAREN.WinFramework.Module.Financial
 				{
 					var row = this.gvDetail_Collections.GetRow(this.gvDetail_Collections.FocusedRowHandle);
 					this.gvDetail_Collections.DeleteRow(this.gvDetail_Collections.FocusedRowHandle);
+					DoUpdateTotalData();
 
 				}
 				e.Handled = true;
@@ -540,9 +541,9 @@ namespace RALDAREN.WinFramework.Module.Financial
 					var line = bll.Create(data);
 					this.DataSource.Add(line);
 
-					// The new line is appended at the end, so focusing the last row selects it for
-					// the DoView below.
-					this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+					// The new line is located by its data source index, so focusing its row selects
+					// it for the DoView below whatever the sorting or grouping.
+					this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(this.DataSource.IndexOf(line));
 				}
 				else
 				{
