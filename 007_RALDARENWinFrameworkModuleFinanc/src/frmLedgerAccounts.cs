@@ -97,7 +97,8 @@ namespace RALDAREN.WinFramework.Module.Financial
             var source = CommonDataTools.GetCommonData(typeof(EnumAccounts));
             gcSummary.DataSource = source;
             // The parent list is loaded once at start-up, using whatever level the editor holds
-            // then. After that it reloads only when the level changes during add or edit.
+            // then. After that it reloads whenever a record is bound and when the level changes
+            // during add or edit.
             RefReshParent();
         }
 
@@ -192,6 +193,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.RegisterEditData(EditData);
             //绑定界面
             LibraryTools.DoBindingEditorPanel(pan_Summary, EditData, "txt");
+            RefReshParent();
         }
         //查看
         protected override void DoView(object sender)
@@ -288,9 +290,9 @@ namespace RALDAREN.WinFramework.Module.Financial
                     var req = this.EditData.ConvertObject<DataDetail, TORDALIA.Module.ClothingERP.Models.LedgerAccounts.DataCreate>();
                     var ret = bll.Create(req);
                     this.DataSource.Add(ret);
-                    // The new row is appended at the end and focused, so the DoView call below
-                    // shows the saved record.
-                    this.gvMainData.FocusedRowHandle = (this.gvMainData.RowCount - 1);
+                    // The new row is made current, so the DoView call below shows the saved
+                    // record.
+                    this.DataSource.Position = this.DataSource.IndexOf(ret);
                 }
                 else
                 {
