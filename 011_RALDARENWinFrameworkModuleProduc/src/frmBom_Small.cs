@@ -180,6 +180,7 @@ namespace RALDAREN.WinFramework.Module.Production
         {
             try
             {
+                if (e.Button.ButtonType != NavigatorButtonType.Append) return;
 
                 List<DialogProductChooseData> result = frmDialog_ChooseMaterial.Execute(out var dialogResult);
                 if (dialogResult)
@@ -216,6 +217,7 @@ namespace RALDAREN.WinFramework.Module.Production
         {
             try
             {
+                if (e.Button.ButtonType != NavigatorButtonType.Append) return;
 
                 List<DialogProductChooseData> result = frmDialog_ChooseMaterial.Execute(out var dialogResult);
                 if (dialogResult)
@@ -258,6 +260,7 @@ namespace RALDAREN.WinFramework.Module.Production
         {
             try
             {
+                if (e.Button.ButtonType != NavigatorButtonType.Append) return;
 
                 List<DialogProductChooseData> result = frmDialog_ChooseMaterial.Execute(out var dialogResult);
                 if (dialogResult)
@@ -431,9 +434,9 @@ namespace RALDAREN.WinFramework.Module.Production
                 Msg.Warning("没有选择数据！");
                 return;
             }
-            CurrentDataState = Core.FormDataState.Edit;
             EditData = bll.GetDataDetail(new TORDALIA.CommonModels.Req_ByID { Id = currenItem.RowID });
             DoBoundEditData();
+            CurrentDataState = Core.FormDataState.Edit;
         }
         protected override void DoSave(object sender)
         {
