@@ -483,8 +483,8 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 DocNo = this.txts_DocNo.Text,
 
-                DeptCode = txts_DeptCode.Text,
-                Shift = txts_Shift.Text
+                DeptCode = Convert.ToString(txts_DeptCode.EditValue),
+                Shift = Convert.ToString(txts_Shift.EditValue)
             });
 
             DataSource.DataSource = queryResult;
