@@ -171,12 +171,25 @@ namespace RALDAREN.WinFramework.Module.Production
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     WaiteServer.ShowWaite(this);
-                    // The wait dialog is closed only after the upload returns; if the upload
-                    // throws, it stays open.
-                    var tt = await bll.UploadImage(openFileDialog.FileName);
-                    EditData.ImgURL = tt.Url;
-                    this.RefreshImage();
-                    WaiteServer.CloseWaite();
+                    // The wait dialog is closed after the upload returns or fails; a failure is
+                    // shown to the user.
+                    try
+                    {
+                        try
+                        {
+                            var tt = await bll.UploadImage(openFileDialog.FileName);
+                            EditData.ImgURL = tt.Url;
+                            this.RefreshImage();
+                        }
+                        finally
+                        {
+                            WaiteServer.CloseWaite();
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        Msg.Warning(ex.Message);
+                    }
                 }
             }
         }
