@@ -345,12 +345,12 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 if (this.IsAdd)
                 {
-                    // DoView shows whichever row has focus, so focus moves to the last row before
+                    // DoView shows whichever row has focus, so focus moves to the new row before
                     // the view reloads.
                     var creqdata = RALDAREN.WinFramework.Common.ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
                     var row = bll.Create(creqdata);
                     this.DataSource.Add(row);
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.IndexOf(row));
                 }
                 else
                 {
