@@ -225,8 +225,8 @@ namespace RALDAREN.WinFramework.Module.Production
                 this.EditData.DetailOrder_Process.Clear();
 
                 List<Req_MatchProcessPrice> reqMatchPrice = new List<Req_MatchProcessPrice>();
-                // A single request is sent, keyed by a fresh ID. Each returned process row takes
-                // that ID (s.ID) as its Pr_OrdersDTO, not an order line's RowID.
+                // A single request is sent, keyed by a fresh ID. Each order line then gets its own
+                // copy of the returned process rows, with the line's RowID as Pr_OrdersDTO.
                 reqMatchPrice.Add(new Req_MatchProcessPrice()
                 {
                     ID = IDHelper.GetID(),
@@ -238,11 +238,13 @@ namespace RALDAREN.WinFramework.Module.Production
                 // list, even an empty one.
                 List<MatchProcessPriceData> reultData = bll.MatchProcessPrice(reqMatchPrice);
 
-                this.EditData.DetailOrder_Process.AddRange(reultData.SelectMany(s =>
+                Update_Order_Basket();
+
+                this.EditData.DetailOrder_Process.AddRange(this.EditData.DetailOrders.SelectMany(o => reultData.SelectMany(s =>
                 {
                     return s.ProcessData.Select(x => new DetailOrder_Process()
                     {
-                        Pr_OrdersDTO = s.ID,
+                        Pr_OrdersDTO = o.RowID,
                         ProcessCode = x.ProcessCode,
                         ProcessName = x.ProcessName,
                         Std_WorkHours = x.Std_WorkHours,
@@ -250,7 +252,7 @@ namespace RALDAREN.WinFramework.Module.Production
                         IsLast = x.IsLast,
                         Sort = x.Sort
                     });
-                }));
+                })));
 
                 this.gvDetail_Order_Process.RefreshData();
                 Update_Order_Basket();
