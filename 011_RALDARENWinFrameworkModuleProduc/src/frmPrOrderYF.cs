@@ -297,7 +297,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 // Qty column, the user has the 修改件数 authority, and the open order is approved
                 // (FlagApp "Y"). CalcHitInfo(...).Column is null when the click is not over a
                 // column, and EditData must be loaded before this check runs.
-                if (view.CalcHitInfo(e.Point).Column.FieldName == "Qty"
+                if (view.CalcHitInfo(e.Point).Column?.FieldName == "Qty"
                     && this.UserAuthorityExist(Enum_UserAuthority.修改件数) && this.EditData.FlagApp == "Y")
                 {
                     var item = new DXMenuItem("修改数量");
