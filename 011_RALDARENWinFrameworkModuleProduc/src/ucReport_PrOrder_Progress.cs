@@ -52,9 +52,9 @@ namespace RALDAREN.WinFramework.Module.Production {
             // Gives the first day of the month, taken from the server clock rather than the local
             // one. For example, on day 17, AddDays(1 - 17) = AddDays(-16) lands on day 1.
             txts_StartDate.DateTime = new DateTime(serverTime.Year, serverTime.Month, serverTime.Day).AddDays(1 - serverTime.Day);
-            // Gives the first day of the next month. For example, on day 17, AddMonths(1) gives
-            // day 17 of the next month, and AddDays(-16) moves it back to day 1.
-            txts_EndDate.DateTime = new DateTime(serverTime.Year, serverTime.Month, serverTime.Day).AddMonths(1).AddDays(1 - serverTime.Day);
+            // Gives the first day of the next month. Day 1 of the current month is taken first,
+            // and AddMonths(1) then moves it to day 1 of the next month.
+            txts_EndDate.DateTime = new DateTime(serverTime.Year, serverTime.Month, 1).AddMonths(1);
             DataBinderTools.Bound.BoundColor(txts_ColorCode.Properties);
             DataBinderTools.Bound.BoundSize(txts_SizeCode.Properties);
             // The colour and size grid columns are bound to the code fields. These formats are set
