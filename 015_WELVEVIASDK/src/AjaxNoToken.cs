@@ -172,9 +172,9 @@ namespace WELVEVIA.SDK
             string path = _ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                // Keys and values are joined without URL escaping. A value containing & or =
-                // changes the query string and the values that get signed.
-                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => key + "=" + queryParams[key]).ToList());
+                // Keys and values are URL escaped before being joined, so & or = inside a value
+                // stays part of that value.
+                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
                 path += "?" + queryStr;
             }
             using (RestClient client = new RestClient())
@@ -382,7 +382,7 @@ namespace WELVEVIA.SDK
             string path = _ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => key + "=" + queryParams[key]).ToList());
+                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
                 path += "?" + queryStr;
             }
             APILogData logData = new APILogData();
@@ -437,7 +437,7 @@ namespace WELVEVIA.SDK
             string path = _ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => key + "=" + queryParams[key]).ToList());
+                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
                 path += "?" + queryStr;
             }
             APILogData logData = new APILogData();
