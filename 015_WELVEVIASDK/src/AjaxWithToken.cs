@@ -233,8 +233,8 @@ namespace WELVEVIA.SDK
                 var request = new RestRequest(uri, Method.Post);
                 // The whole stream is read into memory from position 0, so the stream must support
                 // Length and Seek. Length is cast to int, so streams of 2 GB or more do not fit.
-                // Read may return fewer bytes than asked and its result is not checked.
-                var length = fileStream.Length; fileStream.Seek(0, SeekOrigin.Begin); var fileData = new byte[length]; fileStream.Read(fileData, 0, (int)length);
+                // Read is repeated until the buffer is full or the stream ends.
+                var length = fileStream.Length; fileStream.Seek(0, SeekOrigin.Begin); var fileData = new byte[length]; int offset = 0, readCount; while (offset < length && (readCount = fileStream.Read(fileData, offset, (int)length - offset)) > 0) offset += readCount;
                 request.AddFile("file", fileData, fileName);
                 // 带JSON请求
                 if (postData != null)
@@ -551,7 +551,7 @@ namespace WELVEVIA.SDK
             var fullUrl = this._ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                var qStr = string.Join("&", queryParams.AllKeys.Select(key => key + "=" + queryParams[key]).ToList());
+                var qStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
                 fullUrl = fullUrl + "?" + qStr;
             }
 
