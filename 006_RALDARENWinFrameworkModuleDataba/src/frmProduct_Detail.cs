@@ -476,9 +476,8 @@ namespace RALDAREN.WinFramework.Module.Databasic
 
                 //添加到数据
                 this.DataSource.Add(RValue);
-                // The copy is appended to the end of the list, so focusing the last row selects
-                // it.
-                this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+                // The copy is appended to the end of the list, so focusing its row selects it.
+                this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(this.DataSource.Count - 1);
 
             }
         }
@@ -540,9 +539,8 @@ namespace RALDAREN.WinFramework.Module.Databasic
                     DataListItem RequestData = this.bll.Create(newDataCreate);
                     //添加到数据
                     this.DataSource.Add(RequestData);
-                    // The created item is appended to the list, so the last row is focused to show
-                    // it.
-                    this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+                    // The created item is appended to the list, so its row is focused to show it.
+                    this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(this.DataSource.Count - 1);
 
                 }
                 else

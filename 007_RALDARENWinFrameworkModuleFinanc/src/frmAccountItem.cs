@@ -209,9 +209,9 @@ namespace RALDAREN.WinFramework.Module.Financial
                     var newModel = ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
                     var model = bll.Create(newModel);
                     DataSource.Add(model);
-                    // The created record is appended to the list, so focusing the last row makes
+                    // The created record is appended to the list, so focusing its row makes
                     // it Current for the DoView call below, which re-reads it by RowID.
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;//跳转到最后一行
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(DataSource.Count - 1);//跳转到新增行
                 }
                 else //编辑数据
                 {

@@ -289,9 +289,9 @@ namespace RALDAREN.WinFramework.Module.Inventory
 					var req = EditData.ConvertObject<DataDetail, DataCreate>();
 					var newItem = bll.Create(req);
 					DataSource.Add(newItem);
-					// The new sheet is appended to the end of the list, so the last row is focused
+					// The new sheet is appended to the end of the list, so its row is focused
 					// and DoView then reloads that sheet from the server.
-					gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+					gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(DataSource.Count - 1);
 				}
 				else
 				{

@@ -326,7 +326,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
                     this.DataSource.Add(saveItem);
                     // The new row is appended at the end of the list. Focusing it makes the DoView
                     // below show the saved document.
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.Count - 1);
                 }
                 else
                 {

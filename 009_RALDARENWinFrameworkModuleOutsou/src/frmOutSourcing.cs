@@ -296,7 +296,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
                 {
                     var row = bll.Create(this.EditData.ConvertObject<DataDetail, DataCreate>());
                     this.DataSource.Add(row);
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.Count - 1);
                 }
                 else
                 {

@@ -451,9 +451,8 @@ namespace RALDAREN.WinFramework.Module.Production
                     var model = EditData.ConvertObject<DataDetail, DataCreate>();
                     var newcustomer = this.bll.Create(model);
                     this.DataSource.Add(newcustomer);
-                    // A created record is appended to the list, so focusing the last row selects
-                    // it.
-                    this.gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    // A created record is appended to the list, so focusing its row selects it.
+                    this.gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.Count - 1);
                 }
                 else
                 {

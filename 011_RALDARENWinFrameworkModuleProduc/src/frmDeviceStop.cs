@@ -627,9 +627,8 @@ namespace RALDAREN.WinFramework.Module.Production
                     var forAdd = bll.Create(req_CreateModel);
                     base.DataSource.Add(forAdd);
 
-                    // Focusing the last row makes the following DoView load the record just
-                    // created.
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    // Focusing the created record's row makes the following DoView load it.
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(base.DataSource.Count - 1);
                 }
                 else
                 {

@@ -95,7 +95,7 @@ namespace RALDAREN.WinFramework.Module.Production
                     this.txtEmptyCode.SetEditorBindingValue(dataListItem.EmptyCode);
                     this.DataSource.Add(dataListItem);
                     //是新增则定位到新
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.Count - 1);
                 }
                 else
                 {

@@ -449,7 +449,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 {
                     var result = bll.Create(EditData.ConvertObject<DataDetail, DataCreate>());
                     base.DataSource.Add(result);
-                    this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+                    this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(base.DataSource.Count - 1);
                 }
                 else
                 {

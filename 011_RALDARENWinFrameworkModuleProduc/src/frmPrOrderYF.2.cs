@@ -606,10 +606,10 @@ namespace RALDAREN.WinFramework.Module.Production
                     var result = bll.Create(CreateItem);
 
                     // A created record is appended to the list and focused, so the reload below
-                    // opens it. For example, with 5 rows the new one gets handle 4.
+                    // opens it.
                     base.DataSource.Add(result);
 
-                    this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+                    this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(base.DataSource.Count - 1);
                 }
                 else
                 {

@@ -289,7 +289,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 {
                     var row = bll.Create(ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData));
                     this.DataSource.Add(row);
-                    gvMainData.FocusedRowHandle = gvMainData.RowCount - 1;
+                    gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.Count - 1);
                 }
                 else
                 {

@@ -391,7 +391,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 				{
 					var line = bll.Create(this.EditData.ConvertObject<DataDetail, DataCreate>());
 					this.DataSource.Add(line);
-					this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+					this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(this.DataSource.Count - 1);
 				}
 				else
 				{

@@ -539,9 +539,9 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 					var line = bll.Create(data);
 					this.DataSource.Add(line);
 
-					// The new line is appended at the end, so focusing the last row selects it for
-					// the DoView below.
-					this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+					// The new line is appended at the end, so focusing its row selects it for the
+					// DoView below.
+					this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(this.DataSource.Count - 1);
 				}
 				else
 				{

@@ -250,7 +250,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 				if (this.IsAdd)
 				{
 					this.DataSource.Add(bll.Create(this.EditData.ConvertObject<DataDetail, DataCreate>()));
-					this.gvMainData.FocusedRowHandle = this.gvMainData.RowCount - 1;
+					this.gvMainData.FocusedRowHandle = this.gvMainData.GetRowHandle(this.DataSource.Count - 1);
 				}
 				else
 				{
