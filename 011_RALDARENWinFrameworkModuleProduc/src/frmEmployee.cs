@@ -93,11 +93,11 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 EmptyName = txts_EmptyName.Text,
                 CardID = txts_CardID.Text,
-                Sex = txts_Sex.Text,
-                Marriage = txts_Marriage.Text,
-                Province = txts_Province.Text,
-                City = txts_City.Text,
-                County = txts_County.Text,
+                Sex = Convert.ToString(txts_Sex.EditValue),
+                Marriage = Convert.ToString(txts_Marriage.EditValue),
+                Province = Convert.ToString(txts_Province.EditValue),
+                City = Convert.ToString(txts_City.EditValue),
+                County = Convert.ToString(txts_County.EditValue),
                 TelPhone = txts_TelPhone.Text,
             });
             DataSource.DataSource = list;
@@ -196,11 +196,11 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 EmptyName = txts_EmptyName.Text,
                 CardID = txts_CardID.Text,
-                Sex = txts_Sex.Text,
-                Marriage = txts_Marriage.Text,
-                Province = txts_Province.Text,
-                City = txts_City.Text,
-                County = txts_County.Text,
+                Sex = Convert.ToString(txts_Sex.EditValue),
+                Marriage = Convert.ToString(txts_Marriage.EditValue),
+                Province = Convert.ToString(txts_Province.EditValue),
+                City = Convert.ToString(txts_City.EditValue),
+                County = Convert.ToString(txts_County.EditValue),
                 TelPhone = txts_TelPhone.Text,
             });
             DataSource.DataSource = list;
