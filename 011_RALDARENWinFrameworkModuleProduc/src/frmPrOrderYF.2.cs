@@ -48,6 +48,7 @@ namespace RALDAREN.WinFramework.Module.Production
                         // Read the row before DeleteRow, because after the delete the focused
                         // handle points at a different row.
                         this.gvDetail_Orders.DeleteRow(this.gvDetail_Orders.FocusedRowHandle);
+                        DoUpdateTotalData();
 
                         // Basket and process rows are linked to detail rows only by colour and
                         // size, so every row sharing this colour and size is removed, even one

@@ -139,6 +139,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 				{
 					var row = this.gvDetail_Payments.GetRow(this.gvDetail_Payments.FocusedRowHandle);
 					this.gvDetail_Payments.DeleteRow(this.gvDetail_Payments.FocusedRowHandle);
+					DoUpdateTotalData();
 
 				}
 				e.Handled = true;

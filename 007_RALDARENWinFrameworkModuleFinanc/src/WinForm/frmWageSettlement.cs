@@ -88,6 +88,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 				if (this.gvDetail_WageSettlements.IsValidRowHandle(this.gvDetail_WageSettlements.FocusedRowHandle) && Msg.AskQuestion("是否确定要删除选中行？"))
 				{
 					this.gvDetail_WageSettlements.DeleteRow(this.gvDetail_WageSettlements.FocusedRowHandle);
+					DoUpdateTotalData();
 				}
 				e.Handled = true;
 			}
