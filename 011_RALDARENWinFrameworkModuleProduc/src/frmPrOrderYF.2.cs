@@ -572,12 +572,11 @@ namespace RALDAREN.WinFramework.Module.Production
                 return;
             }
 
-            base.CurrentDataState = Core.FormDataState.Browser_Edit_Edit;
-
             EditData = bll.GetDataDetail(new Req_ByID() { Id = RowView.RowID });
 
             DoBoundEditData();
 
+            base.CurrentDataState = Core.FormDataState.Browser_Edit_Edit;
         }
 
         protected override void DoSave(object sender)
