@@ -16,6 +16,19 @@ namespace RALDAREN.WinFramework.Library.UserControls
             this.KeyDown += SupplierEditor_KeyDown;
             this.Validating += SupplierEditor_Validating;
             this.ButtonClick += SupplierEditor_ButtonClick;
+            this.DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding binding)
+                {
+                    binding.Format += Binding_Format;
+                }
+            };
+        }
+
+        private void Binding_Format(object sender, ConvertEventArgs e)
+        {
+            // A value pushed from the source becomes the current code.
+            _currentValue = e.Value == null ? "" : e.Value.ToString();
         }
 
         /// <summary>
