@@ -126,11 +126,12 @@ namespace WELVEVIA.SDK
                 Uri uri = new Uri(path);
                 RestRequest req = new RestRequest(uri, Method.Post);
                 // The whole stream is loaded into memory. It must be seekable and its Length
-                // known, and the cast to int limits it to under 2 GB. The result of Read is not
-                // checked.
+                // known, and the cast to int limits it to under 2 GB. Read is repeated until the
+                // buffer is full or the stream ends.
                 byte[] bytes = new byte[fileStream.Length];
                 fileStream.Seek(0, SeekOrigin.Begin);
-                fileStream.Read(bytes, 0, (int)fileStream.Length);
+                int offset = 0, readCount;
+                while (offset < bytes.Length && (readCount = fileStream.Read(bytes, offset, bytes.Length - offset)) > 0) offset += readCount;
                 req.AddFile("file", bytes, fileName);
                 if (postData != null)
                 {

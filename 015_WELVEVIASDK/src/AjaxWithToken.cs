@@ -288,9 +288,9 @@ namespace WELVEVIA.SDK
             var fullUrl = this._ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                // Query values are joined without URL encoding, so keys or values holding &, = or
-                // spaces change the query. The signed values come back out of that same Uri.
-                var qStr = string.Join("&", queryParams.AllKeys.Select(key => key + "=" + queryParams[key]).ToList());
+                // Keys and values are URL escaped, so &, = or spaces stay inside their value. The
+                // signed values come back unescaped out of that same Uri.
+                var qStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
                 fullUrl = fullUrl + "?" + qStr;
             }
             using (var client = new RestClient())
@@ -625,7 +625,7 @@ namespace WELVEVIA.SDK
             var fullUrl = this._ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                var qStr = string.Join("&", queryParams.AllKeys.Select(key => key + "=" + queryParams[key]).ToList());
+                var qStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
                 fullUrl = fullUrl + "?" + qStr;
             }
 
