@@ -53,7 +53,12 @@ namespace ERP.Tests
                     Assert.Equal("二号织机", bll.GetDataDetail(new Req_ByID { Id = saved.ID }).DeviceName);
                     Ui.ClickMenu(form, "取消");
 
+                    // The search by a loom type and a department finds the loom.
+                    Ui.Find<DevExpress.XtraTab.XtraTabControl>(form, "tc_Data").SelectedTabPage = Ui.Find<DevExpress.XtraTab.XtraTabPage>(form, "tp_Search");
+                    Ui.Find<BaseEdit>(form, "txts_StyleDescription").EditValue = "1";
+                    Ui.Find<BaseEdit>(form, "txts_DeptID").EditValue = "D01";
                     Ui.Find<SimpleButton>(form, "btn_Search").PerformClick();
+                    Assert.Equal("L-100", ((DevExpress.XtraGrid.Views.Grid.GridView)Ui.Find<DevExpress.XtraGrid.GridControl>(form, "gcMainData").MainView).GetRowCellValue(0, "DeviceCode"));
                     Ui.ClickMenu(form, "删除");
                     Assert.Empty(bll.SearchList(new Loom.Req_SearchList { DeviceCode = "L-100" }));
                 }

@@ -185,6 +185,11 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "反审核");
                     Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp));
                     Ui.ClickMenu(form, "预览");
+                    // Removing a line recomputes the total.
+                    Ui.ClickMenu(form, "修改");
+                    lines.FocusedRowHandle = 0;
+                    Ui.ClickMenu(form, "−");
+                    Assert.Equal(0m, decimal.Parse(Ui.Find<TextEdit>(form, "txtTotalAmount").Text));
                 }
             }, Choosing("CustomerCode", "C001", preview));
             Assert.Contains("单据已审核，无法执行修改！", messages);

@@ -289,8 +289,12 @@ namespace ERP.Tests
                     Ui.Find<BaseEdit>(form, "txtProductCode").EditValue = "P-02";
                     Assert.Equal(2, View(form, "gcDetail_Bom_Small_Size").RowCount);
                     // A raw material line is priced from the material (M001 costs 12.5).
-                    Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Bom_Small_RawMaterial")).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "+").PerformClick();
+                    var rawMaterialButtons = Ui.AllControls(Ui.Find<GridControl>(form, "gcDetail_Bom_Small_RawMaterial")).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).ToList();
+                    rawMaterialButtons.First(i => i.Text == "+").PerformClick();
                     Assert.Equal(12.5m, View(form, "gcDetail_Bom_Small_RawMaterial").GetRowCellValue(0, "Price"));
+                    // '−' removes the line and opens no material chooser.
+                    rawMaterialButtons.First(i => i.Text == "−").PerformClick();
+                    Assert.Equal(0, View(form, "gcDetail_Bom_Small_RawMaterial").RowCount);
                     Ui.ClickMenu(form, "保存");
                     Bom.DataListItem saved = bll.SearchList(new Bom.Req_SearchList { ProductCode = "P-02" }).Single();
                     Assert.Equal(1, bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).DetailBom_Small_Color.Count);
