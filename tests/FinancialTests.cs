@@ -284,6 +284,12 @@ namespace ERP.Tests
                     Ui.ClickMenu(form, "生成对账明细");
                     Ui.ClickMenu(form, "保存");
                 }
+                // Opened again and saved unchanged, the statement keeps its customer's dates.
+                using (Form form = OpenFunction("应收对账"))
+                {
+                    Ui.ClickMenu(form, "修改");
+                    Ui.ClickMenu(form, "保存");
+                }
             }, Choosing("CustomerCode", "C001"));
             Assert.Single(messages, m => m == "请先生成对账明细！");
             Receivable.DataListItem saved = bll.SearchList(new Receivable.Req_SearchList { CustomerCode = "C001" }).Single();
@@ -292,6 +298,7 @@ namespace ERP.Tests
             Assert.Equal(new decimal?[] { 0, 12000, 14500 }, detail.DetailStatementReceivable_Details.Take(3).Select(d => d.AmountBalance));
             Assert.Equal(new bllCustomer().GetCustomerBalance(new TORDALIA.Module.ClothingERP.Models.Customer.Req_GetCustomerBalance { CustomerCode = "C001" }).Balance, saved.AmountBalance);
             Assert.True(detail.AllowEdit);
+            Assert.Equal(new DateTime(2026, 10, 15), detail.DateStart);
             Assert.Equal(saved.DateEnd, new bllStatement().GetStatementReceivableLastDate(new Req_ByID { Id = "C001" }));
         }
     }
