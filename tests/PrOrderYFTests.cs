@@ -97,6 +97,7 @@ namespace ERP.Tests
                     Assert.Equal(160, detail.TotalQty);
                     Assert.Equal(2, detail.DetailOrder_Basket.Count);
                     Assert.All(detail.DetailOrder_Basket, b => Assert.Contains(b.Pr_OrdersDTO, detail.DetailOrders.Select(l => l.RowID)));
+                    Assert.All(detail.DetailOrder_Process, p => Assert.Contains(p.Pr_OrdersDTO, detail.DetailOrders.Select(l => l.RowID)));
 
                     Ui.ClickMenu(form, "审核");
                     Assert.Equal("Y", _bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp);
