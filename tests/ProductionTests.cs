@@ -295,6 +295,7 @@ namespace ERP.Tests
                     // '−' removes the line and opens no material chooser.
                     rawMaterialButtons.First(i => i.Text == "−").PerformClick();
                     Assert.Equal(0, View(form, "gcDetail_Bom_Small_RawMaterial").RowCount);
+                    View(form, "gcDetail_Bom_Small_Size").SetRowCellValue(0, "Weight", 150m);
                     Ui.ClickMenu(form, "保存");
                     Bom.DataListItem saved = bll.SearchList(new Bom.Req_SearchList { ProductCode = "P-02" }).Single();
                     Assert.Equal(1, bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).DetailBom_Small_Color.Count);
@@ -303,6 +304,13 @@ namespace ERP.Tests
                     Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp);
                     Ui.ClickMenu(form, "反审核");
                     Assert.True(string.IsNullOrEmpty(bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp));
+                }
+                // Opened again and changed, the BOM keeps its sizes' weights.
+                using (Form form = OpenFunction("物料清单"))
+                {
+                    Ui.ClickMenu(form, "修改");
+                    Assert.Equal(150m, View(form, "gcDetail_Bom_Small_Size").GetRowCellValue(0, "Weight"));
+                    Ui.ClickMenu(form, "取消");
                 }
             }, dialog =>
             {
