@@ -28,7 +28,7 @@ namespace RALDAREN.WinFramework.Library
             base.InitAuthorize();
             // Registers the common authority code used by the approval buttons on top of the base
             // permissions.
-            this.AddCommonAuthority(192);
+            this.AddCommonAuthority(CommonAppBtnCodeABC.C_Approval);
         }
 
         protected override void DoApproval(object sender)

@@ -96,7 +96,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             base.InitButton();
 
             //有复制权限时增加复制按钮
-            if (base.UserAuthorityExist(2))
+            if (base.UserAuthorityExist(RALDAREN.WinFramework.Core.FunctionAuthorityCommon.ADD))
             {
                 this.InsertAfterButton(RALDAREN.WinFramework.Core.RibbonButton.RibbonCommonButtons.CommonButtons.btnADD.name, new RALDAREN.WinFramework.Library.Config.RibbonButtons.RibbonItemButton()
                 {

@@ -11,6 +11,7 @@ using DevExpress.XtraTreeList.Columns;
 using RALDAREN.WinFramework.Business;
 using RALDAREN.WinFramework.Common;
 using RALDAREN.WinFramework.Core;
+using RALDAREN.WinFramework.Core.Authority;
 using RALDAREN.WinFramework.LibDevExpress.Common;
 using RALDAREN.WinFramework.LibDevExpress.LibForm;
 using RALDAREN.WinFramework.Library;
@@ -106,11 +107,11 @@ namespace RALDAREN.WinFramework.Module.Production
         public override void InitAuthorize()
         {
             base.InitAuthorize();
-            // The extension permission values 4096 and 8192 are separate bits. They are passed to
-            // AddButton below to gate the QR code and unbind buttons, and must not clash with
-            // other permission bits on this form.
-            AddExtensionAuthroze(4096, "查看绑定二维码");
-            AddExtensionAuthroze(8192, "解除微信绑定");
+            // The two extension permissions are separate bits. They are passed to AddButton below
+            // to gate the QR code and unbind buttons, and must not clash with other permission
+            // bits on this form.
+            AddExtensionAuthroze((int)ExtensionAuthoritys.UserDef1, "查看绑定二维码");
+            AddExtensionAuthroze((int)ExtensionAuthoritys.UserDef2, "解除微信绑定");
         }
 
         public override void InitButton()
@@ -126,7 +127,7 @@ namespace RALDAREN.WinFramework.Module.Production
             };
             // The QR code button is only usable outside add/edit mode, so it always acts on a
             // saved, selected list row.
-            AddButton(btnQRCode, 4096, DoShowQRCode, () => { return !IsAddOrEdit; }, false);
+            AddButton(btnQRCode, (int)ExtensionAuthoritys.UserDef1, DoShowQRCode, () => { return !IsAddOrEdit; }, false);
 
             RibbonItemButton btnClearBound = new RibbonItemButton()
             {
@@ -135,7 +136,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 SvgImage = DevExpress.Images.ImageResourceCache.Default.GetSvgImageById("ungroup"),
                 BeginGroup = false
             };
-            AddButton(btnClearBound, 8192, DoClearBoundWX, () => { return !IsAddOrEdit; }, false);
+            AddButton(btnClearBound, (int)ExtensionAuthoritys.UserDef2, DoClearBoundWX, () => { return !IsAddOrEdit; }, false);
         }
 
         private void DoClearBoundWX(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
