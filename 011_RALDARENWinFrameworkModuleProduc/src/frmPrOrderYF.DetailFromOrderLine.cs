@@ -31,7 +31,7 @@ namespace RALDAREN.WinFramework.Module.Production
         /// of zero is kept as zero. With StandardQuantity null and Qty 120, Basket_Qty is 120; with
         /// StandardQuantity 30, it is 30 whatever the line quantity.
         /// </summary>
-        private DetailOrders bd(DialogChooseOrderDataColorSize s)
+        private DetailOrders DetailFromOrderLine(DialogChooseOrderDataColorSize s)
         {
             // RowID is IDHelper.GetID() prefixed with "**", which marks the row as temporary. Each
             // call draws a new ID.
