@@ -46,7 +46,7 @@ namespace RALDAREN.WinFramework.Business
             if (this._CacheData.ContainsKey(key))
             {
                 // Throws InvalidCastException if T differs from the type stored under the key.
-                return (T)((object)this._CacheData[key]);
+                return (T)this._CacheData[key];
             }
             // A missing key gives null for list types, which the DataCache properties treat as not
             // loaded yet.

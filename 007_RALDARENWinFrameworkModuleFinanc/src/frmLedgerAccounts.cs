@@ -39,13 +39,13 @@ namespace RALDAREN.WinFramework.Module.Financial
             // editor's value, and that must not overwrite the direction stored with the record.
             if (IsAddOrEdit)
             {
-                object dr = ((LookUpEditBase)txtAccount_Type).GetSelectedDataRow();
+                object dr = txtAccount_Type.GetSelectedDataRow();
                 if (dr != null)
                 {
                     EnumDataModel p_dr = dr as EnumDataModel;
                     // The direction editor is read-only (see InitializeForm), so picking a
                     // category is the only way the direction changes on this screen.
-                    LibraryTools.SetEditorBindingValue((Control)txtDicdirection
+                    LibraryTools.SetEditorBindingValue(txtDicdirection
                         , EnumAccounts.GetAccountDirection(p_dr.Code)
                         );
                 }
@@ -106,17 +106,17 @@ namespace RALDAREN.WinFramework.Module.Financial
         {
             Req_GetLedgeAccount_Parent req_GetLedgeAccount_Parent = new Req_GetLedgeAccount_Parent()
             {
-                LevelID = ConvertEx.ToInt(((BaseEdit)txtLevelID).EditValue)
+                LevelID = ConvertEx.ToInt(txtLevelID.EditValue)
             };
             // The tree needs ItemID as its key and ParentID as its parent link to build the
             // hierarchy. The lookup stores ItemID and shows ItemName.
             List<Dialog_ChooseParent> getParentID = bll.GetParentID(req_GetLedgeAccount_Parent);
-            ((RepositoryItemLookUpEditBase)txtParentID.Properties).DataSource = getParentID;
+            txtParentID.Properties.DataSource = getParentID;
 
-            ((TreeList)txtParentID.Properties.TreeList).KeyFieldName = "ItemID";
-            ((TreeList)txtParentID.Properties.TreeList).ParentFieldName = "ParentID";
-            ((RepositoryItemLookUpEditBase)txtParentID.Properties).ValueMember = "ItemID";
-            ((RepositoryItemLookUpEditBase)txtParentID.Properties).DisplayMember = "ItemName";
+            txtParentID.Properties.TreeList.KeyFieldName = "ItemID";
+            txtParentID.Properties.TreeList.ParentFieldName = "ParentID";
+            txtParentID.Properties.ValueMember = "ItemID";
+            txtParentID.Properties.DisplayMember = "ItemName";
 
 
         }
@@ -160,9 +160,9 @@ namespace RALDAREN.WinFramework.Module.Financial
                 // Level 1 is a top-level account: it is valid only when no parent is chosen. Every
                 // other level is valid only when a parent is chosen. The level is compared as
                 // text, so the editor value must format as "1" for this branch to run.
-                if (((BaseEdit)txtLevelID).EditValue.ToStringEx() == "1")
+                if (txtLevelID.EditValue.ToStringEx() == "1")
                 {
-                    bool valueNull = string.IsNullOrWhiteSpace(((BaseEdit)txtParentID).EditValue.ToStringEx());
+                    bool valueNull = string.IsNullOrWhiteSpace(txtParentID.EditValue.ToStringEx());
                     string ErrorMessage = "";
                     if (!valueNull)
                     {
@@ -172,7 +172,7 @@ namespace RALDAREN.WinFramework.Module.Financial
                 }
                 else
                 {
-                    bool valueNull = string.IsNullOrWhiteSpace(((BaseEdit)txtParentID).EditValue.ToStringEx());
+                    bool valueNull = string.IsNullOrWhiteSpace(txtParentID.EditValue.ToStringEx());
                     string ErrorMessage = "";
                     if (valueNull)
                     {

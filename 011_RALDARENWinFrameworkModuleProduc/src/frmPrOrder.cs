@@ -484,7 +484,7 @@ namespace RALDAREN.WinFramework.Module.Production
             List<DataPrintModel> data = bll.GetPrint_Data(new Req_ByID() { Id = RowView.RowID });
 
             // 条码标签：每扎一张
-            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreatetSimpleList<DataPrintModel>((Form)this, "Pr_Barcode.frx", data);
+            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreatetSimpleList<DataPrintModel>(this, "Pr_Barcode.frx", data);
             rpt.EnableDesign = true;
             rpt.EnablePrint = true;
             rpt.Priview(new PrintOptions() { OnAfteerPrint = this.Update_PrintStatus });

@@ -315,7 +315,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
             // The FastReport template Pr_CuttingMachine.frx must contain sources M, D1 and D2, a
             // Matrix1 object and a Data2 band.
-            RptCommonCustomer rpt = RptHelper.CreateCustomer((Form)this, "Pr_CuttingMachine.frx");
+            RptCommonCustomer rpt = RptHelper.CreateCustomer(this, "Pr_CuttingMachine.frx");
             rpt.OnRegisterData += (report) =>
             {
                 // The single order header is wrapped in a one-element array so it can be
@@ -663,7 +663,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
             // Barcode labels use the FastReport template Pr_Barcode_YF.frx, with one list item per
             // label record returned by the server.
-            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreatetSimpleList<DataPrintModel>((Form)this, "Pr_Barcode_YF.frx", data);
+            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreatetSimpleList<DataPrintModel>(this, "Pr_Barcode_YF.frx", data);
             rpt.EnableDesign = true;
             rpt.EnablePrint = true;
 
