@@ -212,7 +212,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
                 return;
             }
             // The finally block closes the wait window even when Create or Update throws.
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (IsAdd == true)
@@ -239,7 +239,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             }
             finally
             {
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
     }

@@ -524,7 +524,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             }
 
 
-            LibDevExpress.WaiteServer.ShowWaite(this);
+            LibDevExpress.WaitServer.ShowWait(this);
             try
             {
                 //在添加状态
@@ -562,7 +562,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             }
             finally
             {
-                LibDevExpress.WaiteServer.CloseWaite();
+                LibDevExpress.WaitServer.CloseWait();
             }
         }
         #endregion
@@ -619,7 +619,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
                 openFD.Filter = "(*.jpg,*.png,*.jpeg,*.bmp,*.gif)|*.jpg;*.png;*.jpeg;*.bmp;*.gif";
                 if (openFD.ShowDialog() == DialogResult.OK)
                 {
-                    LibDevExpress.WaiteServer.ShowWaite(this);
+                    LibDevExpress.WaitServer.ShowWait(this);
                     try
                     {
                         var file = await bll.UploadImage(openFD.FileName); // 直接等待异步操作
@@ -630,11 +630,11 @@ namespace RALDAREN.WinFramework.Module.Databasic
                     }
                     catch (Exception ex)
                     {
-                        LibDevExpress.WaiteServer.CloseWaite();
+                        LibDevExpress.WaitServer.CloseWait();
                         LibDevExpress.Common.Msg.Warning(ex.Message);
                         return;
                     }
-                    LibDevExpress.WaiteServer.CloseWaite();
+                    LibDevExpress.WaitServer.CloseWait();
                 }
             }
         }

@@ -201,7 +201,7 @@ namespace RALDAREN.WinFramework.Module.Financial
 
             // The wait dialog is closed in finally, so a failing Create or Update still closes it.
             // The exception still propagates, and the list is left unchanged.
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd) //新增数据
@@ -226,7 +226,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             }
             finally
             {
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
 

@@ -530,7 +530,7 @@ namespace RALDAREN.WinFramework.Module.Financial
 				return;
 			}
 
-			WaiteServer.ShowWaite(this);
+			WaitServer.ShowWait(this);
 			try
 			{
 				if (this.IsAdd)
@@ -561,7 +561,7 @@ namespace RALDAREN.WinFramework.Module.Financial
 			{
 				// The wait dialog is closed even when validation on the server or the save call
 				// throws.
-				WaiteServer.CloseWaite();
+				WaitServer.CloseWait();
 			}
 		}
 		#endregion

@@ -280,7 +280,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             // showing it.
             if (!ValidateBeforSave())
             { return; }
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (IsAdd)
@@ -311,7 +311,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             finally
             {
                 // The wait dialog is closed even when Create or Update throws.
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
 

@@ -104,7 +104,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
 				return;
 			}
 			var buttonType = e.Button.Tag.ToStringEx();
-			WaiteServer.Waite(this, () =>
+			WaitServer.Wait(this, () =>
 			{
 				if (buttonType == "append")
 				{
@@ -281,7 +281,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
 			{
 				return;
 			}
-			WaiteServer.ShowWaite(this);
+			WaitServer.ShowWait(this);
 			try
 			{
 				if (IsAdd)
@@ -306,7 +306,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
 			}
 			finally
 			{
-				WaiteServer.CloseWaite();
+				WaitServer.CloseWait();
 			}
 		}
 

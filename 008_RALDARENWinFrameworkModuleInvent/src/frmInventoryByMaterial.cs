@@ -123,7 +123,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
             }
 
             var buttonType = e.Button.Tag.ToStringEx();
-            WaiteServer.Waite(this, () =>
+            WaitServer.Wait(this, () =>
             {
                 if (buttonType == "append")
                 {
@@ -313,7 +313,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
                 return;
             }
 
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
 
             try
             {
@@ -342,7 +342,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
             finally
             {
                 // The wait dialog is closed even when Create or Update throws.
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
         #endregion

@@ -302,7 +302,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             {
                 return;
             }
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd)
@@ -321,7 +321,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             }
             finally
             {
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
 

@@ -289,7 +289,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             {
                 return;
             }
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd)
@@ -308,7 +308,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             }
             finally
             {
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
 

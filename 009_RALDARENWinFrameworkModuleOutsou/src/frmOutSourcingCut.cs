@@ -284,7 +284,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             {
                 return;
             }
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd)
@@ -303,7 +303,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             }
             finally
             {
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
 

@@ -443,7 +443,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.DoValidate();
             if (!this.ValidateBeforSave())
                 return;
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd)
@@ -469,7 +469,7 @@ namespace RALDAREN.WinFramework.Module.Production
             finally
             {
                 // The wait indicator is closed even if create or update throws.
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
         #endregion

@@ -615,7 +615,7 @@ namespace RALDAREN.WinFramework.Module.Production
             DoValidate();
             if (!ValidateBeforSave()) return;
 
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
 
             try
             {
@@ -643,7 +643,7 @@ namespace RALDAREN.WinFramework.Module.Production
             }
             finally
             {
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
 
             }
         }

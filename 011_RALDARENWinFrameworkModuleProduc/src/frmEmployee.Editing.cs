@@ -84,7 +84,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // DoValidate runs first so ValidateBeforSave sees the latest editor values; a failed
             // check returns before the wait dialog opens.
             if (!this.ValidateBeforSave()) return;
-            WaiteServer.ShowWaite(this);
+            WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd)
@@ -110,7 +110,7 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 // Closing in finally keeps the wait dialog from staying open when Create or Update
                 // throws.
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
         #endregion
@@ -170,7 +170,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 openFileDialog.Filter = "(*.jpg,*.png,*.jpeg,*.bmp,*.gif)|*.jpg;*.png;*.jpeg;*.bmp;*.gif";
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    WaiteServer.ShowWaite(this);
+                    WaitServer.ShowWait(this);
                     // The wait dialog is closed after the upload returns or fails; a failure is
                     // shown to the user.
                     try
@@ -183,7 +183,7 @@ namespace RALDAREN.WinFramework.Module.Production
                         }
                         finally
                         {
-                            WaiteServer.CloseWaite();
+                            WaitServer.CloseWait();
                         }
                     }
                     catch (Exception ex)

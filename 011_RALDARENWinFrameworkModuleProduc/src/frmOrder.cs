@@ -340,7 +340,7 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 return;
             }
-            RALDAREN.WinFramework.LibDevExpress.WaiteServer.ShowWaite(this);
+            RALDAREN.WinFramework.LibDevExpress.WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd)
@@ -364,7 +364,7 @@ namespace RALDAREN.WinFramework.Module.Production
             finally
             {
                 // Closes the wait dialog even when Create or Update throws.
-                RALDAREN.WinFramework.LibDevExpress.WaiteServer.CloseWaite();
+                RALDAREN.WinFramework.LibDevExpress.WaitServer.CloseWait();
             }
         }
 

@@ -443,7 +443,7 @@ namespace RALDAREN.WinFramework.Module.Production
             }
             try
             {
-                WaiteServer.ShowWaite(this);
+                WaitServer.ShowWait(this);
                 DoUpdateTotalData();
                 if (base.IsAdd)
                 {
@@ -459,7 +459,7 @@ namespace RALDAREN.WinFramework.Module.Production
             }
             finally
             {
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
 

@@ -593,7 +593,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
             try
             {
-                WaiteServer.ShowWaite(this);
+                WaitServer.ShowWait(this);
 
                 // The total is recalculated before EditData is converted, so the saved header
                 // total equals the sum of the detail quantities.
@@ -627,7 +627,7 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 // The wait dialog is closed even if validation on the server or the save call
                 // throws.
-                WaiteServer.CloseWaite();
+                WaitServer.CloseWait();
             }
         }
 

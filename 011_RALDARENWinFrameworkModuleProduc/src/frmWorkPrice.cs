@@ -282,7 +282,7 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 return;
             }
-            RALDAREN.WinFramework.LibDevExpress.WaiteServer.ShowWaite(this);
+            RALDAREN.WinFramework.LibDevExpress.WaitServer.ShowWait(this);
             try
             {
                 if (this.IsAdd)
@@ -300,7 +300,7 @@ namespace RALDAREN.WinFramework.Module.Production
             }
             finally
             {
-                RALDAREN.WinFramework.LibDevExpress.WaiteServer.CloseWaite();
+                RALDAREN.WinFramework.LibDevExpress.WaitServer.CloseWait();
             }
         }
 

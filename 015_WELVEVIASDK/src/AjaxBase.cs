@@ -15,7 +15,7 @@ namespace WELVEVIA.SDK
         /// until every task it added has finished. The calling thread is held for the whole wait.
         /// An exception from any task comes out of Result wrapped in an AggregateException.
         /// </summary>
-        public Task[] WaiteAll(Action<TaskCollection> action)
+        public Task[] WaitAll(Action<TaskCollection> action)
         {
             List<Task> tk = Task.Run(() =>
              {

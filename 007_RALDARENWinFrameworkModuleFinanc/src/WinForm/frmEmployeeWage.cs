@@ -384,7 +384,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			{
 				return;
 			}
-			WaiteServer.ShowWaite(this);
+			WaitServer.ShowWait(this);
 			try
 			{
 				if (this.IsAdd)
@@ -401,7 +401,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			}
 			finally
 			{
-				WaiteServer.CloseWaite();
+				WaitServer.CloseWait();
 			}
 		}
 

@@ -529,7 +529,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 				return;
 			}
 
-			WaiteServer.ShowWaite(this);
+			WaitServer.ShowWait(this);
 			try
 			{
 				if (this.IsAdd)
@@ -560,7 +560,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			{
 				// The wait dialog is closed even when validation on the server or the save call
 				// throws.
-				WaiteServer.CloseWaite();
+				WaitServer.CloseWait();
 			}
 		}
 		#endregion

@@ -244,7 +244,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			{
 				return;
 			}
-			WaiteServer.ShowWaite(this);
+			WaitServer.ShowWait(this);
 			try
 			{
 				if (this.IsAdd)
@@ -260,7 +260,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			}
 			finally
 			{
-				WaiteServer.CloseWaite();
+				WaitServer.CloseWait();
 			}
 		}
 

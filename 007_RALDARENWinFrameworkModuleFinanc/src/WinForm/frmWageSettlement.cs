@@ -414,7 +414,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			{
 				return;
 			}
-			WaiteServer.ShowWaite(this);
+			WaitServer.ShowWait(this);
 			try
 			{
 				if (this.IsAdd)
@@ -431,7 +431,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			}
 			finally
 			{
-				WaiteServer.CloseWaite();
+				WaitServer.CloseWait();
 			}
 		}
 

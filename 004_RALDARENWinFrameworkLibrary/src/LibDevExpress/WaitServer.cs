@@ -7,37 +7,37 @@ namespace RALDAREN.WinFramework.LibDevExpress
     /// <summary>
     /// 等待提示：访问服务器期间在窗体中间显示一个不阻塞的"请稍候..."小窗口
     /// </summary>
-    public static class WaiteServer
+    public static class WaitServer
     {
-        private static Form _WaiteForm;
+        private static Form _WaitForm;
 
         /// <summary>
         /// 显示等待窗口（已显示的先关闭）
         /// </summary>
-        public static void ShowWaite(Form owner)
+        public static void ShowWait(Form owner)
         {
-            CloseWaite();
-            _WaiteForm = new WaiteForm();
+            CloseWait();
+            _WaitForm = new WaitForm();
             if (owner != null)
             {
                 Rectangle r = owner.RectangleToScreen(owner.ClientRectangle);
-                _WaiteForm.Location = new Point(r.X + (r.Width - _WaiteForm.Width) / 2, r.Y + (r.Height - _WaiteForm.Height) / 2);
+                _WaitForm.Location = new Point(r.X + (r.Width - _WaitForm.Width) / 2, r.Y + (r.Height - _WaitForm.Height) / 2);
             }
-            _WaiteForm.Show();
-            _WaiteForm.Update();
+            _WaitForm.Show();
+            _WaitForm.Update();
             Cursor.Current = Cursors.WaitCursor;
         }
 
         /// <summary>
         /// 关闭等待窗口
         /// </summary>
-        public static void CloseWaite()
+        public static void CloseWait()
         {
-            if (_WaiteForm != null)
+            if (_WaitForm != null)
             {
-                _WaiteForm.Close();
-                _WaiteForm.Dispose();
-                _WaiteForm = null;
+                _WaitForm.Close();
+                _WaitForm.Dispose();
+                _WaitForm = null;
             }
             Cursor.Current = Cursors.Default;
         }
@@ -45,7 +45,7 @@ namespace RALDAREN.WinFramework.LibDevExpress
         /// <summary>
         /// 执行 action，期间显示等待光标（action 里可以打开对话框）
         /// </summary>
-        public static void Waite(Form owner, Action action)
+        public static void Wait(Form owner, Action action)
         {
             Cursor.Current = Cursors.WaitCursor;
             try
@@ -58,9 +58,9 @@ namespace RALDAREN.WinFramework.LibDevExpress
             }
         }
 
-        private class WaiteForm : Form
+        private class WaitForm : Form
         {
-            public WaiteForm()
+            public WaitForm()
             {
                 FormBorderStyle = FormBorderStyle.FixedSingle;
                 ControlBox = false;
