@@ -11,12 +11,12 @@ namespace RALDAREN.WinFramework.Core
         /// Created eagerly when the type initializes; the constructor is private, so this is the
         /// only instance.
         /// </summary>
-        static LogServices _intance = new LogServices();
-        static public LogServices Intance
+        static LogServices _instance = new LogServices();
+        static public LogServices Instance
         {
             get
             {
-                return _intance;
+                return _instance;
             }
         }
         /// <summary>
@@ -67,7 +67,7 @@ namespace RALDAREN.WinFramework.Core
         /// Returns the shared dispatcher, so logging here does nothing until a listener is
         /// registered.
         /// </summary>
-        public static ILog Logger { get { return LogServices.Intance; } }
+        public static ILog Logger { get { return LogServices.Instance; } }
     }
 
 }

@@ -51,7 +51,7 @@ namespace RALDAREN.WinFramework.Library
             // that editor.
             var TextInput = sender as ButtonEdit;
             // An empty filter opens the chooser unfiltered.
-            DialogChooseDataSource dialogChooseDataSource = frmDialog_ChooseEmp.Executte("", out bool IsOK);
+            DialogChooseDataSource dialogChooseDataSource = frmDialog_ChooseEmp.Execute("", out bool IsOK);
             if (IsOK)
             {
                 // Confirming with no row selected clears the code.
@@ -124,7 +124,7 @@ namespace RALDAREN.WinFramework.Library
                 {
                     // The filter is the untrimmed text. On cancel the text and the current code
                     // stay as they were.
-                    DialogChooseDataSource dialogChooseDataSource = frmDialog_ChooseEmp.Executte(buttonEdit.Text,out bool IsOK);
+                    DialogChooseDataSource dialogChooseDataSource = frmDialog_ChooseEmp.Execute(buttonEdit.Text,out bool IsOK);
                     if (IsOK)
                     {
                         _currentValue = dialogChooseDataSource==null? "" : dialogChooseDataSource.EmptyCode;

@@ -117,7 +117,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             LibraryTools.DoClearPanel(panelControl2);
         }
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // Uses the non-short-circuit & so every required editor is checked and marked in one
             // pass, instead of stopping at the first empty field.
@@ -207,7 +207,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             DoValidate();
             // Runs after DoValidate so that pending editor input is committed before the
             // required-field check reads it.
-            if (ValidateBeforSave() == false)
+            if (ValidateBeforeSave() == false)
             {
                 return;
             }

@@ -43,7 +43,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             gvlist.Add(gvProcess);
             // The provider's EnableEdit is toggled in DataStateChanged, so the colour, size and
             // process grids become editable only while adding or editing.
-            gvDetailProvider = GridViewDetailProvider.Regeister(gvlist.ToArray());
+            gvDetailProvider = GridViewDetailProvider.Register(gvlist.ToArray());
 
 
 
@@ -146,7 +146,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
 
             List<string> processCodes =  this.EditData.DetailProcess.Select(s => s.ProcessCode).ToList();
 
-            List<frmDialog_ChooseProcess.ProcessItem> SelectItems = frmDialog_ChooseProcess.Executte(processCodes);
+            List<frmDialog_ChooseProcess.ProcessItem> SelectItems = frmDialog_ChooseProcess.Execute(processCodes);
             if (SelectItems == null)
             {
                 return;
@@ -199,7 +199,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
         private void BtnSizeCode_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             List<string> sizeCodes = this.EditData.DetailsSize.Select(s => s.SizeCode).ToList();
-            List<frmDialog_ChooseSize.SizeItem> SelectItems = frmDialog_ChooseSize.Executte(sizeCodes);
+            List<frmDialog_ChooseSize.SizeItem> SelectItems = frmDialog_ChooseSize.Execute(sizeCodes);
 
             //清除
             List<DetailSize> RemoveItems =
@@ -241,7 +241,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
         private void RepD_ColorCode_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             List<string> colorCodes = this.EditData.DetailsColor.Select(s => s.ColorCode).ToList();
-            List<frmDialog_ChooseColor.ColorItem> SelectColors = frmDialog_ChooseColor.Executte(colorCodes);
+            List<frmDialog_ChooseColor.ColorItem> SelectColors = frmDialog_ChooseColor.Execute(colorCodes);
 
             //清除
             List<DetailColor> RemoveItems =
@@ -342,7 +342,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
         /// <summary>
         /// Only the product name is required. The other fields pass through unchecked here.
         /// </summary>
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             return LibDevExpress.Common.LibraryTools.IsNotEmpBaseEdit(this.txtProductName, "必填！", LibraryTools.IntRuler._1);
         }
@@ -518,7 +518,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             // Commits pending editor input into the bound data before validation reads it.
             this.DoValidate();
 
-            if (!this.ValidateBeforSave())
+            if (!this.ValidateBeforeSave())
             {
                 return;
             }

@@ -77,7 +77,7 @@ namespace RALDAREN.WinFramework.Module.Financial
         #endregion
 
         #region 编辑数据之前进行验证
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // Single & rather than && so both required fields are checked and both show their
             // warning together, even when the first one fails.
@@ -194,7 +194,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             // Editor values are validated before the required-field check. Saving stops without a
             // server call if bank name or type is empty.
             DoValidate();
-            if (!ValidateBeforSave())
+            if (!ValidateBeforeSave())
             {
                 return;
             }

@@ -66,7 +66,7 @@ namespace RALDAREN.WinFramework.Module.Financial
 			bll = new bllCollection();
 			List < GridView > gvList = new List<GridView>();
 
-			GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Collections, Options =>
+			GridControlEmbeddedNavigatorHelper.Register(gvDetail_Collections, Options =>
 			{
 				// The image at index 0 of this list is the icon used by the import button below.
 				Options.CustomerImageList.AddRange(new string[] { "_import.png"});
@@ -243,7 +243,7 @@ namespace RALDAREN.WinFramework.Module.Financial
 		/// 保存之前做检测
 		/// </summary>
 		/// <returns></returns>
-		protected override bool ValidateBeforSave()
+		protected override bool ValidateBeforeSave()
 		{
 			// Uses non-short-circuit & so all three checks run and every empty required field is
 			// marked at once, not just the first.
@@ -525,7 +525,7 @@ namespace RALDAREN.WinFramework.Module.Financial
 		protected override void DoSave(object sender)
 		{
 			this.DoValidate();
-			if (!this.ValidateBeforSave())
+			if (!this.ValidateBeforeSave())
 			{
 				return;
 			}

@@ -148,7 +148,7 @@ namespace RALDAREN.WinFramework.Module.Financial
         /// 保存数据之前验证
         /// </summary>
         /// <returns></returns>
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // Both checks run before they are combined, so both editors show their error marks at
             // the same time. Folding them into one && expression would hide the parent error while
@@ -278,7 +278,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             DoValidate();
             // Validation runs before the wait dialog opens, so an invalid form returns without
             // showing it.
-            if (!ValidateBeforSave())
+            if (!ValidateBeforeSave())
             { return; }
             WaitServer.ShowWait(this);
             try

@@ -42,7 +42,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
 
 		protected override void InitializeForm()
 		{
-			GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Inventorys, options =>
+			GridControlEmbeddedNavigatorHelper.Register(gvDetail_Inventorys, options =>
 			{
 				options.BtnInsert.Visible = false;
 			}).OnEmbeddedNavigatorButtonClick += NavigatorHelper_OnEmbeddedNavigatorButtonClick;
@@ -110,7 +110,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
 				{
 					//Add				
 					bool isOk;
-					var rt = frmDialog_ChooseProduct.Executte(out isOk);
+					var rt = frmDialog_ChooseProduct.Execute(out isOk);
 					if (isOk && rt != null)
 					{												
 						// One detail line is added per colour/size pair returned by the picker,
@@ -171,7 +171,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
 			LibraryTools.DoClearPanel(panelControl2);
 		}
 
-		protected override bool ValidateBeforSave()
+		protected override bool ValidateBeforeSave()
 		{
 			// The non-short-circuit & runs both checks, so both required fields show their
 			// warnings at the same time.
@@ -277,7 +277,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
 		{
 			DoValidate();
 
-			if (!ValidateBeforSave())
+			if (!ValidateBeforeSave())
 			{
 				return;
 			}

@@ -51,7 +51,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
         #region override InitializeForm
         protected override void InitializeForm()
         {
-            GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Inventorys, options =>
+            GridControlEmbeddedNavigatorHelper.Register(gvDetail_Inventorys, options =>
             {
                 options.BtnInsert.Visible = false;
             }).OnEmbeddedNavigatorButtonClick += NavigatorHelper_OnEmbeddedNavigatorButtonClick;
@@ -187,7 +187,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
         #endregion
 
         #region 保存事件
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             var returnVal = true;
 
@@ -308,7 +308,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
             // check leaves the data unsaved and the form state unchanged.
             base.DoValidate();
 
-            if (!this.ValidateBeforSave())
+            if (!this.ValidateBeforeSave())
             {
                 return;
             }

@@ -71,7 +71,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             // 单号由服务器生成，外发单号、供应商名称和合计由代码填写
             AddControlsOnlyRead(txtDocNo, txtPr_OutSourcingDocNo, txtSupplierName, txtTotalQty, txtTotalDiffQty);
 
-            gvDetailProvider = GridViewDetailProvider.Regeister(new GridViewDetailProvider.Options
+            gvDetailProvider = GridViewDetailProvider.Register(new GridViewDetailProvider.Options
             {
                 ShowBittomNewItemRow = false,
                 ShowAppend = true
@@ -191,7 +191,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
         }
         #endregion
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // 用 & 使每个必填项都被标记
             return LibraryTools.IsNotEmpBaseEdit(txtDocDate, "必填！") & LibraryTools.IsNotEmpBaseEdit(txtSupplierCode, "必填！");
@@ -298,7 +298,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
         protected override void DoSave(object sender)
         {
             this.DoValidate();
-            if (this.ValidateBeforSave() == false)
+            if (this.ValidateBeforeSave() == false)
             {
                 return;
             }

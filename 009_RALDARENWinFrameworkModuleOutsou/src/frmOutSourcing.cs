@@ -76,7 +76,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             // 单号由服务器生成，供应商名称、状态和总数量由代码填写
             AddControlsOnlyRead(txtDocNo, txtSupplierName, txtStatus, txtTotalQty);
 
-            gvDetailProvider = GridViewDetailProvider.Regeister(new GridViewDetailProvider.Options
+            gvDetailProvider = GridViewDetailProvider.Register(new GridViewDetailProvider.Options
             {
                 ShowBittomNewItemRow = false,
                 ShowAppend = true
@@ -179,7 +179,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
         }
         #endregion
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // 用 & 使每个必填项都被标记
             return LibraryTools.IsNotEmpBaseEdit(txtDocDate, "必填！") & LibraryTools.IsNotEmpBaseEdit(txtSupplierCode, "必填！");
@@ -285,7 +285,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
         protected override void DoSave(object sender)
         {
             this.DoValidate();
-            if (this.ValidateBeforSave() == false)
+            if (this.ValidateBeforeSave() == false)
             {
                 return;
             }

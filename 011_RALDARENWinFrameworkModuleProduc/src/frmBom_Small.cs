@@ -59,13 +59,13 @@ namespace RALDAREN.WinFramework.Module.Production
 
             // Colour and size rows come only from the chosen product, so the add and remove
             // buttons are hidden on these grids.
-            GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Bom_Small_Color, options =>
+            GridControlEmbeddedNavigatorHelper.Register(gvDetail_Bom_Small_Color, options =>
             {
                 options.BtnInsert.Visible = false;
                 options.BtnAppend.Visible = false;
                 options.BtnRemove.Visible = false;
             });
-            GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Bom_Small_Size, options =>
+            GridControlEmbeddedNavigatorHelper.Register(gvDetail_Bom_Small_Size, options =>
             {
                 options.BtnInsert.Visible = false;
                 options.BtnAppend.Visible = false;
@@ -73,15 +73,15 @@ namespace RALDAREN.WinFramework.Module.Production
             });
             // Material grids keep their navigator, and the click handler opens the material
             // chooser to add lines.
-            GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Bom_Small_RawMaterial, options =>
+            GridControlEmbeddedNavigatorHelper.Register(gvDetail_Bom_Small_RawMaterial, options =>
             {
                 options.BtnInsert.Visible = false;
             }).OnEmbeddedNavigatorButtonClick += Navigator_RawMaterialHelper_OnEmbeddedNavigatorButtonClick;
-            GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Bom_Small_Accessories, options =>
+            GridControlEmbeddedNavigatorHelper.Register(gvDetail_Bom_Small_Accessories, options =>
             {
                 options.BtnInsert.Visible = false;
             }).OnEmbeddedNavigatorButtonClick += Navigator_AccessoriesHelper_OnEmbeddedNavigatorButtonClick;
-            GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Bom_Small_Packaging, options =>
+            GridControlEmbeddedNavigatorHelper.Register(gvDetail_Bom_Small_Packaging, options =>
             {
                 options.BtnInsert.Visible = false;
             }).OnEmbeddedNavigatorButtonClick += NavigatorPackagingHelper_OnEmbeddedNavigatorButtonClick;
@@ -326,7 +326,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
         #region 查询条件验证(非查询不需要)
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // The single & makes both checks run, so each empty required editor is flagged at
             // once. With && only the first empty field would be marked.
@@ -441,7 +441,7 @@ namespace RALDAREN.WinFramework.Module.Production
         protected override void DoSave(object sender)
         {
             this.DoValidate();
-            if (!this.ValidateBeforSave())
+            if (!this.ValidateBeforeSave())
                 return;
             WaitServer.ShowWait(this);
             try

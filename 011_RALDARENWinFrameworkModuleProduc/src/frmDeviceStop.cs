@@ -123,7 +123,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
             // The navigator's insert button is hidden; rows are added only through the append
             // button, which goes through the machine dialog.
-            GridControlEmbeddedNavigatorHelper.Regeister(this.gvDetail_DeviceStopDetails, options =>
+            GridControlEmbeddedNavigatorHelper.Register(this.gvDetail_DeviceStopDetails, options =>
             {
                 options.BtnInsert.Visible = false;
             }).OnEmbeddedNavigatorButtonClick += NavigatorHelper_OnEmbeddedNavigatorButtonClick;
@@ -497,7 +497,7 @@ namespace RALDAREN.WinFramework.Module.Production
         }
 
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // Single & rather than && runs all three checks, so every empty required field is
             // marked at once instead of stopping at the first.
@@ -613,7 +613,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // Pending cell edits are committed before validation, so a value still in an open
             // editor is included in the save.
             DoValidate();
-            if (!ValidateBeforSave()) return;
+            if (!ValidateBeforeSave()) return;
 
             WaitServer.ShowWait(this);
 

@@ -81,9 +81,9 @@ namespace RALDAREN.WinFramework.Module.Production
         protected override void DoSave(object sender)
         {
             this.DoValidate();
-            // DoValidate runs first so ValidateBeforSave sees the latest editor values; a failed
+            // DoValidate runs first so ValidateBeforeSave sees the latest editor values; a failed
             // check returns before the wait dialog opens.
-            if (!this.ValidateBeforSave()) return;
+            if (!this.ValidateBeforeSave()) return;
             WaitServer.ShowWait(this);
             try
             {

@@ -49,7 +49,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // editability at once. DataStateChanged sets it from IsAddOrEdit. A detail grid added
             // later must be put in this list, or it stays editable or read-only regardless of form
             // state.
-            gvDetailProvider = GridViewDetailProvider.Regeister(viewDetailGridViews.ToArray());
+            gvDetailProvider = GridViewDetailProvider.Register(viewDetailGridViews.ToArray());
             // An empty context menu is attached to the picture editor so right-clicking it shows
             // no built-in menu items.
             ContextMenu myMenu = new ContextMenu();
@@ -110,8 +110,8 @@ namespace RALDAREN.WinFramework.Module.Production
             // The two extension permissions are separate bits. They are passed to AddButton below
             // to gate the QR code and unbind buttons, and must not clash with other permission
             // bits on this form.
-            AddExtensionAuthroze((int)ExtensionAuthoritys.UserDef1, "查看绑定二维码");
-            AddExtensionAuthroze((int)ExtensionAuthoritys.UserDef2, "解除微信绑定");
+            AddExtensionAuthorize((int)ExtensionAuthoritys.UserDef1, "查看绑定二维码");
+            AddExtensionAuthorize((int)ExtensionAuthoritys.UserDef2, "解除微信绑定");
         }
 
         public override void InitButton()
@@ -164,7 +164,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // the dialog unchanged.
             var qrCodeStr = new bllMyUser().GetBindQRCodeStr(new Req_ByID() { Id = current.EmptyCode });
           
-            SystemManagement.Dialogs.frmDialogQRCodeBindUser.Excute(qrCodeStr);
+            SystemManagement.Dialogs.frmDialogQRCodeBindUser.Execute(qrCodeStr);
         }
 
         private void RefreshDepart()
@@ -214,7 +214,7 @@ namespace RALDAREN.WinFramework.Module.Production
             panelControl2.DoClearPanel();
         }
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             bool result = true;
 

@@ -68,7 +68,7 @@ namespace RALDAREN.WinFramework.Module.Production
             // Runs only when the dialog returns that type and reports success. It adds one line
             // per colour/size pair, all sharing the product fields and price. Qty and Amount stay
             // unset until edited.
-            if (frmDialog_ChooseProduct.Executte(out bool bl) is DialogChooseDataSource dialogChoose && bl)
+            if (frmDialog_ChooseProduct.Execute(out bool bl) is DialogChooseDataSource dialogChoose && bl)
             {
                 EditData.DetailOrders.AddRange(dialogChoose.ColorSizeData.Select(s => new DetailOrders
                 {
@@ -123,7 +123,7 @@ namespace RALDAREN.WinFramework.Module.Production
                                        , this.gvDetail_Orders
                                       );
 
-            gvDetailProvider = GridViewDetailProvider.Regeister(new GridViewDetailProvider.Options
+            gvDetailProvider = GridViewDetailProvider.Register(new GridViewDetailProvider.Options
             {
                 ShowBittomNewItemRow = false,
                 ShowAppend = true
@@ -204,7 +204,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
         #endregion
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             // Uses & rather than && so both required fields are checked and flagged even when the
             // first fails.
@@ -336,7 +336,7 @@ namespace RALDAREN.WinFramework.Module.Production
         protected override void DoSave(object sender)
         {
             this.DoValidate();
-            if (this.ValidateBeforSave() == false)
+            if (this.ValidateBeforeSave() == false)
             {
                 return;
             }

@@ -57,7 +57,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
             GridViewCommonPopupMenu.Register(gvMainData, gvDetail_Orders, gvDetail_Order_Basket, gvDetail_Order_Process);
 
-            GridControlEmbeddedNavigatorHelper.Regeister(this.gvDetail_Orders, (options) =>
+            GridControlEmbeddedNavigatorHelper.Register(this.gvDetail_Orders, (options) =>
             {
                 options.BtnInsert.Visible = false;
                 options.BtnAppend.Visible = true;
@@ -136,7 +136,7 @@ namespace RALDAREN.WinFramework.Module.Production
             if (strTag == "wannengdan")
             {
                 e.Handled = true;
-                var chooseResult = frmDialog_ChooseProduct.Executte(out bool result);
+                var chooseResult = frmDialog_ChooseProduct.Execute(out bool result);
                 if (result && chooseResult != null)
                 {
                     AddOrders(chooseResult.ColorSizeData.Select(x => new DetailOrders
@@ -161,7 +161,7 @@ namespace RALDAREN.WinFramework.Module.Production
                     Msg.ShowError("请先选择客户信息");
                     return;
                 }
-                var orderColorSize = frmDialog_ChooseOrderColorSize.Excute(EditData.CustomerCode, out bool result);
+                var orderColorSize = frmDialog_ChooseOrderColorSize.Execute(EditData.CustomerCode, out bool result);
                 if (result && orderColorSize != null)
                 {
                     AddOrders(orderColorSize.Select(x => new DetailOrders
@@ -275,7 +275,7 @@ namespace RALDAREN.WinFramework.Module.Production
             layoutControl2.DoClearPanel();
         }
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             return this.txtDocDate.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warnning)
                 & this.txtProductCode.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warnning);
@@ -437,7 +437,7 @@ namespace RALDAREN.WinFramework.Module.Production
             base.DoValidate();
             this.gvDetail_Orders.UpdateCurrentRow();
             Update_Order_Basket();
-            if (this.ValidateBeforSave() == false)
+            if (this.ValidateBeforeSave() == false)
             {
                 return;
             }
@@ -526,7 +526,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 Msg.Warning("请先选择客户信息!");
                 return;
             }
-            var data = frmDialog_ChooseOrderColorSizeEx.Excute(this.txtCustomerCode.EditValue.ToStringEx(), out bool isSelect);
+            var data = frmDialog_ChooseOrderColorSizeEx.Execute(this.txtCustomerCode.EditValue.ToStringEx(), out bool isSelect);
             if (isSelect == false || data == null)
             {
                 return;

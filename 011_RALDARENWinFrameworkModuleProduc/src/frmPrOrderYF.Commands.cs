@@ -78,7 +78,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 e.Handled = true;
 
                 bool result;
-                var chooseResult = frmDialog_ChooseProduct.Executte(out result);
+                var chooseResult = frmDialog_ChooseProduct.Execute(out result);
 
                 if (result && chooseResult != null)
                 {
@@ -118,7 +118,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 }
                 bool result;
                 List<DialogChooseOrderDataColorSize> orderColorSize;
-                orderColorSize = frmDialog_ChooseOrderColorSize.Excute(EditData.CustomerCode, out result);
+                orderColorSize = frmDialog_ChooseOrderColorSize.Execute(EditData.CustomerCode, out result);
 
                 if (result && orderColorSize != null)
                 {
@@ -217,7 +217,7 @@ namespace RALDAREN.WinFramework.Module.Production
             layoutControl2.DoClearPanel();
         }
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             var isNotNothing = this.txtDocDate.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warnning);
             return isNotNothing;
@@ -267,8 +267,8 @@ namespace RALDAREN.WinFramework.Module.Production
             // Authorities are added together as numbers, which assumes each value is a separate
             // bit flag.
             base.AddCommonAuthority((int)CommonAuthoritys.Default + (int)CommonAuthoritys.Print);
-            base.AddExtensionAuthroze((int)ExtensionAuthoritys.UserDef1, "刷新工序");
-            base.AddExtensionAuthroze((int)ExtensionAuthoritys.UserDef2, "修改条码数量");
+            base.AddExtensionAuthorize((int)ExtensionAuthoritys.UserDef1, "刷新工序");
+            base.AddExtensionAuthorize((int)ExtensionAuthoritys.UserDef2, "修改条码数量");
         }
 
         public override void InitButton()
@@ -586,7 +586,7 @@ namespace RALDAREN.WinFramework.Module.Production
             Update_Order_Basket();
 
             base.DoValidate();
-            if (this.ValidateBeforSave() == false)
+            if (this.ValidateBeforeSave() == false)
             {
                 return;
             }

@@ -198,7 +198,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 return;
             }
 
-            var data = frmDialog_ChooseOrderColorSizeEx.Excute(this.txtCustomerCode.EditValue.ToStringEx(), out bool isSelect);
+            var data = frmDialog_ChooseOrderColorSizeEx.Execute(this.txtCustomerCode.EditValue.ToStringEx(), out bool isSelect);
             if (isSelect == false || data == null)
             {
                 return;

@@ -188,7 +188,7 @@ namespace RALDAREN.WinFramework.Module.Production
             GridViewCommonPopupMenu.Register(gvMainData, gvDetail_Orders, gvDetail_Order_Basket, gvDetail_Order_Process)[3].PopupMenuShowing += FrmPrOrder_PopupMenuShowing;
             GridViewCommonPopupMenu.Register(gvDetail_Order_Basket).PopupMenuShowing += FrmPrOrder_PopupMenuShowing;
 
-            GridControlEmbeddedNavigatorHelper.Regeister(this.gvDetail_Orders, (options) =>
+            GridControlEmbeddedNavigatorHelper.Register(this.gvDetail_Orders, (options) =>
             {
                 options.CustomerImageList.AddRange(new[] { "_万能单.png", "_客户订单.png" });
 

@@ -63,7 +63,7 @@ namespace RALDAREN.WinFramework.Module.Production
             GridViewCommonPopupMenu.Register(this.gvMainData, this.gvDetail_WorkPrices);
 
             // 添加：按订单款式取工序(按尺码)；导入：勾选订单的颜色尺码，每个颜色尺码取其工序
-            GridControlEmbeddedNavigatorHelper.Regeister(this.gvDetail_WorkPrices, (options) =>
+            GridControlEmbeddedNavigatorHelper.Register(this.gvDetail_WorkPrices, (options) =>
             {
                 options.BtnInsert.Visible = false;
                 options.BtnAppend.Visible = true;
@@ -115,7 +115,7 @@ namespace RALDAREN.WinFramework.Module.Production
         }
         #endregion
 
-        protected override bool ValidateBeforSave()
+        protected override bool ValidateBeforeSave()
         {
             return LibraryTools.IsNotEmpBaseEdit(txtDocDate, "必填！") & LibraryTools.IsNotEmpBaseEdit(txtRefDocNo, "必填！");
         }
@@ -141,7 +141,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 return;
             }
             // 客户不限
-            var data = frmDialog_ChooseOrderColorSizeEx.Excute("", out bool isSelect);
+            var data = frmDialog_ChooseOrderColorSizeEx.Execute("", out bool isSelect);
             if (isSelect == false || data == null)
             {
                 return;
@@ -173,7 +173,7 @@ namespace RALDAREN.WinFramework.Module.Production
             }
             else
             {
-                var lines = frmDialog_ChooseOrderColorSize.Excute("", out bool isOK);
+                var lines = frmDialog_ChooseOrderColorSize.Execute("", out bool isOK);
                 if (isOK == false || lines == null)
                 {
                     return;
@@ -278,7 +278,7 @@ namespace RALDAREN.WinFramework.Module.Production
         {
             this.DoValidate();
             gvDetail_WorkPrices.UpdateCurrentRow();
-            if (this.ValidateBeforSave() == false)
+            if (this.ValidateBeforeSave() == false)
             {
                 return;
             }

@@ -5,13 +5,13 @@ namespace RALDAREN.WinFramework.Module.SystemManagement.Dialogs
     public partial class frmDialogQRCodeBindUser : RALDAREN.WinFramework.LibDevExpress.LibForm.frmBaseDialog
     {
         /// <summary>
-        /// Private so callers must go through Excute.
+        /// Private so callers must go through Execute.
         /// </summary>
         private frmDialogQRCodeBindUser()
         {
             InitializeComponent();
         }
-        public static void Excute(string str)
+        public static void Execute(string str)
         {
             frmDialogQRCodeBindUser form = new frmDialogQRCodeBindUser();
 

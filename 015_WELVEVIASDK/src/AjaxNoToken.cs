@@ -64,7 +64,7 @@ namespace WELVEVIA.SDK
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
                 // The log entry is sent before validation, so failed calls are recorded too.
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 // ValidateResponse runs first to map HTTP failures. ConvertResponse then maps
                 // errors reported inside the body.
                 ValidateResponse(response);
@@ -109,7 +109,7 @@ namespace WELVEVIA.SDK
                 logData.StatusCode = response.StatusCode;
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
                 return ConvertResponse<T>(response).Data;
             }
@@ -155,7 +155,7 @@ namespace WELVEVIA.SDK
                 logData.StatusCode = response.StatusCode;
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
                 return ConvertResponse<T>(response).Data;
             }
@@ -245,7 +245,7 @@ namespace WELVEVIA.SDK
                 logData.StatusCode = response.StatusCode;
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
                 return response;
             }
@@ -340,7 +340,7 @@ namespace WELVEVIA.SDK
                 logData.StatusCode = response.StatusCode;
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
                 return response;
             }
@@ -412,7 +412,7 @@ namespace WELVEVIA.SDK
                 logData.StatusCode = response.StatusCode;
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
                 return response;
             }
@@ -469,7 +469,7 @@ namespace WELVEVIA.SDK
                 logData.StatusCode = response.StatusCode;
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
                 return response;
             }

@@ -136,7 +136,7 @@ namespace WELVEVIA.SDK
                 logData.ResponseContent = response.Content;
                 #endregion
                 // The log is sent before validation so that failed replies are recorded too.
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 // ValidateResponse runs before ConvertResponse, so a reply it rejects is never
                 // converted.
                 ValidateResponse(response);
@@ -206,7 +206,7 @@ namespace WELVEVIA.SDK
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
                 #endregion
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
 
                 return ConvertResponse<T>(response).Data;
@@ -275,7 +275,7 @@ namespace WELVEVIA.SDK
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
                 #endregion
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
 
                 return ConvertResponse<T>(response).Data;
@@ -392,7 +392,7 @@ namespace WELVEVIA.SDK
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
                 #endregion
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
 
                 // The raw response is returned after validation; the generic overloads convert it.
@@ -505,7 +505,7 @@ namespace WELVEVIA.SDK
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
                 #endregion
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
 
                 return response;
@@ -599,7 +599,7 @@ namespace WELVEVIA.SDK
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
                 #endregion
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 // Failed replies are logged above before this check can stop the call.
                 ValidateResponse(response);
 
@@ -673,7 +673,7 @@ namespace WELVEVIA.SDK
                 logData.RequestResult = $"StatusCode={response.StatusCode} ErrorMessage={response.ErrorMessage}";
                 logData.ResponseContent = response.Content;
                 #endregion
-                DebugTools.Intance.Notify(logData);
+                DebugTools.Instance.Notify(logData);
                 ValidateResponse(response);
 
                 return response;

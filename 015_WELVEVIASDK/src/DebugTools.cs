@@ -8,8 +8,8 @@ namespace WELVEVIA.SDK
     /// </summary>
     public class DebugTools
     {
-        static readonly DebugTools _intance = new DebugTools();
-        public static DebugTools Intance { get { return _intance; } }
+        static readonly DebugTools _instance = new DebugTools();
+        public static DebugTools Instance { get { return _instance; } }
 
         private readonly List<IDebugTools> _listener = new List<IDebugTools>();
         private DebugTools() { }

@@ -16,7 +16,7 @@ namespace RALDAREN.WinFramework.Core.Authority
     }
 
     /// <summary>
-    /// 扩展权限: the bits a form names itself with AddExtensionAuthroze.
+    /// 扩展权限: the bits a form names itself with AddExtensionAuthorize.
     /// </summary>
     public enum ExtensionAuthoritys
     {

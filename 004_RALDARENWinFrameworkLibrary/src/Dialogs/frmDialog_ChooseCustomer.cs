@@ -18,7 +18,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         /// <summary>
         /// 按编码 filter 选择客户；编码正好相同的唯一客户直接返回。IsOK 为 false 表示取消
         /// </summary>
-        public static SearchListItem Executte(string filter, out bool IsOK)
+        public static SearchListItem Execute(string filter, out bool IsOK)
         {
             return Choose(new frmDialog_ChooseCustomer(), filter, "CustomerCode", out IsOK)?.FirstOrDefault();
         }

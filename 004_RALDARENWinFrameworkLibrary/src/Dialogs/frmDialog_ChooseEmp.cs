@@ -18,7 +18,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         /// <summary>
         /// 按编号 filter 选择员工；编号正好相同的唯一员工直接返回。IsOK 为 false 表示取消
         /// </summary>
-        public static DialogChooseDataSource Executte(string filter, out bool IsOK)
+        public static DialogChooseDataSource Execute(string filter, out bool IsOK)
         {
             return Choose(new frmDialog_ChooseEmp(), filter, "EmptyCode", out IsOK)?.FirstOrDefault();
         }

@@ -41,7 +41,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         /// <summary>
         /// 勾选客户 customerCode 的订单行；isOK 为 false 表示取消
         /// </summary>
-        public static List<DialogChooseOrderDataColorSize> Excute(string customerCode, out bool isOK)
+        public static List<DialogChooseOrderDataColorSize> Execute(string customerCode, out bool isOK)
         {
             return Choose(new frmDialog_ChooseOrderColorSize(customerCode), "", null, out isOK)?.Cast<DialogChooseOrderDataColorSize>().ToList();
         }
@@ -61,7 +61,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         /// <summary>
         /// 选择客户 customerCode 的一张订单；isOK 为 false 表示取消
         /// </summary>
-        public static DialogChooseOrderData Excute(string customerCode, out bool isOK)
+        public static DialogChooseOrderData Execute(string customerCode, out bool isOK)
         {
             return Choose(new frmDialog_ChooseOrderColorSizeEx(customerCode), "", null, out isOK)?.FirstOrDefault();
         }

@@ -39,7 +39,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         /// <summary>
         /// 选择一个产品（含填了数量的颜色尺码）；IsOK 为 false 表示取消
         /// </summary>
-        public static DialogChooseDataSource Executte(out bool IsOK)
+        public static DialogChooseDataSource Execute(out bool IsOK)
         {
             return Choose(new frmDialog_ChooseProduct(), "", null, out IsOK)?.FirstOrDefault();
         }

@@ -18,7 +18,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         /// <summary>
         /// 按编码 filter 选择供应商；编码正好相同的唯一供应商直接返回。IsOK 为 false 表示取消
         /// </summary>
-        public static DataListItem Executte(string filter, out bool IsOK)
+        public static DataListItem Execute(string filter, out bool IsOK)
         {
             return Choose(new frmDialog_ChooseSupplier(), filter, "SupplierCode", out IsOK)?.FirstOrDefault();
         }

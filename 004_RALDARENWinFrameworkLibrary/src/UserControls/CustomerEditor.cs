@@ -39,7 +39,7 @@ namespace RALDAREN.WinFramework.Library.UserControls
         private void CustomerEditor_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // An empty filter lists every customer.
-            SearchListItem dataObj = frmDialog_ChooseCustomer.Executte("", out bool IsOK);
+            SearchListItem dataObj = frmDialog_ChooseCustomer.Execute("", out bool IsOK);
             if (IsOK)
             {
                 // OK without a selection clears the customer code.
@@ -108,7 +108,7 @@ namespace RALDAREN.WinFramework.Library.UserControls
                 {
                     // Passes the untrimmed text as the filter. Cancel leaves the text and the
                     // current code untouched.
-                    SearchListItem dataObj = frmDialog_ChooseCustomer.Executte(this.Text, out bool IsOK);
+                    SearchListItem dataObj = frmDialog_ChooseCustomer.Execute(this.Text, out bool IsOK);
                     if (IsOK)
                     {
                         _currentValue = dataObj==null? "" : dataObj.CustomerCode;

@@ -39,7 +39,7 @@ namespace RALDAREN.WinFramework.Library.UserControls
         private void SupplierEditor_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // An empty filter lists all suppliers.
-            DataListItem dataObj = frmDialog_ChooseSupplier.Executte("", out bool IsOK);
+            DataListItem dataObj = frmDialog_ChooseSupplier.Execute("", out bool IsOK);
             if (IsOK)
             {
                 // Confirming without a row clears the supplier code.
@@ -108,7 +108,7 @@ namespace RALDAREN.WinFramework.Library.UserControls
                 {
                     // Passes the untrimmed text as the filter. Cancel keeps the text and the
                     // current code unchanged.
-                    DataListItem dataObj = frmDialog_ChooseSupplier.Executte(this.Text, out bool IsOK);
+                    DataListItem dataObj = frmDialog_ChooseSupplier.Execute(this.Text, out bool IsOK);
                     if (IsOK)
                     {
                         _currentValue = dataObj==null? "" : dataObj.SupplierCode;

@@ -31,7 +31,7 @@ namespace RALDAREN.WinFramework.Module.Databasic.Dialog
         /// The checked colours when confirmed; when cancelled, the colours passed in, so the caller
         /// keeps what it has.
         /// </summary>
-        public static List<ColorItem> Executte(List<string> colorCodes)
+        public static List<ColorItem> Execute(List<string> colorCodes)
         {
             return Choose(new frmDialog_ChooseColor(colorCodes), null, null, out bool isOK)
                 ?? colorCodes.Select(s => new ColorItem { ColorCode = s, IsCheck = true }).ToList();

@@ -30,7 +30,7 @@ namespace RALDAREN.WinFramework.Module.Databasic.Dialog
         /// <summary>
         /// The checked processes when confirmed; null when cancelled.
         /// </summary>
-        public static List<ProcessItem> Executte(List<string> processCodes)
+        public static List<ProcessItem> Execute(List<string> processCodes)
         {
             return Choose(new frmDialog_ChooseProcess(processCodes), null, null, out bool isOK);
         }

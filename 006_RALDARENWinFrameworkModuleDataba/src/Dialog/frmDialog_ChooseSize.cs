@@ -30,7 +30,7 @@ namespace RALDAREN.WinFramework.Module.Databasic.Dialog
         /// <summary>
         /// The checked sizes when confirmed; when cancelled, the sizes passed in.
         /// </summary>
-        public static List<SizeItem> Executte(List<string> sizeCodes)
+        public static List<SizeItem> Execute(List<string> sizeCodes)
         {
             return Choose(new frmDialog_ChooseSize(sizeCodes), null, null, out bool isOK)
                 ?? sizeCodes.Select(s => new SizeItem { SizeCode = s, IsCheck = true }).ToList();

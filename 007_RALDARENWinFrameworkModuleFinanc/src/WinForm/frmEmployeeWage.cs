@@ -49,7 +49,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			bll = new bllEmployeeWage();
 
 			// Lines are added one employee at a time through the employee chooser.
-			GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_EmployeeWages, Options =>
+			GridControlEmbeddedNavigatorHelper.Register(gvDetail_EmployeeWages, Options =>
 			{
 				Options.BtnInsert.Visible = false;
 				Options.BtnAppend.Visible = false;
@@ -93,7 +93,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			else if (tag == "choose")
 			{
 				e.Handled = true;
-				var emp = frmDialog_ChooseEmp.Executte("", out bool isOK);
+				var emp = frmDialog_ChooseEmp.Execute("", out bool isOK);
 				if (!isOK || emp == null)
 				{
 					return;
@@ -156,7 +156,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 		/// <summary>
 		/// 保存之前做检测
 		/// </summary>
-		protected override bool ValidateBeforSave()
+		protected override bool ValidateBeforeSave()
 		{
 			return
 				this.txtDocDate.IsNotEmpBaseEdit("必填！")
@@ -380,7 +380,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 		protected override void DoSave(object sender)
 		{
 			this.DoValidate();
-			if (!this.ValidateBeforSave())
+			if (!this.ValidateBeforeSave())
 			{
 				return;
 			}

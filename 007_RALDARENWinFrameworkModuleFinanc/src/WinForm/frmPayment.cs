@@ -65,7 +65,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			bll = new bllFinPayment();
 			List < GridView > gvList = new List<GridView>();
 
-			GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_Payments, Options =>
+			GridControlEmbeddedNavigatorHelper.Register(gvDetail_Payments, Options =>
 			{
 				// The image at index 0 of this list is the icon used by the import button below.
 				Options.CustomerImageList.AddRange(new string[] { "_import.png"});
@@ -242,7 +242,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 		/// 保存之前做检测
 		/// </summary>
 		/// <returns></returns>
-		protected override bool ValidateBeforSave()
+		protected override bool ValidateBeforeSave()
 		{
 			// Uses non-short-circuit & so all three checks run and every empty required field is
 			// marked at once, not just the first.
@@ -524,7 +524,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 		protected override void DoSave(object sender)
 		{
 			this.DoValidate();
-			if (!this.ValidateBeforSave())
+			if (!this.ValidateBeforeSave())
 			{
 				return;
 			}

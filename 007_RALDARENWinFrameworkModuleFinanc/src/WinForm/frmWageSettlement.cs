@@ -50,7 +50,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			bll = new bllWageSettlement();
 
 			// The lines are the month's approved wage sheets, imported from the server.
-			GridControlEmbeddedNavigatorHelper.Regeister(gvDetail_WageSettlements, Options =>
+			GridControlEmbeddedNavigatorHelper.Register(gvDetail_WageSettlements, Options =>
 			{
 				Options.BtnInsert.Visible = false;
 				Options.BtnAppend.Visible = false;
@@ -186,7 +186,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 		/// <summary>
 		/// 保存之前做检测
 		/// </summary>
-		protected override bool ValidateBeforSave()
+		protected override bool ValidateBeforeSave()
 		{
 			return
 				this.txtDocDate.IsNotEmpBaseEdit("必填！")
@@ -410,7 +410,7 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 		protected override void DoSave(object sender)
 		{
 			this.DoValidate();
-			if (!this.ValidateBeforSave())
+			if (!this.ValidateBeforeSave())
 			{
 				return;
 			}

@@ -34,12 +34,12 @@ namespace RALDAREN.WinFramework.LibDevExpress.Common
             _Views = views;
         }
 
-        public static GridViewDetailProvider Regeister(params GridView[] views)
+        public static GridViewDetailProvider Register(params GridView[] views)
         {
-            return Regeister(new Options(), views);
+            return Register(new Options(), views);
         }
 
-        public static GridViewDetailProvider Regeister(Options options, params GridView[] views)
+        public static GridViewDetailProvider Register(Options options, params GridView[] views)
         {
             GridViewDetailProvider provider = new GridViewDetailProvider(options, views);
             foreach (GridView view in views)

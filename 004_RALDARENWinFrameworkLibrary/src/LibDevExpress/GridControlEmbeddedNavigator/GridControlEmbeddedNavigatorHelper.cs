@@ -72,7 +72,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.GridControlEmbeddedNavigator
         /// </summary>
         public event NavigatorButtonClickEventHandler OnEmbeddedNavigatorButtonClick;
 
-        public static GridControlEmbeddedNavigatorHelper Regeister(GridView view, Action<Options> setOptions = null)
+        public static GridControlEmbeddedNavigatorHelper Register(GridView view, Action<Options> setOptions = null)
         {
             Options options = new Options();
             setOptions?.Invoke(options);

@@ -113,7 +113,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.LibForm
         /// <summary>
         /// 保存前的检查; false refuses the save.
         /// </summary>
-        protected virtual bool ValidateBeforSave() { return true; }
+        protected virtual bool ValidateBeforeSave() { return true; }
 
         protected virtual void DoAdd(object sender) { }
         protected virtual void DoEdit(object sender) { }
@@ -186,7 +186,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.LibForm
             FormCommonAuthority |= authority;
         }
 
-        protected void AddExtensionAuthroze(int authority, string description)
+        protected void AddExtensionAuthorize(int authority, string description)
         {
             _ExtensionAuthority[authority] = description;
         }
@@ -278,7 +278,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.LibForm
 
         protected void InsertAfterButton(string afterName, RibbonItemButton button, int authority, string caption, ItemClickEventHandler onClick, Func<bool> enableRule)
         {
-            AddExtensionAuthroze(authority, caption);
+            AddExtensionAuthorize(authority, caption);
             InsertAfterButton(afterName, button, authority, onClick, enableRule, button.BeginGroup);
         }
 

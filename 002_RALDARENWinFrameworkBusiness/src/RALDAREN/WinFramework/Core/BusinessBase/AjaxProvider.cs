@@ -20,7 +20,7 @@ namespace RALDAREN.WinFramework.Core.BusinessBase
         {
             // Listener is registered before the client is created, so calls made through it are
             // logged from the first request on.
-            DebugTools.Intance.RegisterListener(new DebugToolsLog());
+            DebugTools.Instance.RegisterListener(new DebugToolsLog());
             _UserConfig = userConfig;
             _ajaxWithToken = AjaxHelper.CreateWithToken(_UserConfig);
         }
