@@ -70,7 +70,7 @@ namespace ERP.Tests
             IAjax noToken = AjaxHelper.CreateNoToken(new AjaxNoTokenConfig { ServerHost = _server.Host });
             // A 400 that carries an envelope.
             var bad = Assert.Throws<AjaxErrorException>(() => noToken.PostJsonStr("/api/winform/System/ValidatePwd", "{not json"));
-            Assert.NotEqual(0, bad.Resposne.error);
+            Assert.NotEqual(0, bad.Response.error);
             // A 200 whose error is not 0: the licence endpoints always refuse.
             bllClientRegister register = new bllClientRegister();
             Assert.Throws<AjaxErrorException>(() => register.RegisterV1(new Req_Register()));

@@ -72,7 +72,7 @@ namespace ERP.Tests
                     Assert.Equal("Y", bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).FlagApp);
                     Ui.ClickMenu(form, "修改");
                     Count(form, 1, 9);
-                    Assert.Equal("单据已审核，无法执行修改！", Assert.Throws<AjaxErrorException>(() => Ui.ClickMenu(form, "保存")).Resposne.msg);
+                    Assert.Equal("单据已审核，无法执行修改！", Assert.Throws<AjaxErrorException>(() => Ui.ClickMenu(form, "保存")).Response.msg);
                     Ui.ClickMenu(form, "取消");
                     Assert.Throws<AjaxErrorException>(() => Ui.ClickMenu(form, "删除"));
                     Assert.Equal(0, bll.GetDataDetail(new Req_ByID { Id = saved.RowID }).DetailInventorys[1].Qty);

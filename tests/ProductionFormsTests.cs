@@ -109,7 +109,7 @@ namespace ERP.Tests
                 RefDocNo = CustomerOrder,
                 DetailOrders = lines,
                 DetailOrder_Basket = lines.Select(l => new Pr.DetailOrder_Basket { Pr_OrdersDTO = l.RowID, ProductCode = Style, ColorCode = "03", SizeCode = l.SizeCode, Qty = l.Qty }).ToList(),
-                DetailOrder_Process = bll.MatchProcessPrice(lines.Select(l => l.GetMacthPrice()).ToList()).SelectMany(m => m.GetDetailOrder_Process()).ToList(),
+                DetailOrder_Process = bll.MatchProcessPrice(lines.Select(l => l.GetMatchPrice()).ToList()).SelectMany(m => m.GetDetailOrder_Process()).ToList(),
             });
             bll.Approve(new Req_AppData { Id = made.RowID, FlagApp = "Y" });
             return bll.GetDataDetail(new Req_ByID { Id = made.RowID });

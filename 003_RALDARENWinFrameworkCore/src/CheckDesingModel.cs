@@ -2,7 +2,7 @@ namespace RALDAREN.WinFramework.Core
 {
     public class CheckDesingModel
     {
-        public static bool IsDesingMode()
+        public static bool IsDesignMode()
         {
          
             // The check is fixed: this always returns false, so callers never see design mode.

@@ -128,7 +128,7 @@ namespace RALDAREN.WinFramework.Core
         public static void Save2Txt(String Msg, String FileNamePath)
         {
             // The file is created first; the GB2312 writer then appends to it.
-            CreatFile(FileNamePath);
+            CreateFile(FileNamePath);
             using (StreamWriter sw = new StreamWriter(FileNamePath, true, System.Text.Encoding.GetEncoding("GB2312")))
             {
                 sw.WriteLine(Msg);
@@ -141,7 +141,7 @@ namespace RALDAREN.WinFramework.Core
         /// 创建空白文本文件
         /// </summary>
         /// <param name="FullFileName">文件路径</param>
-        public static bool CreatFile(string FullFileName)
+        public static bool CreateFile(string FullFileName)
         {
             //判断文件是否存在
             if (File.Exists(FullFileName)) return true;

@@ -12,9 +12,9 @@ namespace RALDAREN.WinFramework.Core
             return ToInt(o, 0);
         }
 
-        public static int ToInt(object o,int DefultValue)
+        public static int ToInt(object o,int DefaultValue)
         {
-            if (IsNULL(o)) return DefultValue;
+            if (IsNULL(o)) return DefaultValue;
             try
             {
                 // Going through double accepts strings like "3.7" and truncates toward zero (3.7
@@ -24,7 +24,7 @@ namespace RALDAREN.WinFramework.Core
             }
             catch
             {
-                return DefultValue;
+                return DefaultValue;
             }
         }
 

@@ -9,7 +9,7 @@ namespace RALDAREN.WinFramework.Library
         /// Extension entry point so a grid view can register the shared pop-up menu with one call;
         /// the returned menu is whatever GridViewCommonPopupMenu.Register gives back.
         /// </summary>
-        public static GridViewCommonPopupMenu RegisterPopueMenu(this GridView gv )
+        public static GridViewCommonPopupMenu RegisterPopupMenu(this GridView gv )
         {
             return GridViewCommonPopupMenu.Register(gv);
         }

@@ -18,7 +18,7 @@ namespace RALDAREN.WinFramework.Main
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // A request the server refuses (an error envelope) is shown with the server's message.
-            Application.ThreadException += (s, e) => Msg.ShowError((e.Exception as WELVEVIA.SDK.AjaxErrorException)?.Resposne?.msg ?? e.Exception.Message);
+            Application.ThreadException += (s, e) => Msg.ShowError((e.Exception as WELVEVIA.SDK.AjaxErrorException)?.Response?.msg ?? e.Exception.Message);
             Globals.ServerHost = ConfigurationManager.AppSettings["ServerHost"];
             using (frmLogin login = new frmLogin())
             {

@@ -582,9 +582,9 @@ namespace RALDAREN.WinFramework.Module.Financial
 
 			if (this.EditData!= null)
 			{
-				RptHelper.CreatetMainDetail<DataDetail, DetailCollections>(this,
+				RptHelper.CreateMainDetail<DataDetail, DetailCollections>(this,
 					"Fin_Collection.frx", EditData,EditData.DetailCollections)
-					.Priview();
+					.Preview();
 			}
 		}
 		#endregion

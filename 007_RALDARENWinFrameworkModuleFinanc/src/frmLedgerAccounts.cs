@@ -62,7 +62,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             // choices, so a parent from the wrong level cannot be picked.
             if (IsAddOrEdit)//如果不是浏览状态
             {
-                RefReshParent();
+                RefreshParent();
             }
         }
 
@@ -99,10 +99,10 @@ namespace RALDAREN.WinFramework.Module.Financial
             // The parent list is loaded once at start-up, using whatever level the editor holds
             // then. After that it reloads whenever a record is bound and when the level changes
             // during add or edit.
-            RefReshParent();
+            RefreshParent();
         }
 
-        private void RefReshParent()
+        private void RefreshParent()
         {
             Req_GetLedgeAccount_Parent req_GetLedgeAccount_Parent = new Req_GetLedgeAccount_Parent()
             {
@@ -193,7 +193,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.RegisterEditData(EditData);
             //绑定界面
             LibraryTools.DoBindingEditorPanel(pan_Summary, EditData, "txt");
-            RefReshParent();
+            RefreshParent();
         }
         //查看
         protected override void DoView(object sender)

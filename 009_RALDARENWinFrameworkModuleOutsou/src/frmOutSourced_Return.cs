@@ -73,7 +73,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
 
             gvDetailProvider = GridViewDetailProvider.Register(new GridViewDetailProvider.Options
             {
-                ShowBittomNewItemRow = false,
+                ShowBottomNewItemRow = false,
                 ShowAppend = true
             }, this.gvDetail_OutSourced_Returns);
             this.gcDetail_OutSourced_Returns.EmbeddedNavigator.ButtonClick += EmbeddedNavigator_ButtonClick;

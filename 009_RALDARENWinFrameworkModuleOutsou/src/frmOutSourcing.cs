@@ -78,7 +78,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
 
             gvDetailProvider = GridViewDetailProvider.Register(new GridViewDetailProvider.Options
             {
-                ShowBittomNewItemRow = false,
+                ShowBottomNewItemRow = false,
                 ShowAppend = true
             }, this.gvDetail_OutSourcings);
             this.gcDetail_OutSourcings.EmbeddedNavigator.ButtonClick += EmbeddedNavigator_ButtonClick;

@@ -116,8 +116,8 @@ namespace RALDAREN.WinFramework.Module.Production
         protected override void InitializeForm()
         {
 
-            gvMainData.RegisterPopueMenu();
-            _DetailPopMenu = gvDetail_DeviceStopDetails.RegisterPopueMenu();
+            gvMainData.RegisterPopupMenu();
+            _DetailPopMenu = gvDetail_DeviceStopDetails.RegisterPopupMenu();
             _DetailPopMenu.OnCopyValue += _DetailPopMenu_OnCopyValue;
 
 

@@ -125,7 +125,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
             gvDetailProvider = GridViewDetailProvider.Register(new GridViewDetailProvider.Options
             {
-                ShowBittomNewItemRow = false,
+                ShowBottomNewItemRow = false,
                 ShowAppend = true
             }, new List<GridView>{
                 this.gvDetail_Orders
@@ -502,8 +502,8 @@ namespace RALDAREN.WinFramework.Module.Production
                 {
                     // The header is EditData and the detail band is its lines, filled into the
                     // SaleOrder.frx template.
-                    RptHelper.CreatetMainDetail<DataDetail, DetailOrders>(this, "SaleOrder.frx", EditData, EditData.DetailOrders)
-                    .Priview();
+                    RptHelper.CreateMainDetail<DataDetail, DetailOrders>(this, "SaleOrder.frx", EditData, EditData.DetailOrders)
+                    .Preview();
                 }
             }
             else

@@ -221,7 +221,7 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 line.RefDocNo = line.RefDocNo ?? EditData.RefDocNo;
             }
-            List<MatchProcessPriceData> matchResult = bll.MatchProcessPrice(lines.Select(x => x.GetMacthPrice()).ToList());
+            List<MatchProcessPriceData> matchResult = bll.MatchProcessPrice(lines.Select(x => x.GetMatchPrice()).ToList());
             EditData.DetailOrder_Process.RemoveAll(p => lines.Any(l => l.RowID == p.Pr_OrdersDTO));
             EditData.DetailOrder_Process.AddRange(matchResult.SelectMany(x => x.GetDetailOrder_Process()));
             gvDetail_Orders_FocusedRowChanged(null, null);
@@ -277,8 +277,8 @@ namespace RALDAREN.WinFramework.Module.Production
 
         protected override bool ValidateBeforeSave()
         {
-            return this.txtDocDate.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warnning)
-                & this.txtProductCode.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warnning);
+            return this.txtDocDate.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warning)
+                & this.txtProductCode.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warning);
         }
 
         public void DoBoundEditData()
@@ -484,10 +484,10 @@ namespace RALDAREN.WinFramework.Module.Production
             List<DataPrintModel> data = bll.GetPrint_Data(new Req_ByID() { Id = RowView.RowID });
 
             // 条码标签：每扎一张
-            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreatetSimpleList<DataPrintModel>(this, "Pr_Barcode.frx", data);
+            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreateSimpleList<DataPrintModel>(this, "Pr_Barcode.frx", data);
             rpt.EnableDesign = true;
             rpt.EnablePrint = true;
-            rpt.Priview(new PrintOptions() { OnAfteerPrint = this.Update_PrintStatus });
+            rpt.Preview(new PrintOptions() { OnAfterPrint = this.Update_PrintStatus });
         }
 
         private void txtCustomerCode_OnSelectChanged(TORDALIA.Module.ClothingERP.Model.Customer.SearchListItem obj)

@@ -92,7 +92,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
                     // One price-match request goes out for each new detail row, and they are all
                     // sent in a single server call.
-                    List<Req_MatchProcessPrice> match = newData.Select(x => x.GetMacthPrice()).ToList();
+                    List<Req_MatchProcessPrice> match = newData.Select(x => x.GetMatchPrice()).ToList();
 
                     List<MatchProcessPriceData> matchResult = bll.MatchProcessPrice(match);
 
@@ -133,7 +133,7 @@ namespace RALDAREN.WinFramework.Module.Production
                         Qty = x.Qty,
                     }).ToList();
 
-                    List<Req_MatchProcessPrice> match = newData.Select(x => x.GetMacthPrice()).ToList();
+                    List<Req_MatchProcessPrice> match = newData.Select(x => x.GetMatchPrice()).ToList();
 
                     List<MatchProcessPriceData> matchResult = bll.MatchProcessPrice(match);
 
@@ -219,7 +219,7 @@ namespace RALDAREN.WinFramework.Module.Production
 
         protected override bool ValidateBeforeSave()
         {
-            var isNotNothing = this.txtDocDate.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warnning);
+            var isNotNothing = this.txtDocDate.IsNotEmpBaseEdit("必填！", LibraryTools.IntRuler.Warning);
             return isNotNothing;
         }
 
@@ -341,9 +341,9 @@ namespace RALDAREN.WinFramework.Module.Production
 
             // The print flag is written to the server only after printing, not when the report is
             // just previewed.
-            PrintOptions options = new PrintOptions() { OnAfteerPrint = this.Update_PrintStatus };
+            PrintOptions options = new PrintOptions() { OnAfterPrint = this.Update_PrintStatus };
 
-            rpt.Priview(options);
+            rpt.Preview(options);
 
         }
 
@@ -663,13 +663,13 @@ namespace RALDAREN.WinFramework.Module.Production
 
             // Barcode labels use the FastReport template Pr_Barcode_YF.frx, with one list item per
             // label record returned by the server.
-            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreatetSimpleList<DataPrintModel>(this, "Pr_Barcode_YF.frx", data);
+            RptCommonSimpleList<DataPrintModel> rpt = RptHelper.CreateSimpleList<DataPrintModel>(this, "Pr_Barcode_YF.frx", data);
             rpt.EnableDesign = true;
             rpt.EnablePrint = true;
 
-            PrintOptions options = new PrintOptions() { OnAfteerPrint = this.Update_PrintStatus };
+            PrintOptions options = new PrintOptions() { OnAfterPrint = this.Update_PrintStatus };
 
-            rpt.Priview(options);
+            rpt.Preview(options);
         }
 
         private void txts_DocNo_EditValueChanged(object sender, EventArgs e)

@@ -9,10 +9,10 @@ namespace WELVEVIA.SDK
     /// </summary>
     public class AjaxErrorException:Exception
     {
-        public Res_Base Resposne { get; set; }
-        public AjaxErrorException(Res_Base Resposne)
+        public Res_Base Response { get; set; }
+        public AjaxErrorException(Res_Base Response)
         {
-            this.Resposne = Resposne;
+            this.Response = Response;
         }
     }
 }

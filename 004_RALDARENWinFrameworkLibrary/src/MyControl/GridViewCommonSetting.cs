@@ -41,7 +41,7 @@ namespace RALDAREN.WinFramework.Library.MyControl
         /// Keeps popup menu registration to at most once per view, and keeps the provider so it can
         /// be unapplied when the option is turned off.
         /// </summary>
-        private Dictionary<GridView, GridViewCommonPopupMenu> PopupMenuRegesterCache = new Dictionary<GridView, GridViewCommonPopupMenu>();
+        private Dictionary<GridView, GridViewCommonPopupMenu> PopupMenuRegisterCache = new Dictionary<GridView, GridViewCommonPopupMenu>();
 
         /// <summary>
         /// Required designer variable.
@@ -195,10 +195,10 @@ namespace RALDAREN.WinFramework.Library.MyControl
                     frmBase frmBase = frm as frmBase;
                     if (frmBase != null)
                     {
-                        if (!frmBase.isDesignTime && !PopupMenuRegesterCache.ContainsKey(gv))
+                        if (!frmBase.isDesignTime && !PopupMenuRegisterCache.ContainsKey(gv))
                         {
-                            var popmneuprovider = GridViewCommonPopupMenu.Register(gv);
-                            PopupMenuRegesterCache.Add(gv, popmneuprovider);
+                            var popmenuprovider = GridViewCommonPopupMenu.Register(gv);
+                            PopupMenuRegisterCache.Add(gv, popmenuprovider);
                         }
 
                     }
@@ -207,11 +207,11 @@ namespace RALDAREN.WinFramework.Library.MyControl
             }
             else
             {
-                if (PopupMenuRegesterCache.ContainsKey(gv))
+                if (PopupMenuRegisterCache.ContainsKey(gv))
                 {
                     // Unapply before removing so a later enable registers a fresh provider.
-                    PopupMenuRegesterCache[gv].UnApply();
-                    PopupMenuRegesterCache.Remove(gv);
+                    PopupMenuRegisterCache[gv].UnApply();
+                    PopupMenuRegisterCache.Remove(gv);
 
                 }
             }
@@ -394,7 +394,7 @@ namespace RALDAREN.WinFramework.Library.MyControl
             else StyleList[dgv].CaptionToUnboundColumn = captiontounboundcolumn;
 
             // In design mode only the flag is stored, and columns are changed only at run time.
-            if (CheckDesingModel.IsDesingMode)
+            if (CheckDesingModel.IsDesignMode)
                 return;
 
             // Only columns present at this call are changed. Turning the flag off leaves existing

@@ -75,7 +75,7 @@ namespace RALDAREN.WinFramework.Library.MyControl
         public override BaseView CreateView(GridControl grid)
         {
             CustomGridViewEx view = new CustomGridViewEx();
-            view.SetGridControlAccessMetod(grid);
+            view.SetGridControlAccessMethod(grid);
             return view;
         }
     }

@@ -13,7 +13,7 @@ namespace RALDAREN.WinFramework.ReportServer
     public class PrintOptions
     {
         /// <summary>打印完成后执行 (预览不算)</summary>
-        public Action OnAfteerPrint { get; set; }
+        public Action OnAfterPrint { get; set; }
     }
 
     /// <summary>
@@ -45,8 +45,8 @@ namespace RALDAREN.WinFramework.ReportServer
             OnRegisterData?.Invoke(report);
         }
 
-        /// <summary>预览; printing from the preview calls options.OnAfteerPrint.</summary>
-        public void Priview(PrintOptions options = null)
+        /// <summary>预览; printing from the preview calls options.OnAfterPrint.</summary>
+        public void Preview(PrintOptions options = null)
         {
             byte[] file = new bllSReportCenter().DownRptFile(_rptFile);
             if (file == null || file.Length == 0)
@@ -59,9 +59,9 @@ namespace RALDAREN.WinFramework.ReportServer
                 report.Load(new MemoryStream(file));
                 RegisterData(report);
                 OnBindDataSource?.Invoke(report);
-                if (options?.OnAfteerPrint != null)
+                if (options?.OnAfterPrint != null)
                 {
-                    report.Printed += (s, e) => options.OnAfteerPrint();
+                    report.Printed += (s, e) => options.OnAfterPrint();
                 }
                 report.Show(_owner, EnablePrint);
             }

@@ -10,7 +10,7 @@ namespace RALDAREN.WinFramework.ReportServer
     /// </summary>
     public static class RptHelper
     {
-        public static RptCommonMainDetail<TM, TD> CreatetMainDetail<TM, TD>(Form owner, string rptFile, TM main, List<TD> details)
+        public static RptCommonMainDetail<TM, TD> CreateMainDetail<TM, TD>(Form owner, string rptFile, TM main, List<TD> details)
         {
             return new RptCommonMainDetail<TM, TD>(owner, rptFile, main, details);
         }
@@ -20,7 +20,7 @@ namespace RALDAREN.WinFramework.ReportServer
             return new RptCommonCustomer(owner, rptFile);
         }
 
-        public static RptCommonSimpleList<T> CreatetSimpleList<T>(Form owner, string rptFile, List<T> data)
+        public static RptCommonSimpleList<T> CreateSimpleList<T>(Form owner, string rptFile, List<T> data)
         {
             return new RptCommonSimpleList<T>(owner, rptFile, data);
         }

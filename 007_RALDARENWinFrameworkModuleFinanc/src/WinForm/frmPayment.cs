@@ -581,9 +581,9 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 
 			if (this.EditData!= null)
 			{
-				RptHelper.CreatetMainDetail<DataDetail, DetailPayments>(this,
+				RptHelper.CreateMainDetail<DataDetail, DetailPayments>(this,
 					"Fin_Payment.frx", EditData,EditData.DetailPayments)
-					.Priview();
+					.Preview();
 			}
 		}
 		#endregion

@@ -13,7 +13,7 @@ namespace TORDALIA.Module.ClothingERP.Models.PrOrder
         /// A line without a RowID gets a "**" one (made on this screen), so that the matched process rows
         /// keyed to it stay with it.
         /// </summary>
-        public static Req_MatchProcessPrice GetMacthPrice(this DetailOrders line)
+        public static Req_MatchProcessPrice GetMatchPrice(this DetailOrders line)
         {
             if (string.IsNullOrEmpty(line.RowID))
             {

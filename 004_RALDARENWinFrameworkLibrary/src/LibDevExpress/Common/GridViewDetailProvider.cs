@@ -16,7 +16,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.Common
             /// <summary>
             /// 底部显示新增行（可编辑时）
             /// </summary>
-            public bool ShowBittomNewItemRow { get; set; } = true;
+            public bool ShowBottomNewItemRow { get; set; } = true;
 
             /// <summary>
             /// 导航栏显示添加/删除按钮
@@ -44,7 +44,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.Common
             GridViewDetailProvider provider = new GridViewDetailProvider(options, views);
             foreach (GridView view in views)
             {
-                view.OptionsView.NewItemRowPosition = options.ShowBittomNewItemRow ? NewItemRowPosition.Bottom : NewItemRowPosition.None;
+                view.OptionsView.NewItemRowPosition = options.ShowBottomNewItemRow ? NewItemRowPosition.Bottom : NewItemRowPosition.None;
                 if (options.ShowAppend)
                 {
                     NavigatorButtons buttons = view.GridControl.EmbeddedNavigator.Buttons;

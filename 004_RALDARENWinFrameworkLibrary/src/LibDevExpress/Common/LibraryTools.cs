@@ -38,7 +38,7 @@ namespace RALDAREN.WinFramework.LibDevExpress.Common
             /// <summary>
             /// 只有空值算空（提示警告）
             /// </summary>
-            Warnning
+            Warning
         }
 
         /// <summary>

@@ -8,9 +8,9 @@ namespace RALDAREN.WinFramework.LibDevExpress.Controls
         /// <summary>
         /// 是否在设计器中
         /// </summary>
-        public static bool IsDesingMode
+        public static bool IsDesignMode
         {
-            get { return Core.CheckDesingModel.IsDesingMode(); }
+            get { return Core.CheckDesingModel.IsDesignMode(); }
         }
     }
 }

@@ -21,7 +21,7 @@ namespace RALDAREN.WinFramework.Views.Grid
         /// <summary>
         /// 设置所属的表格控件
         /// </summary>
-        public void SetGridControlAccessMetod(GridControl grid)
+        public void SetGridControlAccessMethod(GridControl grid)
         {
             GridControl = grid;
         }
