@@ -233,7 +233,7 @@ namespace ERP.Tests
                     prOrders.UnApprove(new Req_UnAppData { Id = order.RowID });
                     Pr.DataDetail changed = prOrders.GetDataDetail(new Req_ByID { Id = order.RowID });
                     changed.DetailOrder_Process.ForEach(p => p.Price = p.ProcessCode == "02" ? 1.5m : p.Price);
-                    prOrders.Update(RALDAREN.WinFramework.Common.ExectionsConvertObject.ConvertObject<Pr.DataDetail, Pr.DataUpdate>(changed));
+                    prOrders.Update(RALDAREN.WinFramework.Common.ExtensionsConvertObject.ConvertObject<Pr.DataDetail, Pr.DataUpdate>(changed));
                     Ui.Find<SimpleButton>(form, "btn_SyncPrice").PerformClick();
                     Assert.Equal(1.5m, view.GetRowCellValue(0, "Price"));
                     Assert.Equal(28 * 1.5m, bll.Search(new Wo.Req_Search { Barcode = bundle.Barcode }).Single().Amount);

@@ -41,7 +41,7 @@ namespace RALDAREN.WinFramework.Business
 		/// The route is GetParentID while the result is a list of Dialog_ChooseParent. Only the
 		/// route string ties this call to the server.
 		/// </summary>
-		public List<Dialog_ChooseParent> GetParentID(Req_GetLedgeAccount_Parent input)
+		public List<Dialog_ChooseParent> GetParentID(Req_GetLedgerAccount_Parent input)
 		{
 			return _AjaxWithToken.PostData<List<Dialog_ChooseParent>>("/api/ClothingERP/LedgerAccounts/GetParentID", input);
 		}

@@ -77,7 +77,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             this.pnlInfo = new DevExpress.XtraEditors.PanelControl();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.picTip = new DevExpress.XtraEditors.PictureEdit();
-            this.gridViewSettingl1 = new RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSettingl(this.components);
+            this.gridViewSetting1 = new RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSetting(this.components);
             this.pan_Summary.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
@@ -219,7 +219,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             this.gc_Remark,
             this.gc_UpdateUserName,
             this.gc_UpdateTime});
-            this.gridViewSettingl1.SetEnableDataEmptyWarning(this.gvMainData, true);
+            this.gridViewSetting1.SetEnableDataEmptyWarning(this.gvMainData, true);
             this.gvMainData.GridControl = this.gcMainData;
             this.gvMainData.IndicatorWidth = 27;
             this.gvMainData.Name = "gvMainData";
@@ -228,7 +228,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
             this.gvMainData.OptionsView.ColumnAutoWidth = false;
             this.gvMainData.OptionsView.ShowGroupPanel = false;
             this.gvMainData.RowHeight = 35;
-            this.gridViewSettingl1.SetShowLineNumber(this.gvMainData, true);
+            this.gridViewSetting1.SetShowLineNumber(this.gvMainData, true);
             // 
             // gc_DeviceCode
             // 
@@ -790,7 +790,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
         private DevExpress.XtraLayout.LayoutControlItem layitemDeptID;
         private DevExpress.XtraLayout.LayoutControlItem layitemRemark;
         private DevExpress.XtraEditors.PictureEdit picSearch;
-        private RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSettingl gridViewSettingl1;
+        private RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSetting gridViewSetting1;
         private DevExpress.XtraLayout.LayoutControl layoutControl2;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;

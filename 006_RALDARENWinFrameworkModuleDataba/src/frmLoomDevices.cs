@@ -219,7 +219,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
                 {
                     // Add and update send different request types, so the detail object is
                     // converted to the matching one each time.
-                    var createData = ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(EditData);
+                    var createData = ExtensionsConvertObject.ConvertObject<DataDetail, DataCreate>(EditData);
                     var res = bll.Create(createData);
                     this.DataSource.Add(res);
                     // Focuses the row of the created record, which was appended to the data source, so the
@@ -228,7 +228,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
                 }
                 else
                 {
-                    var updateData = ExectionsConvertObject.ConvertObject<DataDetail, DataUpdate>(EditData);
+                    var updateData = ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(EditData);
                     var res = bll.Update(updateData);
                     this.UpdateCurrentItem(res);
                 }

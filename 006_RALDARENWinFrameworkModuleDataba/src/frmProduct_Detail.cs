@@ -533,7 +533,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
                     //实例化一个新的对象，确保只传入创建数据的范围
 
 
-                    DataCreate newDataCreate = RALDAREN.WinFramework.Common.ExectionsConvertObject.ConvertObject<DataDetail, TORDALIA.Module.ClothingERP.Models.Product.DataCreate>(this.EditData);
+                    DataCreate newDataCreate = RALDAREN.WinFramework.Common.ExtensionsConvertObject.ConvertObject<DataDetail, TORDALIA.Module.ClothingERP.Models.Product.DataCreate>(this.EditData);
 
 
                     DataListItem RequestData = this.bll.Create(newDataCreate);
@@ -546,7 +546,7 @@ namespace RALDAREN.WinFramework.Module.Databasic
                 else
                 {
 
-                    TORDALIA.Module.ClothingERP.Models.Product.DataUpdate newDataUpdata = RALDAREN.WinFramework.Common.ExectionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
+                    TORDALIA.Module.ClothingERP.Models.Product.DataUpdate newDataUpdata = RALDAREN.WinFramework.Common.ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
 
                     //编辑状态
                     DataListItem RequestData = this.bll.Update(newDataUpdata);

@@ -206,7 +206,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             {
                 if (this.IsAdd) //新增数据
                 {
-                    var newModel = ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
+                    var newModel = ExtensionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
                     var model = bll.Create(newModel);
                     DataSource.Add(model);
                     // The created record is appended to the list, so focusing its row makes
@@ -215,7 +215,7 @@ namespace RALDAREN.WinFramework.Module.Financial
                 }
                 else //编辑数据
                 {
-                    var newModel = ExectionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
+                    var newModel = ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
                     var model = bll.Update(newModel);
                     // Passes the model returned by Update, not EditData, so the grid row shows
                     // what came back from the server.
@@ -280,7 +280,7 @@ namespace RALDAREN.WinFramework.Module.Financial
         private DevExpress.XtraLayout.LayoutControlItem layitemBalance;
         private DevExpress.XtraEditors.TextEdit txtBalance;
         private DevExpress.XtraLayout.LayoutControlItem layitemRemark;
-        private GridViewSettingl gridViewSettingl1;
+        private GridViewSetting gridViewSetting1;
         private DevExpress.XtraEditors.MemoEdit txtRemark;
         private DevExpress.XtraEditors.LookUpEdit txtBankType;
 
@@ -327,7 +327,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.pnlInfo = new DevExpress.XtraEditors.PanelControl();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.picTip = new DevExpress.XtraEditors.PictureEdit();
-            this.gridViewSettingl1 = new GridViewSettingl(this.components);
+            this.gridViewSetting1 = new GridViewSetting(this.components);
             this.pan_Summary.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
@@ -429,7 +429,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.gc_BankUser,
             this.gc_Balance,
             this.gc_Remark});
-            this.gridViewSettingl1.SetEnableDataEmptyWarning(this.gvMainData, true);
+            this.gridViewSetting1.SetEnableDataEmptyWarning(this.gvMainData, true);
             this.gvMainData.GridControl = this.gcMainData;
             this.gvMainData.IndicatorWidth = 27;
             this.gvMainData.Name = "gvMainData";
@@ -438,7 +438,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.gvMainData.OptionsView.ColumnAutoWidth = false;
             this.gvMainData.OptionsView.ShowGroupPanel = false;
             this.gvMainData.RowHeight = 35;
-            this.gridViewSettingl1.SetShowLineNumber(this.gvMainData, true);
+            this.gridViewSetting1.SetShowLineNumber(this.gvMainData, true);
             // 
             // gc_DocNo
             // 

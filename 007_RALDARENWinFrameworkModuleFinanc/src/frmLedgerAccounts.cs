@@ -104,13 +104,13 @@ namespace RALDAREN.WinFramework.Module.Financial
 
         private void RefreshParent()
         {
-            Req_GetLedgeAccount_Parent req_GetLedgeAccount_Parent = new Req_GetLedgeAccount_Parent()
+            Req_GetLedgerAccount_Parent req_GetLedgerAccount_Parent = new Req_GetLedgerAccount_Parent()
             {
                 LevelID = ConvertEx.ToInt(txtLevelID.EditValue)
             };
             // The tree needs ItemID as its key and ParentID as its parent link to build the
             // hierarchy. The lookup stores ItemID and shows ItemName.
-            List<Dialog_ChooseParent> getParentID = bll.GetParentID(req_GetLedgeAccount_Parent);
+            List<Dialog_ChooseParent> getParentID = bll.GetParentID(req_GetLedgerAccount_Parent);
             txtParentID.Properties.DataSource = getParentID;
 
             txtParentID.Properties.TreeList.KeyFieldName = "ItemID";
@@ -358,7 +358,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.pnlInfo = new DevExpress.XtraEditors.PanelControl();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.picTip = new DevExpress.XtraEditors.PictureEdit();
-            this.gridViewSettingl1 = new RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSettingl(this.components);
+            this.gridViewSetting1 = new RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSetting(this.components);
             this.gvMainData = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gc_ItemID = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gc_ItemName = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -748,7 +748,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.gc_Account_Type,
             this.gc_isBank,
             this.gc_isCash});
-            this.gridViewSettingl1.SetEnableDataEmptyWarning(this.gvMainData, true);
+            this.gridViewSetting1.SetEnableDataEmptyWarning(this.gvMainData, true);
             this.gvMainData.GridControl = this.gcMainData;
             this.gvMainData.IndicatorWidth = 27;
             this.gvMainData.Name = "gvMainData";
@@ -757,7 +757,7 @@ namespace RALDAREN.WinFramework.Module.Financial
             this.gvMainData.OptionsView.ColumnAutoWidth = false;
             this.gvMainData.OptionsView.ShowGroupPanel = false;
             this.gvMainData.RowHeight = 35;
-            this.gridViewSettingl1.SetShowLineNumber(this.gvMainData, true);
+            this.gridViewSetting1.SetShowLineNumber(this.gvMainData, true);
             // 
             // gc_ItemID
             // 
@@ -987,7 +987,7 @@ namespace RALDAREN.WinFramework.Module.Financial
         private DevExpress.XtraLayout.LayoutControlItem layitemDicdirection;
         private DevExpress.XtraLayout.LayoutControlItem layitemisBank;
         private DevExpress.XtraLayout.LayoutControlItem layitemisCash;
-        private RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSettingl gridViewSettingl1;
+        private RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSetting gridViewSetting1;
         private DevExpress.XtraGrid.GridControl gcMainData;
         private DevExpress.XtraGrid.Views.Grid.GridView gvMainData;
         private DevExpress.XtraGrid.Columns.GridColumn gc_ItemID;

@@ -319,7 +319,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
             {
                 if (this.IsAdd)
                 {
-                    var saveReq = ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
+                    var saveReq = ExtensionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
 
                     var saveItem = bll.Create(saveReq);
 
@@ -330,7 +330,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
                 }
                 else
                 {
-                    var updateReq = ExectionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
+                    var updateReq = ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
                     var updateItem = bll.Update(updateReq);
                     this.UpdateCurrentItem(updateItem);
                 }

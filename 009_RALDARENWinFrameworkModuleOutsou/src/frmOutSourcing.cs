@@ -384,7 +384,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             }
             string status = current.Status;
             List<StatusItem> rows = frmDialog_ChooseLines<StatusItem>.ExecuteStatus("更新状态",
-                filter => ExectionsConvertObject.ConvertArray<Res_QueryForUpdateStatus, StatusItem>(
+                filter => ExtensionsConvertObject.ConvertArray<Res_QueryForUpdateStatus, StatusItem>(
                     bll.QueryForUpdateStatus(new Req_QueryForUpdateStatus { OsDocNo = current.DocNo, PrDocNo = filter })),
                 ref status, out bool isOK,
                 "PrDocNo|生产单号", "SaleDocNo|订单号", "CustomerName|客户", "ProductCode|款号", "ProductName|品名", "ColorName|颜色", "SizeName|尺码", "Qty|数量", "Status|状态");

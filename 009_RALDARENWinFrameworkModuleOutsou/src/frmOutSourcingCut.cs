@@ -379,7 +379,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             }
             string status = current.Status;
             List<StatusItem> rows = frmDialog_ChooseLines<StatusItem>.ExecuteStatus("更新状态",
-                filter => ExectionsConvertObject.ConvertArray<Res_QueryForUpdateStatus, StatusItem>(
+                filter => ExtensionsConvertObject.ConvertArray<Res_QueryForUpdateStatus, StatusItem>(
                     bll.QueryForUpdateStatus(new Req_QueryForUpdateStatus { OsDocNo = current.DocNo, ProductCode = filter })),
                 ref status, out bool isOK,
                 "OsDocNo|外发单号", "ProductCode|款号", "ProductName|品名", "ColorName|颜色", "SizeName|尺码", "Qty|数量", "Status|状态");

@@ -58,7 +58,7 @@ namespace RALDAREN.WinFramework.Module.Outsourcing
             }
 
             List<Report_OutSourcingCut> datas = new bllReportCenter().GetOurSourcingCut(_req);
-            _BindingSource.DataSource = ExectionsConvertObject.ConvertArray<Report_OutSourcingCut, ReportItem>(datas);
+            _BindingSource.DataSource = ExtensionsConvertObject.ConvertArray<Report_OutSourcingCut, ReportItem>(datas);
         }
 
         private void btn_Clear_Click(object sender, EventArgs e)

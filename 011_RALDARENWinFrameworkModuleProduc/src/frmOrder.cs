@@ -347,14 +347,14 @@ namespace RALDAREN.WinFramework.Module.Production
                 {
                     // DoView shows whichever row has focus, so focus moves to the new row before
                     // the view reloads.
-                    var creqdata = RALDAREN.WinFramework.Common.ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
+                    var creqdata = RALDAREN.WinFramework.Common.ExtensionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData);
                     var row = bll.Create(creqdata);
                     this.DataSource.Add(row);
                     gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.IndexOf(row));
                 }
                 else
                 {
-                    var ureqdata = RALDAREN.WinFramework.Common.ExectionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
+                    var ureqdata = RALDAREN.WinFramework.Common.ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
                     var row = bll.Update(ureqdata);
                     this.UpdateCurrentItem<DataListItem>(row);
                 }

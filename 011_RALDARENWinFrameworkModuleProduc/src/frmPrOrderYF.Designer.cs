@@ -129,7 +129,7 @@ namespace RALDAREN.WinFramework.Module.Production
             this.layitemTotalQty = new DevExpress.XtraLayout.LayoutControlItem();
             this.txtRemark = new DevExpress.XtraEditors.MemoEdit();
             this.layitemRemark = new DevExpress.XtraLayout.LayoutControlItem();
-            this.gridViewSettingl1 = new RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSettingl(this.components);
+            this.gridViewSetting1 = new RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSetting(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.gcMainData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvMainData)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repM_FlagApp)).BeginInit();
@@ -1381,12 +1381,12 @@ namespace RALDAREN.WinFramework.Module.Production
             this.colD_Order_Basket_Remark.VisibleIndex = 9;
             this.colD_Order_Basket_Remark.Width = 200;
             // 
-            // gridViewSettingl1
+            // gridViewSetting1
             // 
-            this.gridViewSettingl1.SetShowLineNumber(this.gvMainData, true);
-            this.gridViewSettingl1.SetShowLineNumber(this.gvDetail_Orders, true);
-            this.gridViewSettingl1.SetShowLineNumber(this.gvDetail_Order_Basket, true);
-            this.gridViewSettingl1.SetShowLineNumber(this.gvDetail_Order_Process, true);
+            this.gridViewSetting1.SetShowLineNumber(this.gvMainData, true);
+            this.gridViewSetting1.SetShowLineNumber(this.gvDetail_Orders, true);
+            this.gridViewSetting1.SetShowLineNumber(this.gvDetail_Order_Basket, true);
+            this.gridViewSetting1.SetShowLineNumber(this.gvDetail_Order_Process, true);
             // 
             // frmPrOrderYF
             // 

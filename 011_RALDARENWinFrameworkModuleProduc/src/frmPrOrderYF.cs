@@ -133,7 +133,7 @@ namespace RALDAREN.WinFramework.Module.Production
         private Panel panel2;
         private Panel panel3;
         private ucGridViewCopyData ucGridViewCopyData1;
-        private RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSettingl gridViewSettingl1;
+        private RALDAREN.WinFramework.LibDevExpress.Controls.GridViewSetting gridViewSetting1;
         private CustomerEditor txts_CustomerCode;
         private TextEdit txts_CustomerName;
         private DateEdit txts_EndDate;

@@ -287,13 +287,13 @@ namespace RALDAREN.WinFramework.Module.Production
             {
                 if (this.IsAdd)
                 {
-                    var row = bll.Create(ExectionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData));
+                    var row = bll.Create(ExtensionsConvertObject.ConvertObject<DataDetail, DataCreate>(this.EditData));
                     this.DataSource.Add(row);
                     gvMainData.FocusedRowHandle = gvMainData.GetRowHandle(this.DataSource.Count - 1);
                 }
                 else
                 {
-                    var row = bll.Update(ExectionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData));
+                    var row = bll.Update(ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData));
                     this.UpdateCurrentItem<DataListItem>(row);
                 }
                 this.DoView(null);

@@ -108,9 +108,9 @@ namespace RALDAREN.WinFramework.Business.Production
         /// </summary>
         /// <param name="input"></param>
         /// <returns></returns>
-        public List<Report_Out_Matieral_DataListItem> GetReport_Out_Material(Req_Out_Material input)
+        public List<Report_Out_Material_DataListItem> GetReport_Out_Material(Req_Out_Material input)
         {
-            return _AjaxWithToken.PostData<List<Report_Out_Matieral_DataListItem>>("/api/ClothingERP/ReportCenter/GetReport_Out_Material", input);
+            return _AjaxWithToken.PostData<List<Report_Out_Material_DataListItem>>("/api/ClothingERP/ReportCenter/GetReport_Out_Material", input);
         }
         /// <summary>
         /// 生产订单进度报表(单标题)

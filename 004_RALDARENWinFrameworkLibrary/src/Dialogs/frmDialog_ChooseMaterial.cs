@@ -17,7 +17,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         }
 
         private frmDialog_ChooseMaterial() : base("选择物料", true, true,
-            filter => ExectionsConvertObject.ConvertArray<DialogProductChooseData, CheckItem>(
+            filter => ExtensionsConvertObject.ConvertArray<DialogProductChooseData, CheckItem>(
                 new bllMaterial().GetDialogProductChooseData(new Req_GetDialogProductChooseData { MaterialCode = filter })),
             "MaterialCode|物料编码", "MaterialName|物料名称", "Sepc|规格", "ColorName|颜色", "UnitName|单位", "SupplierName|供应商", "CategoryName|类别")
         {

@@ -18,7 +18,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         }
 
         private frmDialog_ChooseOrderColorSize(string customerCode) : base("选择客户订单", true, true,
-            filter => ExectionsConvertObject.ConvertArray<DialogChooseOrderDataColorSize, CheckItem>(
+            filter => ExtensionsConvertObject.ConvertArray<DialogChooseOrderDataColorSize, CheckItem>(
                 new bllWorkPrice().GetDialogChooseOrderColorSize(OrderRequest(customerCode, filter))),
             "DocNo|订单号", "ProductCode|款号", "ProductName|品名", "ColorName|颜色", "SizeName|尺码", "Qty|数量")
         {

@@ -17,7 +17,7 @@ namespace RALDAREN.WinFramework.Library.Dialogs
         }
 
         private frmDialog_ChooseUnitsBalance(string docType, string unitsCode) : base("选择往来单据", false, true,
-            filter => ExectionsConvertObject.ConvertArray<DialogChooseUnitsBalance, CheckItem>(
+            filter => ExtensionsConvertObject.ConvertArray<DialogChooseUnitsBalance, CheckItem>(
                 new bllReportCenter().GetDialogChooseUnitsBalance(new Req_GetDialogChooseUnitsBalance { DocType = docType, UnitsCode = unitsCode })),
             "DocNo|单号", "DocDate|日期", "UnitsName|往来单位", "TotalAmount|金额", "PaiAmount|已结金额", "Balance|余额")
         {

@@ -394,7 +394,7 @@ namespace RALDAREN.WinFramework.Library.MyControl
             else StyleList[dgv].CaptionToUnboundColumn = captiontounboundcolumn;
 
             // In design mode only the flag is stored, and columns are changed only at run time.
-            if (CheckDesingModel.IsDesignMode)
+            if (CheckDesignModel.IsDesignMode)
                 return;
 
             // Only columns present at this call are changed. Turning the flag off leaves existing

@@ -293,7 +293,7 @@ namespace RALDAREN.WinFramework.Library.MyControl
 			// Captions are copied only at run time, and only into columns that are already in
 			// dgv.Columns when this setter runs. Turning the option off does not clear expressions
 			// that were already set.
-			if (!CheckDesingModel.IsDesignMode && captiontounboundcolumn)
+			if (!CheckDesignModel.IsDesignMode && captiontounboundcolumn)
 			{
 				foreach (DevExpress.XtraGrid.Columns.GridColumn column in dgv.Columns)
 				{

@@ -86,7 +86,7 @@ namespace RALDAREN.WinFramework.Module.Production.Dialogs
             var list = new bllLoomDevices().SearchList(dt);
             // The rows are converted to CheckItem so each device has an IsCheck flag for the grid
             // to bind to.
-            _DataSource = ExectionsConvertObject.ConvertArray<LoomDevices.DataListItem, CheckItem>(list);
+            _DataSource = ExtensionsConvertObject.ConvertArray<LoomDevices.DataListItem, CheckItem>(list);
             gcMainData.DataSource = new System.Windows.Forms.BindingSource(_DataSource, null);
         }
 

@@ -20,6 +20,6 @@ namespace TORDALIA.Module.ClothingERP.Models.LedgerAccounts
         //删除
         bool Delete(Req_ByID input);
         //取上级科目
-        List<Dialog_ChooseParent> GetParentID(Req_GetLedgeAccount_Parent input);
+        List<Dialog_ChooseParent> GetParentID(Req_GetLedgerAccount_Parent input);
     }
 }

@@ -27,7 +27,7 @@ namespace TORDALIA.Module.ClothingERP.Models.ReportCenter
         //委外单-Report
         List<Report_Out_DataListItem> GetReport_OutOrder(Req_Out input);
         //外发单-Report1
-        List<Report_Out_Matieral_DataListItem> GetReport_Out_Material(Req_Out_Material input);
+        List<Report_Out_Material_DataListItem> GetReport_Out_Material(Req_Out_Material input);
         //生产订单进度报表(单标题)
         Report_PrOrder_Progress_Result Get_Report_PrOrder_Progress(Req_Report_PrOrder_Progress input);
         //生产订单进度报表(概览)

@@ -32,7 +32,7 @@ namespace TORDALIA.Module.ClothingERP.Models.ReportCenter
     /// Row of the material issue report. Unlike the product rows, Qty here is a nullable decimal,
     /// so fractional and missing quantities can both come through.
     /// </summary>
-    public class Report_Out_Matieral_DataListItem
+    public class Report_Out_Material_DataListItem
     {
         public DateTime DocDate { get; set; }
         public string DocNo { get; set; }

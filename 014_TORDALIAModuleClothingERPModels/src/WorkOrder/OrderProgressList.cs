@@ -30,13 +30,13 @@ namespace TORDALIA.Module.ClothingERP.Models.WorkOrder
         /// <summary>
         /// Not initialized, so it is null until the rows are attached.
         /// </summary>
-        public List<OrderPorgress_Detail> Orders { get; set; }
+        public List<OrderProgress_Detail> Orders { get; set; }
     }
 
     /// <summary>
     /// Qty and Sub_Qty are non-nullable and default to 0 when a scan row has no value.
     /// </summary>
-    public class OrderPorgress_Detail
+    public class OrderProgress_Detail
     {
          public string Barcode { get; set; }
         public string ProcessName { get; set; }

@@ -9,7 +9,7 @@ namespace RALDAREN.WinFramework.Common
     /// <summary>
     /// 对象转换：按同名属性复制（如 DataDetail 转 DataCreate/DataUpdate）
     /// </summary>
-    public static class ExectionsConvertObject
+    public static class ExtensionsConvertObject
     {
         /// <summary>
         /// 复制同名的可读/可写属性到新的 TOut 对象；明细列表逐行复制（行类型不同则按同名属性转换）

@@ -5,7 +5,7 @@ namespace TORDALIA.Module.ClothingERP.Models.RptProductProgress
     /// <summary>
     /// 生产进度报表请求参数类
     /// </summary>
-    public  class Req_ReportPrams
+    public  class Req_ReportParams
     {
         /// <summary>
         /// 单据开始日期

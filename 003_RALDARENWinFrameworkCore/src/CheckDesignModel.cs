@@ -1,6 +1,6 @@
 namespace RALDAREN.WinFramework.Core
 {
-    public class CheckDesingModel
+    public class CheckDesignModel
     {
         public static bool IsDesignMode()
         {
