@@ -546,10 +546,10 @@ namespace RALDAREN.WinFramework.Module.Databasic
                 else
                 {
 
-                    TORDALIA.Module.ClothingERP.Models.Product.DataUpdate newDataUpdata = RALDAREN.WinFramework.Common.ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
+                    TORDALIA.Module.ClothingERP.Models.Product.DataUpdate newDataUpdate = RALDAREN.WinFramework.Common.ExtensionsConvertObject.ConvertObject<DataDetail, DataUpdate>(this.EditData);
 
                     //编辑状态
-                    DataListItem RequestData = this.bll.Update(newDataUpdata);
+                    DataListItem RequestData = this.bll.Update(newDataUpdate);
 
                     // Replaces the current list row with the server's returned version.
                     this.UpdateCurrentItem<TORDALIA.Module.ClothingERP.Models.Product.DataListItem>(RequestData);

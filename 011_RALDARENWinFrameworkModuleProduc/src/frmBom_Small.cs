@@ -377,8 +377,8 @@ namespace RALDAREN.WinFramework.Module.Production
         #region 基本数据方法重写
         protected override void DoView(object sender)
         {
-            var currenItem = this.DataSource.Current as DataListItem;
-            if (currenItem == null)
+            var currentItem = this.DataSource.Current as DataListItem;
+            if (currentItem == null)
             {
                 Msg.Warning("没有选择数据！");
                 return;
@@ -386,7 +386,7 @@ namespace RALDAREN.WinFramework.Module.Production
             CurrentDataState = Core.FormDataState.Browse;
             // View and edit both reload the full record by its row id, not the list row, so the
             // colour, size and material lists come from the server.
-            EditData = bll.GetDataDetail(new TORDALIA.CommonModels.Req_ByID { Id = currenItem.RowID });
+            EditData = bll.GetDataDetail(new TORDALIA.CommonModels.Req_ByID { Id = currentItem.RowID });
             DoBoundEditData();
 
         }
@@ -401,8 +401,8 @@ namespace RALDAREN.WinFramework.Module.Production
 
         protected override void DoDelete(object sender)
         {
-            var currenItem = this.DataSource.Current as DataListItem;
-            if (currenItem == null)
+            var currentItem = this.DataSource.Current as DataListItem;
+            if (currentItem == null)
             {
                 Msg.Warning("没有选择数据！");
                 return;
@@ -413,7 +413,7 @@ namespace RALDAREN.WinFramework.Module.Production
                 return;
             }
             // The row leaves the list only when the server reports the delete succeeded.
-            if (bll.Delete(new TORDALIA.CommonModels.Req_ByID { Id = currenItem.RowID }))
+            if (bll.Delete(new TORDALIA.CommonModels.Req_ByID { Id = currentItem.RowID }))
             {
                 this.DataSource.RemoveCurrent();
                 // After a delete the next current row is shown in browse mode. Otherwise the edit
@@ -428,13 +428,13 @@ namespace RALDAREN.WinFramework.Module.Production
         }
         protected override void DoEdit(object sender)
         {
-            var currenItem = this.DataSource.Current as DataListItem;
-            if (currenItem == null)
+            var currentItem = this.DataSource.Current as DataListItem;
+            if (currentItem == null)
             {
                 Msg.Warning("没有选择数据！");
                 return;
             }
-            EditData = bll.GetDataDetail(new TORDALIA.CommonModels.Req_ByID { Id = currenItem.RowID });
+            EditData = bll.GetDataDetail(new TORDALIA.CommonModels.Req_ByID { Id = currentItem.RowID });
             DoBoundEditData();
             CurrentDataState = Core.FormDataState.Edit;
         }

@@ -538,10 +538,10 @@ namespace RALDAREN.WinFramework.Module.Production
                 this.gvDetail_Orders.UpdateCurrentRow();
                 // Totals come from the whole list. Sum over nullables skips nulls and gives 0 for
                 // an empty list, so quantities 2, null, 5 give 7.
-                var sunqty = this.EditData.DetailOrders.Sum(x => x.Qty);
-                var sunamt = this.EditData.DetailOrders.Sum(x => x.Amount);
-                DataBinder.SetEditorBindingValue(txtTotalQty, sunqty);
-                DataBinder.SetEditorBindingValue(txtTotalAmount, sunamt);
+                var sumqty = this.EditData.DetailOrders.Sum(x => x.Qty);
+                var sumamt = this.EditData.DetailOrders.Sum(x => x.Amount);
+                DataBinder.SetEditorBindingValue(txtTotalQty, sumqty);
+                DataBinder.SetEditorBindingValue(txtTotalAmount, sumamt);
             }
         }
 

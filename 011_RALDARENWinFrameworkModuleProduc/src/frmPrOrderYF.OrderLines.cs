@@ -236,11 +236,11 @@ namespace RALDAREN.WinFramework.Module.Production
 
                 // The result is used without a null check, so MatchProcessPrice has to return a
                 // list, even an empty one.
-                List<MatchProcessPriceData> reultData = bll.MatchProcessPrice(reqMatchPrice);
+                List<MatchProcessPriceData> resultData = bll.MatchProcessPrice(reqMatchPrice);
 
                 Update_Order_Basket();
 
-                this.EditData.DetailOrder_Process.AddRange(this.EditData.DetailOrders.SelectMany(o => reultData.SelectMany(s =>
+                this.EditData.DetailOrder_Process.AddRange(this.EditData.DetailOrders.SelectMany(o => resultData.SelectMany(s =>
                 {
                     return s.ProcessData.Select(x => new DetailOrder_Process()
                     {

@@ -310,13 +310,13 @@ namespace RALDAREN.WinFramework.Module.Production
                         // EditData.DetailOrders. After the dialog returns, the line found through
                         // this key is set to the dialog's DetailQty.
                         var ordersDTO = view.GetFocusedRowCellValue("Pr_OrdersDTO").ToStringEx();
-                        var orginQty = view.GetFocusedRowCellValue("Qty").ToIntEx();
+                        var originQty = view.GetFocusedRowCellValue("Qty").ToIntEx();
 
                         // Nothing changes unless the dialog returns true. Once it does, the row
                         // quantity, the order total quantity, the total amount and the linked line
                         // quantity all take their values from the dialog result, not from
                         // arithmetic done here.
-                        if (frmDialog_InputBasketQty.Execute(rowid, orginQty, out var resData))
+                        if (frmDialog_InputBasketQty.Execute(rowid, originQty, out var resData))
                         {
                             view.SetFocusedRowCellValue("Qty", resData.BasketQty);
                             txtTotalQty.SetEditorBindingValue(resData.TotalQty);
