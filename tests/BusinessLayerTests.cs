@@ -12,7 +12,7 @@ using Xunit;
 namespace ERP.Tests
 {
     /// <summary>
-    /// The business layer (002) over the SDK (015) against the server stand-in.
+    /// The business layer over the SDK against the server stand-in.
     /// </summary>
     [Collection("server")]
     public class BusinessLayerTests

@@ -17,7 +17,7 @@ using Ret = TORDALIA.Module.ClothingERP.Models.OutSourced_Return;
 namespace ERP.Tests
 {
     /// <summary>
-    /// 委外管理 (009): its six functions as the main window opens them, over production and customer orders
+    /// 委外管理: its six functions as the main window opens them, over production and customer orders
     /// stored through the program's own business classes, and the garment factory G003 of the seed.
     /// </summary>
     [Collection("server")]
