@@ -138,7 +138,6 @@ namespace RALDAREN.WinFramework.Module.Financial
 			{
 				if (this.gvDetail_Collections.IsValidRowHandle(this.gvDetail_Collections.FocusedRowHandle) && Msg.AskQuestion("是否确定要删除选中行？"))
 				{
-					var row = this.gvDetail_Collections.GetRow(this.gvDetail_Collections.FocusedRowHandle);
 					this.gvDetail_Collections.DeleteRow(this.gvDetail_Collections.FocusedRowHandle);
 					DoUpdateTotalData();
 
@@ -628,7 +627,6 @@ namespace RALDAREN.WinFramework.Module.Financial
 			// Only the two summed columns trigger a recompute; other edits leave the totals alone.
 			if (e.Column == colD_Collections_Amount || e.Column == colD_Collections_WipeZero)
 			{
-				var _bds = _bindingSourceCollections.Current;
 				DoUpdateTotalData();
 			}
 		}

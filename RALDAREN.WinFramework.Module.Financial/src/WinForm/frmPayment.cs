@@ -137,7 +137,6 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			{
 				if (this.gvDetail_Payments.IsValidRowHandle(this.gvDetail_Payments.FocusedRowHandle) && Msg.AskQuestion("是否确定要删除选中行？"))
 				{
-					var row = this.gvDetail_Payments.GetRow(this.gvDetail_Payments.FocusedRowHandle);
 					this.gvDetail_Payments.DeleteRow(this.gvDetail_Payments.FocusedRowHandle);
 					DoUpdateTotalData();
 
@@ -627,7 +626,6 @@ namespace RALDAREN.WinFramework.Module.Financial.WinForm
 			// Only the two summed columns trigger a recompute; other edits leave the totals alone.
 			if (e.Column == colD_Payments_Amount || e.Column == colD_Payments_WipeZero)
 			{
-				var _bds = _bindingSourcePayments.Current;
 				DoUpdateTotalData();
 			}
 		}
