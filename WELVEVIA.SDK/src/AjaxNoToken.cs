@@ -175,7 +175,7 @@ namespace WELVEVIA.SDK
             {
                 // Keys and values are URL escaped before being joined, so & or = inside a value
                 // stays part of that value.
-                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
+                string queryStr = Tools.GetQueryString(queryParams);
                 path += "?" + queryStr;
             }
             using (RestClient client = new RestClient())
@@ -383,7 +383,7 @@ namespace WELVEVIA.SDK
             string path = _ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
+                string queryStr = Tools.GetQueryString(queryParams);
                 path += "?" + queryStr;
             }
             APILogData logData = new APILogData();
@@ -438,7 +438,7 @@ namespace WELVEVIA.SDK
             string path = _ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                string queryStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
+                string queryStr = Tools.GetQueryString(queryParams);
                 path += "?" + queryStr;
             }
             APILogData logData = new APILogData();

@@ -290,7 +290,7 @@ namespace WELVEVIA.SDK
             {
                 // Keys and values are URL escaped, so &, = or spaces stay inside their value. The
                 // signed values come back unescaped out of that same Uri.
-                var qStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
+                var qStr = Tools.GetQueryString(queryParams);
                 fullUrl = fullUrl + "?" + qStr;
             }
             using (var client = new RestClient())
@@ -551,7 +551,7 @@ namespace WELVEVIA.SDK
             var fullUrl = this._ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                var qStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
+                var qStr = Tools.GetQueryString(queryParams);
                 fullUrl = fullUrl + "?" + qStr;
             }
 
@@ -625,7 +625,7 @@ namespace WELVEVIA.SDK
             var fullUrl = this._ajaxConfig.ServerHost + url;
             if (queryParams != null)
             {
-                var qStr = string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)).ToList());
+                var qStr = Tools.GetQueryString(queryParams);
                 fullUrl = fullUrl + "?" + qStr;
             }
 

@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -9,6 +10,15 @@ namespace WELVEVIA.SDK
 {
     public static class Tools
     {
+        /// <summary>
+        /// The query of a url: keys and values URL escaped, so &amp; or = inside a value stays part of it
+        /// ({a:"1", b:"x&amp;y"} gives "a=1&amp;b=x%26y"); GetGetParamsValue reads them back.
+        /// </summary>
+        public static string GetQueryString(NameValueCollection queryParams)
+        {
+            return string.Join("&", queryParams.AllKeys.Select(key => Uri.EscapeDataString(key ?? string.Empty) + "=" + Uri.EscapeDataString(queryParams[key] ?? string.Empty)));
+        }
+
         /// <summary>
         /// 请求的本地路径 (no host, no query), e.g. "/api/User/GetTokenByUser".
         /// </summary>
