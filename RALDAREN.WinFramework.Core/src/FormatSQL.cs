@@ -87,18 +87,17 @@ namespace RALDAREN.WinFramework.Core
                         {
                             Val = Val + Split + str.Trim();
                         }
-                        // Groups are set by input position, not by how many values were kept. A
-                        // blank value at a group's last position leaves that group unset, so its
-                        // values carry into the next group and the slot stays null.
-                        if ((i + 1) % Count == 0)
-                        {
-                            GroupValue[i / Count] = Val;
-                            Val = string.Empty;
-                        }
-                        else if (i == StrValue.Length - 1)
-                        {
-                            GroupValue[i / Count] = Val;
-                        }
+                    }
+                    // Groups are set by input position, not by how many values were kept, so a
+                    // blank value at a group's last position still closes that group.
+                    if ((i + 1) % Count == 0)
+                    {
+                        GroupValue[i / Count] = Val;
+                        Val = string.Empty;
+                    }
+                    else if (i == StrValue.Length - 1)
+                    {
+                        GroupValue[i / Count] = Val;
                     }
                 }
                 return GroupValue;
@@ -216,8 +215,8 @@ namespace RALDAREN.WinFramework.Core
                 for (Int32 i = 0; i < StrValue.Length; i++)
                 {
                     String str = StrValue[i];
-                    // Spaces are removed before quoting, so "a b" becomes 'ab'. The group and
-                    // null-slot rules match GetFormatGroupStrValue.
+                    // Spaces are removed before quoting, so "a b" becomes 'ab'. The group
+                    // rules match GetFormatGroupStrValue.
                     str = str.Replace(" ", "");
                     if (!String.IsNullOrEmpty(str))
                     {
@@ -229,15 +228,15 @@ namespace RALDAREN.WinFramework.Core
                         {
                             Val = Val + "," + FormatInValue.GetFormatInValue(str);
                         }
-                        if ((i + 1) % Count == 0)
-                        {
-                            GroupValue[i / Count] = Val;
-                            Val = String.Empty;
-                        }
-                        else if (i == StrValue.Length - 1)
-                        {
-                            GroupValue[i / Count] = Val;
-                        }
+                    }
+                    if ((i + 1) % Count == 0)
+                    {
+                        GroupValue[i / Count] = Val;
+                        Val = String.Empty;
+                    }
+                    else if (i == StrValue.Length - 1)
+                    {
+                        GroupValue[i / Count] = Val;
                     }
                 }
                 return GroupValue;
