@@ -119,6 +119,7 @@ namespace ERP.Tests
             Assert.Equal("原料仓", detail.StorageName);
             // The book stock is what the seeded, approved material receipt brought into that storage.
             Assert.Equal(new[] { ("M001", 500m, -20m), ("M002", 300m, 0m) }, detail.DetailInventorys.Select(d => (d.StockCode, d.Ivn_Qty, d.Balance)));
+            Assert.Equal(new[] { "150cm", "145cm" }, detail.DetailInventorys.Select(d => d.Spec));
         }
 
         [Fact]

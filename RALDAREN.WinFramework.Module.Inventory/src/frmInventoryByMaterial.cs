@@ -138,7 +138,7 @@ namespace RALDAREN.WinFramework.Module.Inventory
                         {
                             StockCode = s.MaterialCode,
                             StockName = s.MaterialName,
-                            Spec = s.MaterialCode,
+                            Spec = s.Sepc,
                             UnitCode = s.UnitCode,
                             UnitName = s.UnitName,
                             Ivn_Qty = GetStockQty(s.MaterialCode)
