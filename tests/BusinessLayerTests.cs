@@ -3,6 +3,7 @@ using RALDAREN.WinFramework.Core.BusinessBase;
 using RALDAREN.WinFramework.Models;
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using TORDALIA.CommonModels;
 using TORDALIA.Module.Winform.Models.ClientRegister;
@@ -62,6 +63,14 @@ namespace ERP.Tests
             {
                 Assert.Equal(bytes, web.DownloadData(_server.Host.TrimEnd('/') + uploaded.Url));
             }
+        }
+
+        [Fact]
+        public void A_return_not_yet_approved_lists_without_an_approval_time()
+        {
+            bllOrder_Return bll = new bllOrder_Return();
+            bll.Create(new TORDALIA.Module.ClothingERP.Models.Order_Return.DataCreate { DocNo = "TH-UNAPPROVED" });
+            Assert.Null(bll.SearchList(new TORDALIA.Module.ClothingERP.Models.Order_Return.Req_SearchList()).Single(r => r.DocNo == "TH-UNAPPROVED").AppTime);
         }
 
         [Fact]

@@ -35,9 +35,8 @@ namespace TORDALIA.Module.ClothingERP.Models.Order_Return
         public string AppUserAccount { get; set; }
         public string AppUserName { get; set; }
         /// <summary>
-        /// Not nullable here, unlike the detail model, so a document with no approval time cannot
-        /// be shown as null.
+        /// Stays null, as in the detail model, while the document has no approval time.
         /// </summary>
-        public DateTime AppTime { get; set; }
+        public DateTime? AppTime { get; set; }
     }
 }
