@@ -221,6 +221,9 @@ namespace ERP.Tests
                     Ui.ClickCell(cells, 1, "EmpCode", button: true);
                     Ui.ClickCell(cells, 0, "EmpCode");
                     Assert.Equal(new object[] { "E102", "王五" }, new[] { "EmpCode", "EmpName" }.Select(f => lines.GetRowCellValue(1, f)));
+                    // A code typed over a line's own code is looked up, also when it is the code just chosen on the other line.
+                    Ui.TypeIntoCell(cells, 0, "EmpCode", "E102");
+                    Assert.Equal("王五", lines.GetRowCellValue(0, "EmpName"));
                     // A stop reason chosen in a line's drop-down is kept as the reason's code, and shown by its name.
                     cells.CurrentCell = cells.Rows[0].Cells[Ui.Column(cells, "StopCategory").Index];
                     Assert.True(cells.BeginEdit(false));
@@ -272,7 +275,7 @@ namespace ERP.Tests
             Stop.DataListItem saved = bll.SearchList(new Stop.Req_SearchList { DocNo = "TJ-1" }).Single();
             var detail = bll.GetDataDetail(new Req_ByID { Id = saved.ID });
             Assert.Equal(new[] { "J-1", "J-3" }, detail.DetailDeviceStopDetails.Select(d => d.DeviceCode));
-            Assert.Equal(new[] { "E101", "E102" }, detail.DetailDeviceStopDetails.Select(d => d.EmpCode));
+            Assert.Equal(new[] { "E102", "E102" }, detail.DetailDeviceStopDetails.Select(d => d.EmpCode));
             Assert.Equal("3", detail.DetailDeviceStopDetails[0].StopCategory);
         }
 

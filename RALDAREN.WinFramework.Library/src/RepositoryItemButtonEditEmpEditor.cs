@@ -71,13 +71,15 @@ namespace RALDAREN.WinFramework.Library
         }
 
         /// <summary>
-        /// The last code written back. Text equal to it skips the lookup, so leaving an unchanged
-        /// box does not reopen the dialog.
+        /// The code the editor held before it was typed over, which is the bound or the row's own
+        /// code, or the one last written back. Text equal to it skips the lookup, so leaving an
+        /// unchanged box does not reopen the dialog.
         /// </summary>
         private string _currentValue;
         private void Editor_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             var TextInput = sender as ButtonEdit;
+            _currentValue = TextInput.OldEditValue?.ToString() ?? "";
             // Blank or whitespace text clears the value and notifies with null, without opening
             // the chooser.
             if (string.IsNullOrWhiteSpace(TextInput.Text) == true)
@@ -118,6 +120,7 @@ namespace RALDAREN.WinFramework.Library
 
         private void AutoLoadData(ButtonEdit buttonEdit)
         {
+            _currentValue = buttonEdit.OldEditValue?.ToString() ?? "";
             if (buttonEdit.Text.Trim() != null)
             {
                 if (buttonEdit.Text.Trim() != _currentValue)

@@ -82,9 +82,13 @@ namespace DevExpress.XtraEditors
             set => SetEditValue(value);
         }
 
+        /// <summary>The value last set by code (bound or handed in), before the user typed over it.</summary>
+        public object OldEditValue { get; private set; }
+
         /// <summary>Stores a new value, shows it and raises EditValueChanged when it differs.</summary>
         internal void SetEditValue(object value)
         {
+            if (!Syncing) OldEditValue = value;
             if (Equals(value, editValue)) return;
             editValue = value;
             if (!Syncing) ShowValueSyncing();

@@ -686,10 +686,12 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnCellParsing(DataGridViewCellParsingEventArgs e)
         {
             // Text typed into a button-edit cell is validated as in its editor: the item's Validating gets an editor
-            // holding the text, and the value that it leaves goes into the cell.
-            if (Grid != null && ColumnOf(Grid, e.ColumnIndex)?.ColumnEdit is RepositoryItemButtonEdit be && !(be is RepositoryItemLookUpEditBase))
+            // that held the cell's value and now the typed text, and the value that it leaves goes into the cell.
+            if (Grid != null && ColumnOf(Grid, e.ColumnIndex) is GridColumn col && col.ColumnEdit is RepositoryItemButtonEdit be && !(be is RepositoryItemLookUpEditBase))
             {
-                var editor = EditorHolding(be, e.Value);
+                var editor = EditorHolding(be, GetRowCellValue(e.RowIndex, col));
+                editor.SetEditValueFromUser(e.Value);
+                editor.ShowValueSyncing();
                 be.RaiseValidating(editor, new CancelEventArgs());
                 if (!Equals(editor.EditValue, e.Value)) { e.Value = editor.EditValue; e.ParsingApplied = true; }
                 editor.Dispose();
